@@ -1,0 +1,17 @@
+// The start. Arguments, each optional: <language code> (e.g. fr)
+using AssetRipper.GUI.Localizations;
+
+string languageCode = args.Length > 0 ? args[0] : "en-US";
+Localization.SetLanguage(languageCode);
+Console.WriteLine($"Language: {Localization.CurrentLanguageCode}");
+Console.WriteLine(Localization.ViewLoadedFiles);
+Console.WriteLine(Localization.TippingMessage);
+Console.WriteLine(Localization.WarningThisDirectoryIsNotEmptyAllContentWillBeDeleted);
+Console.WriteLine(Localization.Welcome);
+Console.WriteLine(Localization.TextAssetFormatTextDescription);
+Console.WriteLine(Localization.ThereAreNoKeysForThisDataType);
+Console.WriteLine(Localization.Texture);
+Console.WriteLine(Localization.Transform);
+Console.WriteLine(Localization.Width);
+Console.WriteLine(Localization.VertexCount);
+Console.WriteLine(Localization.Yaml);
