@@ -8,7 +8,6 @@ using System;
 using System.Buffers;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 
 namespace AssetRipper.Mining.PredefinedAssets
@@ -163,7 +162,7 @@ namespace AssetRipper.Mining.PredefinedAssets
         /// The two dictionaries are written through the DictionaryInt64Object metadata, so each
         /// Object value follows the rules registered for that type.
         /// </summary>
-        private void EngineResourceDataSerializeHandler(Utf8JsonWriter writer, global::AssetRipper.Mining.PredefinedAssets.EngineResourceData? value)
+        private void EngineResourceDataSerializeHandler(Utf8JsonWriter writer, global::AssetRipper.Mining.PredefinedAssets.EngineResourceData value)
         {
             writer.WriteStartObject();
             writer.WritePropertyName(PropName_DefaultResources);

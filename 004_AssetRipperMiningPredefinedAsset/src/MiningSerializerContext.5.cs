@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 
 namespace AssetRipper.Mining.PredefinedAssets
@@ -103,12 +102,17 @@ namespace AssetRipper.Mining.PredefinedAssets
         }
 
         /// <summary>
-        /// Unlike the other handlers, this one has no null check, so a null ReferenceAssemblyData
-        /// would throw on the first member access. The four lists are always written in the order
-        /// Unity, Mono2, Mono4, CoreCLR.
+        /// Like the other handlers, a null ReferenceAssemblyData is written as JSON null. The four
+        /// lists are always written in the order Unity, Mono2, Mono4, CoreCLR.
         /// </summary>
         private void ReferenceAssemblyDataSerializeHandler(Utf8JsonWriter writer, global::AssetRipper.Mining.PredefinedAssets.ReferenceAssemblyData value)
         {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
             writer.WriteStartObject();
 
             // The PropName_ fields are pre-encoded names, so each name is escaped once rather than

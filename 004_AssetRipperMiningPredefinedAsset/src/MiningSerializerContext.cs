@@ -139,6 +139,12 @@ namespace AssetRipper.Mining.PredefinedAssets
 		/// </summary>
 		private void AssetDictionarySerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::AssetRipper.Mining.PredefinedAssets.AssetDictionary value)
 		{
+			if (value == null)
+			{
+				writer.WriteNullValue();
+				return;
+			}
+
 			writer.WriteStartArray();
 
 			foreach (global::System.Collections.Generic.KeyValuePair<global::AssetRipper.Mining.PredefinedAssets.Object, global::AssetRipper.Mining.PredefinedAssets.PPtr> item in value)

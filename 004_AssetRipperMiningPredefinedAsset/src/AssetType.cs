@@ -1,0 +1,6 @@
+namespace AssetRipper.Mining.PredefinedAssets;
+
+// No file names a value: PPtr.Type carries the number it is given.
+public enum AssetType
+{
+}

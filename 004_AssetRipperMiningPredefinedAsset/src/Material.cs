@@ -1,0 +1,6 @@
+namespace AssetRipper.Mining.PredefinedAssets;
+
+public sealed class Material : NamedObject
+{
+	public required string Shader { get; init; }
+}
