@@ -413,8 +413,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::AssetRipper.Mining.PredefinedAssets.Mesh> Mesh => _Mesh ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::AssetRipper.Mining.PredefinedAssets.Mesh>)Options.GetTypeInfo(typeof(global::AssetRipper.Mining.PredefinedAssets.Mesh));
 
         /// <summary>
-        /// The write handler and property list are still registered, so Mesh values can be written
-        /// even though no creator is supplied.
+        /// Mesh is read through the parameterized creator, whose args follow MeshCtorParamInit.
         /// </summary>
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::AssetRipper.Mining.PredefinedAssets.Mesh> Create_Mesh(global::System.Text.Json.JsonSerializerOptions options)
         {
@@ -423,7 +422,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::AssetRipper.Mining.PredefinedAssets.Mesh> objectInfo = new()
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static args => new global::AssetRipper.Mining.PredefinedAssets.Mesh() { VertexCount = (int)args[0], SubMeshCount = (int)args[1], LocalAABB = (global::AssetRipper.Mining.PredefinedAssets.AxisAlignedBoundingBox)args[2], Name = (string)args[3] },
                     PropertyMetadataInitializer = _ => MeshPropInit(options),
                     ConstructorParameterMetadataInitializer = MeshCtorParamInit,
                     SerializeHandler = MeshSerializeHandler

@@ -57,7 +57,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
             };
 
 
-            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, in info0);
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info0);
 
             return properties;
         }
@@ -111,7 +111,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string[]>(options, in info0);
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string[]>(options, info0);
             // Being required, a JSON object without PropertyNames fails to deserialize with an
             // exception instead of passing null to the constructor.
             properties[0].IsRequired = true;
@@ -133,7 +133,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, in info1);
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
             // A missing Name is rejected the same way, so each shader record must carry both
             // fields.
             properties[1].IsRequired = true;
@@ -155,7 +155,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, in info2);
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info2);
 
             return properties;
         }
@@ -255,7 +255,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, in info0);
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
             // Texture is required, so a sprite record without it cannot be read.
             properties[0].IsRequired = true;
 
@@ -276,7 +276,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, in info1);
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
             // Name is required here too. Both strings must be present, although either may still
             // be JSON null.
             properties[1].IsRequired = true;
@@ -298,7 +298,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, in info2);
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info2);
 
             return properties;
         }
@@ -386,7 +386,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, in info0);
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info0);
             // Length is required. Without this, a missing field would silently become zero and
             // could match an unrelated asset.
             properties[0].IsRequired = true;
@@ -408,7 +408,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.UInt128>(options, in info1);
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.UInt128>(options, info1);
             // Hash is required for the same reason. A default hash of zero would otherwise be
             // passed to the constructor.
             properties[1].IsRequired = true;
@@ -430,7 +430,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, in info2);
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info2);
             // Name is the third required field. A text asset record needs all three to
             // deserialize.
             properties[2].IsRequired = true;
@@ -452,7 +452,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 JsonPropertyName = null
             };
 
-            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, in info3);
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info3);
 
             return properties;
         }
@@ -521,7 +521,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::AssetRipper.Mining.PredefinedAssets.Texture2D> objectInfo = new()
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static args => new global::AssetRipper.Mining.PredefinedAssets.Texture2D((int)args[0], (global::System.UInt128)args[1], (string)args[2]),
+                    ObjectWithParameterizedConstructorCreator = static args => new global::AssetRipper.Mining.PredefinedAssets.Texture2D((int)args[0], (int)args[1], (string)args[2]),
                     PropertyMetadataInitializer = _ => Texture2DPropInit(options),
                     ConstructorParameterMetadataInitializer = Texture2DCtorParamInit,
                     SerializeHandler = Texture2DSerializeHandler

@@ -14,7 +14,8 @@ internal partial class EngineResourceDataContext : JsonSerializerContext, IJsonT
 	/// </summary>
 	private static readonly JsonSerializerOptions s_defaultOptions = new()
 	{
-		WriteIndented = true
+		WriteIndented = true,
+		IncludeFields = true
 	};
 
 	/// <summary>

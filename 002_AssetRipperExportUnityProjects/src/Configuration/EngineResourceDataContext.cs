@@ -7,7 +7,7 @@ using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 namespace AssetRipper.Export.UnityProjects.Configuration
 {
-	[JsonSourceGenerationOptions(WriteIndented = true)]
+	[JsonSourceGenerationOptions(WriteIndented = true, IncludeFields = true)]
 	[JsonSerializable(typeof(AssetRipper.Mining.PredefinedAssets.EngineResourceData?))]
 	[GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.11423")]
 	internal partial class EngineResourceDataContext : JsonSerializerContext, IJsonTypeInfoResolver

@@ -1,0 +1,6 @@
+namespace AssetRipper.Export.UnityProjects.Configuration
+{
+	internal sealed class SerializedSettings
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AssetRipper.Export.UnityProjects.Shaders
+{
+	internal sealed class TemplateJson
+	{
+	}
+}
