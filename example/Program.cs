@@ -1,4 +1,4 @@
-// The start. Arguments, each optional: <language code> (e.g. fr)
+// The start. Arguments, each optional: <language code> (e.g. fr), <EngineResourceData JSON file> (e.g. example/engine-resources.json)
 using AssetRipper.GUI.Localizations;
 
 string languageCode = args.Length > 0 ? args[0] : "en-US";
@@ -15,3 +15,8 @@ Console.WriteLine(Localization.Transform);
 Console.WriteLine(Localization.Width);
 Console.WriteLine(Localization.VertexCount);
 Console.WriteLine(Localization.Yaml);
+
+if (args.Length > 1)
+{
+	PredefinedAssetsJob.Run(args[1]);
+}
