@@ -182,7 +182,7 @@ public sealed class NavMeshObstacle_2017_3 : Behaviour_2017_3, INavMeshObstacle
 			return false;
 		}
 	}
-	public override IEnumerable<(string Name, PPtr Pointer)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+	public override IEnumerable<(string, PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 
 	/// <summary>
 	/// Pointers go through the converter because their file references depend on which collection

@@ -4,7 +4,6 @@ using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.IO.Endian;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
@@ -468,43 +467,43 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_208
 				bool? temp0 = EqualityComparisonHelper.EquatableEquals(m_Carve, asset.m_Carve);
 				bool? temp1 = EqualityComparisonHelper.EquatableEquals(m_CarveOnlyStationary, asset.m_CarveOnlyStationary);
 				bool? temp2 = EqualityComparisonHelper.EquatableEquals(m_Center, asset.m_Center);
-				if (temp0.IsFalse() || temp1.IsFalse() || temp2.IsFalse())
+				if (EqualityComparisonHelper.IsFalse(temp0) || EqualityComparisonHelper.IsFalse(temp1) || EqualityComparisonHelper.IsFalse(temp2))
 					return EqualityComparisonHelper.GetFalse();
 				// Null means the comparison was deferred to the comparer. The result becomes null,
 				// but checking continues so a later mismatch still returns false.
 				bool? temp3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, asset.m_CorrespondingSourceObject, comparer);
-				if (temp3.IsFalse())
+				if (EqualityComparisonHelper.IsFalse(temp3))
 					return EqualityComparisonHelper.GetFalse();
-				if (temp3.IsNull())
+				if (EqualityComparisonHelper.IsNull(temp3))
 					areEqual = EqualityComparisonHelper.GetNull();
 			}
 			{
 				bool? temp0 = EqualityComparisonHelper.EquatableEquals(m_Enabled, asset.m_Enabled);
 				bool? temp1 = EqualityComparisonHelper.EquatableEquals(m_Extents, asset.m_Extents);
-				if (temp0.IsFalse() || temp1.IsFalse())
+				if (EqualityComparisonHelper.IsFalse(temp0) || EqualityComparisonHelper.IsFalse(temp1))
 					return EqualityComparisonHelper.GetFalse();
 				bool? temp2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, asset.m_GameObject, comparer);
-				if (temp2.IsFalse())
+				if (EqualityComparisonHelper.IsFalse(temp2))
 					return EqualityComparisonHelper.GetFalse();
-				if (temp2.IsNull())
+				if (EqualityComparisonHelper.IsNull(temp2))
 					areEqual = EqualityComparisonHelper.GetNull();
 			}
 			{
 				bool? temp0 = EqualityComparisonHelper.EquatableEquals(m_HideFlags, asset.m_HideFlags);
 				bool? temp1 = EqualityComparisonHelper.EquatableEquals(m_MoveThreshold, asset.m_MoveThreshold);
-				if (temp0.IsFalse() || temp1.IsFalse())
+				if (EqualityComparisonHelper.IsFalse(temp0) || EqualityComparisonHelper.IsFalse(temp1))
 					return EqualityComparisonHelper.GetFalse();
 				bool? temp2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, asset.m_PrefabInternal, comparer);
-				if (temp2.IsFalse())
+				if (EqualityComparisonHelper.IsFalse(temp2))
 					return EqualityComparisonHelper.GetFalse();
-				if (temp2.IsNull())
+				if (EqualityComparisonHelper.IsNull(temp2))
 					areEqual = EqualityComparisonHelper.GetNull();
 			}
 			{
 				// Only plain values remain in this group, so they cannot leave the result pending.
 				bool? temp0 = EqualityComparisonHelper.EquatableEquals(m_Shape, asset.m_Shape);
 				bool? temp1 = EqualityComparisonHelper.EquatableEquals(m_TimeToStationary, asset.m_TimeToStationary);
-				if (temp0.IsFalse() || temp1.IsFalse())
+				if (EqualityComparisonHelper.IsFalse(temp0) || EqualityComparisonHelper.IsFalse(temp1))
 					return EqualityComparisonHelper.GetFalse();
 			}
 			return areEqual;

@@ -4,7 +4,7 @@ using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
 using AssetRipper.IO.Endian;
-using AssetRipper.SourceGenerated.Extensions;
+using AssetRipper.SourceGenerated.Classes.ClassID_2;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
@@ -102,7 +102,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_8
 			m_GameObject.ReadRelease(ref reader);
 			// Must stay paired with WriteRelease_ByteAlign, so that reading and writing consume
 			// the same bytes after Enabled.
-			m_Enabled = reader.ReadByteAlign();
+			m_Enabled = Helpers.ReadReleaseMethods.ReadRelease_ByteAlign(ref reader);
 		}
 
 		/// <summary>
@@ -115,7 +115,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_8
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
 			m_GameObject.ReadEditor(ref reader);
-			m_Enabled = reader.ReadByteAlign();
+			m_Enabled = Helpers.ReadEditorMethods.ReadEditor_ByteAlign(ref reader);
 		}
 
 		public override void WriteRelease(AssetWriter writer)

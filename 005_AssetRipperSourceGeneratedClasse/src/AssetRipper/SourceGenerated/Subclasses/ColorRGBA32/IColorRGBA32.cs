@@ -1,0 +1,7 @@
+namespace AssetRipper.SourceGenerated.Subclasses.ColorRGBA32
+{
+	public interface IColorRGBA32 : AssetRipper.Assets.IUnityAssetBase
+	{
+		uint Rgba { get; set; }
+	}
+}
