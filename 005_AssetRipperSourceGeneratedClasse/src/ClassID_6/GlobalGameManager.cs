@@ -1,16 +1,9 @@
-using AssetRipper.Assets;
-using AssetRipper.Assets.Cloning;
-using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
-using AssetRipper.Assets.Traversal;
-using AssetRipper.IO.Endian;
-using AssetRipper.SourceGenerated.Helpers;
-using System.Diagnostics;
 
 namespace AssetRipper.SourceGenerated.Classes.ClassID_6
 {
 	/// <summary>
-	/// The base of the managers of the whole game; it adds no field to Object.
+	/// The base of the managers of the whole game. It adds no field to Object, so only its name differs.
 	/// </summary>
 	public abstract class GlobalGameManager : ClassID_0.Object
 	{
@@ -18,76 +11,6 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_6
 		{
 		}
 
-		public override void ReadRelease(ref EndianSpanReader reader)
-		{
-		}
-
-		public override void ReadEditor(ref EndianSpanReader reader)
-		{
-			m_HideFlags = reader.ReadUInt32();
-		}
-
-		public override void WriteRelease(AssetWriter writer)
-		{
-		}
-
-		public override void WriteEditor(AssetWriter writer)
-		{
-			WriteEditorMethods.WriteEditor_UInt32(m_HideFlags, writer);
-		}
-
-		public override void WalkRelease(AssetWalker walker)
-		{
-			if (walker.EnterAsset(this))
-			{
-				walker.ExitAsset(this);
-			}
-		}
-
-		public override void WalkEditor(AssetWalker walker)
-		{
-			if (walker.EnterAsset(this))
-			{
-				if (walker.EnterField(this, "m_ObjectHideFlags"))
-				{
-					WalkEditorMethods.UInt32(m_HideFlags, walker);
-					walker.ExitField(this, "m_ObjectHideFlags");
-				}
-				walker.ExitAsset(this);
-			}
-		}
-
-		public override void WalkStandard(AssetWalker walker)
-		{
-			if (walker.EnterAsset(this))
-			{
-				if (walker.EnterField(this, nameof(m_HideFlags)))
-				{
-					WalkStandardMethods.UInt32(m_HideFlags, walker);
-					walker.ExitField(this, nameof(m_HideFlags));
-				}
-				walker.ExitAsset(this);
-			}
-		}
-
-		public override void Reset()
-		{
-			m_HideFlags = default;
-		}
-
-		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
-		{
-			GlobalGameManager o = (GlobalGameManager)other;
-			bool? result = EqualityComparisonHelper.GetTrue();
-			if (!EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags))
-			{
-				return EqualityComparisonHelper.GetFalse();
-			}
-			return result;
-		}
-
 		public override string ClassName => "GlobalGameManager";
-		public override int SerializedVersion => 1;
-		public override bool FlowMappedInYaml => false;
 	}
 }
