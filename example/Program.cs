@@ -1,4 +1,5 @@
-// The start. Arguments, each optional: <language code> (e.g. fr), <EngineResourceData JSON file> (e.g. example/engine-resources.json)
+// The start. Arguments, each optional: <language code> (e.g. fr), <EngineResourceData JSON file> (e.g. example/engine-resources.json),
+// <engine version> (e.g. 2017.3.0f1)
 using AssetRipper.GUI.Localizations;
 
 string languageCode = args.Length > 0 ? args[0] : "en-US";
@@ -19,4 +20,9 @@ Console.WriteLine(Localization.Yaml);
 if (args.Length > 1)
 {
 	PredefinedAssetsJob.Run(args[1]);
+}
+
+if (args.Length > 2)
+{
+	AssetJob.Run(args[2]);
 }
