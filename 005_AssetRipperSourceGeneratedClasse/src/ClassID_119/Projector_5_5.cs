@@ -1,7 +1,6 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Collections;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
@@ -13,7 +12,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_21;
 using AssetRipper.SourceGenerated.Classes.ClassID_8;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.BitField;
@@ -130,7 +128,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_119
 			m_PrefabInternal.Reset();
 		}
 
-		public override IEnumerable<(string Name, PPtr Reference)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

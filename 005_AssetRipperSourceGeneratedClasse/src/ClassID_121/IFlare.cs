@@ -1,6 +1,7 @@
 using AssetRipper.Assets.Generics;
 using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Texture;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
@@ -22,6 +23,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_121
 		new uint HideFlags { get; set; }
 		new HideFlags HideFlagsE { get; set; }
 		new Utf8String Name_R { get; set; }
+		IPPtr_Prefab PrefabInternal { get; }
 		int TextureLayout { get; set; }
 		bool UseFog { get; set; }
 	}

@@ -58,12 +58,12 @@ public sealed class FlareLayer_4_3 : ClassID_8.Behaviour_4_3, IFlareLayer
 	}
 	public IEditorExtension? CorrespondingSourceObjectP
 	{
-		get => CorrespondingSourceObject.FindAsset(Collection);
+		get => CorrespondingSourceObject.TryGetAsset(Collection, out IEditorExtension? asset) ? asset : null;
 		set => CorrespondingSourceObject.SetAsset(Collection, value);
 	}
 	public IGameObject? GameObjectP
 	{
-		get => GameObject.FindAsset(Collection);
+		get => GameObject.TryGetAsset(Collection, out IGameObject? asset) ? asset : null;
 		set => GameObject.SetAsset(Collection, value);
 	}
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -80,7 +80,7 @@ public sealed class FlareLayer_4_3 : ClassID_8.Behaviour_4_3, IFlareLayer
 	}
 	public IPrefabMarker? PrefabInternalP
 	{
-		get => PrefabInternal.FindAsset(Collection);
+		get => PrefabInternal.TryGetAsset(Collection, out IPrefabMarker? asset) ? asset : null;
 		set => PrefabInternal.SetAsset(Collection, value);
 	}
 
@@ -176,7 +176,7 @@ public sealed class FlareLayer_4_3 : ClassID_8.Behaviour_4_3, IFlareLayer
 		}
 	}
 
-	public override IEnumerable<(string PropertyName, PPtr Pointer)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+	public override IEnumerable<(string, PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 
 	public void CopyValues(IFlareLayer source, PPtrConverter converter)
 	{

@@ -12,7 +12,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_27;
 using AssetRipper.SourceGenerated.Classes.ClassID_83;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_AudioClip;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
@@ -48,10 +47,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_152
 		/// </summary>
 		public override void ReadRelease(ref EndianSpanReader reader)
 		{
-			m_Name = reader.ReadRelease_Utf8StringAlign();
-			m_Loop = reader.ReadRelease_BooleanAlign();
+			m_Name = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
+			m_Loop = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 			m_AudioClip.ReadRelease(ref reader);
-			m_MovieData = reader.ReadRelease_ArrayAlign_Byte();
+			m_MovieData = ReadReleaseMethods.ReadRelease_ArrayAlign_Byte(ref reader);
 			m_ColorSpace = reader.ReadInt32();
 		}
 
@@ -64,10 +63,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_152
 			m_HideFlags = reader.ReadUInt32();
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
-			m_Name = reader.ReadEditor_Utf8StringAlign();
-			m_Loop = reader.ReadEditor_BooleanAlign();
+			m_Name = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
+			m_Loop = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 			m_AudioClip.ReadEditor(ref reader);
-			m_MovieData = reader.ReadEditor_ArrayAlign_Byte();
+			m_MovieData = ReadEditorMethods.ReadEditor_ArrayAlign_Byte(ref reader);
 			m_ColorSpace = reader.ReadInt32();
 		}
 
@@ -77,11 +76,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_152
 		/// </summary>
 		public override void WriteRelease(AssetWriter writer)
 		{
-			m_Name.WriteRelease_Utf8StringAlign(writer);
-			m_Loop.WriteRelease_BooleanAlign(writer);
+			WriteReleaseMethods.WriteRelease_Utf8StringAlign(m_Name, writer);
+			WriteReleaseMethods.WriteRelease_BooleanAlign(m_Loop, writer);
 			m_AudioClip.WriteRelease(writer);
-			m_MovieData.WriteRelease_ArrayAlign_Byte(writer);
-			m_ColorSpace.WriteRelease_Int32(writer);
+			WriteReleaseMethods.WriteRelease_ArrayAlign_Byte(m_MovieData, writer);
+			WriteReleaseMethods.WriteRelease_Int32(m_ColorSpace, writer);
 		}
 
 		/// <summary>
@@ -89,14 +88,14 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_152
 		/// </summary>
 		public override void WriteEditor(AssetWriter writer)
 		{
-			m_HideFlags.WriteEditor_UInt32(writer);
+			WriteEditorMethods.WriteEditor_UInt32(m_HideFlags, writer);
 			m_CorrespondingSourceObject.WriteEditor(writer);
 			m_PrefabInternal.WriteEditor(writer);
-			m_Name.WriteEditor_Utf8StringAlign(writer);
-			m_Loop.WriteEditor_BooleanAlign(writer);
+			WriteEditorMethods.WriteEditor_Utf8StringAlign(m_Name, writer);
+			WriteEditorMethods.WriteEditor_BooleanAlign(m_Loop, writer);
 			m_AudioClip.WriteEditor(writer);
-			m_MovieData.WriteEditor_ArrayAlign_Byte(writer);
-			m_ColorSpace.WriteEditor_Int32(writer);
+			WriteEditorMethods.WriteEditor_ArrayAlign_Byte(m_MovieData, writer);
+			WriteEditorMethods.WriteEditor_Int32(m_ColorSpace, writer);
 		}
 
 		public override void Reset()

@@ -39,10 +39,10 @@ public sealed class MovieTexture_5_5 : BaseVideoTexture_5, IMovieTexture
 
 	public override void ReadRelease(ref EndianSpanReader reader)
 	{
-		m_Name = reader.ReadRelease_Utf8StringAlign();
-		m_Loop = reader.ReadRelease_BooleanAlign();
+		m_Name = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
+		m_Loop = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 		m_AudioClip.ReadRelease(ref reader);
-		m_MovieData = reader.ReadRelease_ArrayAlign_Byte();
+		m_MovieData = ReadReleaseMethods.ReadRelease_ArrayAlign_Byte(ref reader);
 		m_ColorSpace = reader.ReadInt32();
 	}
 
@@ -56,11 +56,11 @@ public sealed class MovieTexture_5_5 : BaseVideoTexture_5, IMovieTexture
 		m_HideFlags = reader.ReadUInt32();
 		m_CorrespondingSourceObject.ReadEditor(ref reader);
 		m_PrefabInternal.ReadEditor(ref reader);
-		m_Name = reader.ReadEditor_Utf8StringAlign();
+		m_Name = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
 		m_ImageContentsHash.ReadEditor(ref reader);
-		m_Loop = reader.ReadEditor_BooleanAlign();
+		m_Loop = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 		m_AudioClip.ReadEditor(ref reader);
-		m_MovieData = reader.ReadEditor_ArrayAlign_Byte();
+		m_MovieData = ReadEditorMethods.ReadEditor_ArrayAlign_Byte(ref reader);
 		m_ColorSpace = reader.ReadInt32();
 	}
 

@@ -13,7 +13,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_27;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.Classes.ClassID_0;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.Hash128;
@@ -213,7 +212,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_158
 			m_PrefabInternal.Reset();
 		}
 
-		public override IEnumerable<(string Key, PPtr Value)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

@@ -10,11 +10,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
-using AssetRipper.SourceGenerated.Extensions.Classes.ClassID_1001;
-using AssetRipper.SourceGenerated.Extensions.Classes.ClassID_1001480554;
-using AssetRipper.SourceGenerated.Extensions.Classes.ClassID_130;
-using AssetRipper.SourceGenerated.Extensions.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
@@ -102,7 +97,7 @@ public abstract class VisualEffectObject_2019_3 : NamedObject_2018_3, IVisualEff
 	{
 		get
 		{
-			PrefabAsset_C2059678085.TryGetAsset(base.Collection, out var asset);
+			PrefabAsset_C2059678085.TryGetAsset(base.Collection, out IPrefab? asset);
 			return asset;
 		}
 		set
@@ -143,12 +138,12 @@ public abstract class VisualEffectObject_2019_3 : NamedObject_2018_3, IVisualEff
 	{
 		// Release data holds only the name, so the hide flags and links keep whatever values they
 		// had before this read.
-		m_Name = reader.ReadRelease_Utf8StringAlign();
+		m_Name = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
 	}
 
 	public override void ReadEditor(ref EndianSpanReader reader)
 	{
-		m_Name = reader.ReadEditor_Utf8StringAlign();
+		m_Name = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
 		// The editor layout puts the hide flags and the three links after the name. This read
 		// order must match WriteEditor exactly, or every later field shifts.
 		m_HideFlags = reader.ReadUInt32();
@@ -159,15 +154,15 @@ public abstract class VisualEffectObject_2019_3 : NamedObject_2018_3, IVisualEff
 
 	public override void WriteRelease(AssetWriter writer)
 	{
-		m_Name.WriteRelease_Utf8StringAlign(writer);
+		WriteReleaseMethods.WriteRelease_Utf8StringAlign(m_Name, writer);
 	}
 
 	public override void WriteEditor(AssetWriter writer)
 	{
 		// The write order mirrors ReadEditor, and the prefab instance comes before the prefab
 		// asset here.
-		m_Name.WriteEditor_Utf8StringAlign(writer);
-		m_HideFlags.WriteEditor_UInt32(writer);
+		WriteEditorMethods.WriteEditor_Utf8StringAlign(m_Name, writer);
+		WriteEditorMethods.WriteEditor_UInt32(m_HideFlags, writer);
 		m_CorrespondingSourceObject.WriteEditor(writer);
 		m_PrefabInstance.WriteEditor(writer);
 		m_PrefabAsset.WriteEditor(writer);

@@ -136,7 +136,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_2059678085
 			m_PrefabInstance.Reset();
 		}
 
-		public override IEnumerable<(string FieldName, PPtr PPtr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

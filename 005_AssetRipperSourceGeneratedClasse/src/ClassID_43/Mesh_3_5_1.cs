@@ -241,13 +241,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		/// </summary>
 		public override void ReadRelease(ref EndianSpanReader reader)
 		{
-			m_Name = reader.ReadRelease_Utf8StringAlign();
-			m_SubMeshes.ReadRelease_Array_Asset(ref reader);
-			m_MeshCompression = reader.ReadRelease_ByteAlign();
-			m_IndexBuffer = reader.ReadRelease_ArrayAlign_Byte();
-			m_Skin.ReadRelease_Array_Asset(ref reader);
-			m_BindPose.ReadRelease_Array_Asset(ref reader);
-			m_VertexData.ReadRelease_AssetAlign(ref reader);
+			m_Name = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
+			ReadReleaseMethods.ReadRelease_Array_Asset(m_SubMeshes, ref reader);
+			m_MeshCompression = ReadReleaseMethods.ReadRelease_ByteAlign(ref reader);
+			m_IndexBuffer = ReadReleaseMethods.ReadRelease_ArrayAlign_Byte(ref reader);
+			ReadReleaseMethods.ReadRelease_Array_Asset(m_Skin, ref reader);
+			ReadReleaseMethods.ReadRelease_Array_Asset(m_BindPose, ref reader);
+			ReadReleaseMethods.ReadRelease_AssetAlign(m_VertexData, ref reader);
 			m_CompressedMesh.ReadRelease(ref reader);
 			m_LocalAABB.ReadRelease(ref reader);
 			m_MeshUsageFlags = reader.ReadInt32();
@@ -262,13 +262,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 			m_HideFlags = reader.ReadUInt32();
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
-			m_Name = reader.ReadEditor_Utf8StringAlign();
-			m_SubMeshes.ReadEditor_Array_Asset(ref reader);
-			m_MeshCompression = reader.ReadEditor_ByteAlign();
-			m_IndexBuffer = reader.ReadEditor_ArrayAlign_Byte();
-			m_Skin.ReadEditor_Array_Asset(ref reader);
-			m_BindPose.ReadEditor_Array_Asset(ref reader);
-			m_VertexData.ReadEditor_AssetAlign(ref reader);
+			m_Name = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
+			ReadEditorMethods.ReadEditor_Array_Asset(m_SubMeshes, ref reader);
+			m_MeshCompression = ReadEditorMethods.ReadEditor_ByteAlign(ref reader);
+			m_IndexBuffer = ReadEditorMethods.ReadEditor_ArrayAlign_Byte(ref reader);
+			ReadEditorMethods.ReadEditor_Array_Asset(m_Skin, ref reader);
+			ReadEditorMethods.ReadEditor_Array_Asset(m_BindPose, ref reader);
+			ReadEditorMethods.ReadEditor_AssetAlign(m_VertexData, ref reader);
 			m_CompressedMesh.ReadEditor(ref reader);
 			m_LocalAABB.ReadEditor(ref reader);
 			m_MeshUsageFlags = reader.ReadInt32();
@@ -281,16 +281,16 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		/// </summary>
 		public override void WriteRelease(AssetWriter writer)
 		{
-			m_Name.WriteRelease_Utf8StringAlign(writer);
-			m_SubMeshes.WriteRelease_Array_Asset(writer);
-			m_MeshCompression.WriteRelease_ByteAlign(writer);
-			m_IndexBuffer.WriteRelease_ArrayAlign_Byte(writer);
-			m_Skin.WriteRelease_Array_Asset(writer);
-			m_BindPose.WriteRelease_Array_Asset(writer);
-			m_VertexData.WriteRelease_AssetAlign(writer);
+			WriteReleaseMethods.WriteRelease_Utf8StringAlign(m_Name, writer);
+			WriteReleaseMethods.WriteRelease_Array_Asset(m_SubMeshes, writer);
+			WriteReleaseMethods.WriteRelease_ByteAlign(m_MeshCompression, writer);
+			WriteReleaseMethods.WriteRelease_ArrayAlign_Byte(m_IndexBuffer, writer);
+			WriteReleaseMethods.WriteRelease_Array_Asset(m_Skin, writer);
+			WriteReleaseMethods.WriteRelease_Array_Asset(m_BindPose, writer);
+			WriteReleaseMethods.WriteRelease_AssetAlign(m_VertexData, writer);
 			m_CompressedMesh.WriteRelease(writer);
 			m_LocalAABB.WriteRelease(writer);
-			m_MeshUsageFlags.WriteRelease_Int32(writer);
+			WriteReleaseMethods.WriteRelease_Int32(m_MeshUsageFlags, writer);
 		}
 
 		/// <summary>
@@ -299,20 +299,20 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		/// </summary>
 		public override void WriteEditor(AssetWriter writer)
 		{
-			m_HideFlags.WriteEditor_UInt32(writer);
+			WriteEditorMethods.WriteEditor_UInt32(m_HideFlags, writer);
 			m_CorrespondingSourceObject.WriteEditor(writer);
 			m_PrefabInternal.WriteEditor(writer);
-			m_Name.WriteEditor_Utf8StringAlign(writer);
-			m_SubMeshes.WriteEditor_Array_Asset(writer);
-			m_MeshCompression.WriteEditor_ByteAlign(writer);
-			m_IndexBuffer.WriteEditor_ArrayAlign_Byte(writer);
-			m_Skin.WriteEditor_Array_Asset(writer);
-			m_BindPose.WriteEditor_Array_Asset(writer);
-			m_VertexData.WriteEditor_AssetAlign(writer);
+			WriteEditorMethods.WriteEditor_Utf8StringAlign(m_Name, writer);
+			WriteEditorMethods.WriteEditor_Array_Asset(m_SubMeshes, writer);
+			WriteEditorMethods.WriteEditor_ByteAlign(m_MeshCompression, writer);
+			WriteEditorMethods.WriteEditor_ArrayAlign_Byte(m_IndexBuffer, writer);
+			WriteEditorMethods.WriteEditor_Array_Asset(m_Skin, writer);
+			WriteEditorMethods.WriteEditor_Array_Asset(m_BindPose, writer);
+			WriteEditorMethods.WriteEditor_AssetAlign(m_VertexData, writer);
 			m_CompressedMesh.WriteEditor(writer);
 			m_LocalAABB.WriteEditor(writer);
-			m_MeshUsageFlags.WriteEditor_Int32(writer);
-			m_MeshOptimized.WriteEditor_Boolean(writer);
+			WriteEditorMethods.WriteEditor_Int32(m_MeshUsageFlags, writer);
+			WriteEditorMethods.WriteEditor_Boolean(m_MeshOptimized, writer);
 		}
 
 		/// <summary>
@@ -386,13 +386,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		/// </summary>
 		public void CopyValues(IMesh source, PPtrConverter converter)
 		{
-			m_BindPose.CopyValues__AssetList_Matrix4x4f__AssetList_Matrix4x4f(source.BindPose);
+			CopyValuesHelper.CopyValues__AssetList_Matrix4x4f__AssetList_Matrix4x4f(m_BindPose, source.BindPose);
 			m_CompressedMesh.CopyValues(source.CompressedMesh);
 			m_CorrespondingSourceObject.CopyValues(source.CorrespondingSourceObject, converter);
 			m_HideFlags = source.HideFlags;
 			// The buffer goes through the array copy helper instead of a direct assignment, unlike
 			// the scalar fields around it.
-			m_IndexBuffer = source.IndexBuffer.CopyValues__Array_Byte__Array_Byte();
+			m_IndexBuffer = CopyValuesHelper.DuplicateArray(source.IndexBuffer);
 			m_LocalAABB.CopyValues(source.LocalAABB);
 			m_MeshCompression = source.MeshCompression;
 			m_MeshOptimized = source.MeshOptimized;
@@ -401,8 +401,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 			m_PrefabInternal.CopyValues(source.PrefabInternal, converter);
 			// Source elements are read through the interface wrapper and copied into this mesh's
 			// concrete list, which keeps its identity.
-			m_Skin.CopyValues__AssetList_BoneWeights4_3_5__AccessListBase_IBoneWeights4(source.Skin);
-			m_SubMeshes.CopyValues__AssetList_SubMesh_3_5__AccessListBase_ISubMesh(source.SubMeshes);
+			CopyValuesHelper.CopyValues__AssetList_BoneWeights4_3_5__AccessListBase_IBoneWeights4(m_Skin, source.Skin);
+			CopyValuesHelper.CopyValues__AssetList_SubMesh_3_5__AccessListBase_ISubMesh(m_SubMeshes, source.SubMeshes);
 			m_VertexData.CopyValues(source.VertexData);
 		}
 
@@ -697,9 +697,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		{
 			Mesh_3_5_1 t = (Mesh_3_5_1)other;
 			bool? equal = true;
-			if(!m_BindPose.EquatableListEquals(t.m_BindPose))
+			if(!EqualityComparisonHelper.EquatableListEquals(m_BindPose, t.m_BindPose))
 				return false;
-			if(!m_CompressedMesh.EquatableEquals(t.m_CompressedMesh))
+			if(!EqualityComparisonHelper.EquatableEquals(m_CompressedMesh, t.m_CompressedMesh))
 				return false;
 			// A null result means the pointed-to assets are compared later by the comparer. The
 			// method keeps going, because a later plain mismatch still settles the answer as
@@ -709,30 +709,30 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 				case false: return false;
 				case null: equal = null; break;
 			}
-			if(!m_HideFlags.EquatableEquals(t.m_HideFlags))
+			if(!EqualityComparisonHelper.EquatableEquals(m_HideFlags, t.m_HideFlags))
 				return false;
-			if(!m_IndexBuffer.ByteArrayEquals(t.m_IndexBuffer))
+			if(!EqualityComparisonHelper.ByteArrayEquals(m_IndexBuffer, t.m_IndexBuffer))
 				return false;
-			if(!m_LocalAABB.EquatableEquals(t.m_LocalAABB))
+			if(!EqualityComparisonHelper.EquatableEquals(m_LocalAABB, t.m_LocalAABB))
 				return false;
-			if(!m_MeshCompression.EquatableEquals(t.m_MeshCompression))
+			if(!EqualityComparisonHelper.EquatableEquals(m_MeshCompression, t.m_MeshCompression))
 				return false;
-			if(!m_MeshOptimized.EquatableEquals(t.m_MeshOptimized))
+			if(!EqualityComparisonHelper.EquatableEquals(m_MeshOptimized, t.m_MeshOptimized))
 				return false;
-			if(!m_MeshUsageFlags.EquatableEquals(t.m_MeshUsageFlags))
+			if(!EqualityComparisonHelper.EquatableEquals(m_MeshUsageFlags, t.m_MeshUsageFlags))
 				return false;
-			if(!m_Name.EquatableEquals(t.m_Name))
+			if(!EqualityComparisonHelper.EquatableEquals(m_Name, t.m_Name))
 				return false;
 			switch(EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, t.m_PrefabInternal, comparer))
 			{
 				case false: return false;
 				case null: equal = null; break;
 			}
-			if(!m_Skin.EquatableListEquals(t.m_Skin))
+			if(!EqualityComparisonHelper.EquatableListEquals(m_Skin, t.m_Skin))
 				return false;
-			if(!m_SubMeshes.EquatableListEquals(t.m_SubMeshes))
+			if(!EqualityComparisonHelper.EquatableListEquals(m_SubMeshes, t.m_SubMeshes))
 				return false;
-			if(!m_VertexData.EquatableEquals(t.m_VertexData))
+			if(!EqualityComparisonHelper.EquatableEquals(m_VertexData, t.m_VertexData))
 				return false;
 			// true only if every field matched and both pointer comparisons were decided
 			// immediately.

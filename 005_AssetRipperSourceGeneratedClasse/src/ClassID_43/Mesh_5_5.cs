@@ -13,7 +13,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_43;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.AABB;
@@ -835,6 +834,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		public bool Has_StreamData() => false;
 		public bool Has_VariableBoneCountWeights() => false;
 
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		internal byte[] m_BakedConvexCollisionMesh;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		internal byte[] m_BakedTriangleCollisionMesh;
 		public byte[] BakedConvexCollisionMesh
 		{
 			[return: NotNull]

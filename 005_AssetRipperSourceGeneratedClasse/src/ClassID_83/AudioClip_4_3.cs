@@ -10,9 +10,7 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
-using AssetRipper.SourceGenerated.Classes.ClassID_182149422;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
@@ -69,14 +67,14 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_83
 		/// </summary>
 		public override void ReadRelease(ref EndianSpanReader reader)
 		{
-			m_Name = reader.ReadRelease_Utf8StringAlign();
+			m_Name = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
 			m_Format = reader.ReadInt32();
 			m_Type = reader.ReadInt32();
 			m_3D = reader.ReadBoolean();
 			// m_3D is read without alignment, and this aligned read pads after both booleans, so
 			// m_Stream starts on a 4-byte boundary. For example, two one-byte booleans after the
 			// two ints are followed by 2 bytes of padding.
-			m_UseHardware = reader.ReadRelease_BooleanAlign();
+			m_UseHardware = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 			m_Stream = reader.ReadInt32();
 			// The helper takes Stream, so m_Stream must be read before the audio data. Moving this
 			// read earlier would pass a stale stream value.
@@ -90,45 +88,45 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_83
 			m_HideFlags = reader.ReadUInt32();
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
-			m_Name = reader.ReadEditor_Utf8StringAlign();
+			m_Name = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
 			m_Format = reader.ReadInt32();
 			m_Type = reader.ReadInt32();
 			m_3D = reader.ReadBoolean();
-			m_UseHardware = reader.ReadEditor_BooleanAlign();
+			m_UseHardware = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 			m_Stream = reader.ReadInt32();
-			m_AudioData = reader.ReadEditor_ArrayAlign_Byte();
-			m_EditorAudioData = reader.ReadEditor_ArrayAlign_Byte();
+			m_AudioData = ReadEditorMethods.ReadEditor_ArrayAlign_Byte(ref reader);
+			m_EditorAudioData = ReadEditorMethods.ReadEditor_ArrayAlign_Byte(ref reader);
 			m_EditorSoundType = reader.ReadInt32();
-			m_AudioData = AudioClipHelper.ReadOldByteArray(this, ref reader, Stream);
+			m_EditorSoundFormat = reader.ReadInt32();
 		}
 
 		public override void WriteRelease(AssetWriter writer)
 		{
 			// The write order must match the release layout that ReadRelease expects.
-			m_Name.WriteRelease_Utf8StringAlign(writer);
-			m_Format.WriteRelease_Int32(writer);
-			m_Type.WriteRelease_Int32(writer);
-			m_3D.WriteRelease_Boolean(writer);
-			m_UseHardware.WriteRelease_BooleanAlign(writer);
-			m_Stream.WriteRelease_Int32(writer);
-			m_AudioData.WriteRelease_ArrayAlign_Byte(writer);
+			WriteReleaseMethods.WriteRelease_Utf8StringAlign(m_Name, writer);
+			WriteReleaseMethods.WriteRelease_Int32(m_Format, writer);
+			WriteReleaseMethods.WriteRelease_Int32(m_Type, writer);
+			WriteReleaseMethods.WriteRelease_Boolean(m_3D, writer);
+			WriteReleaseMethods.WriteRelease_BooleanAlign(m_UseHardware, writer);
+			WriteReleaseMethods.WriteRelease_Int32(m_Stream, writer);
+			WriteReleaseMethods.WriteRelease_ArrayAlign_Byte(m_AudioData, writer);
 		}
 
 		public override void WriteEditor(AssetWriter writer)
 		{
-			m_HideFlags.WriteEditor_UInt32(writer);
+			WriteEditorMethods.WriteEditor_UInt32(m_HideFlags, writer);
 			m_CorrespondingSourceObject.WriteEditor(writer);
 			m_PrefabInternal.WriteEditor(writer);
-			m_Name.WriteEditor_Utf8StringAlign(writer);
-			m_Format.WriteEditor_Int32(writer);
-			m_Type.WriteEditor_Int32(writer);
-			m_3D.WriteEditor_Boolean(writer);
-			m_UseHardware.WriteEditor_BooleanAlign(writer);
-			m_Stream.WriteEditor_Int32(writer);
-			m_AudioData.WriteEditor_ArrayAlign_Byte(writer);
-			m_EditorAudioData.WriteEditor_ArrayAlign_Byte(writer);
-			m_EditorSoundType.WriteEditor_Int32(writer);
-			m_EditorSoundFormat.WriteEditor_Int32(writer);
+			WriteEditorMethods.WriteEditor_Utf8StringAlign(m_Name, writer);
+			WriteEditorMethods.WriteEditor_Int32(m_Format, writer);
+			WriteEditorMethods.WriteEditor_Int32(m_Type, writer);
+			WriteEditorMethods.WriteEditor_Boolean(m_3D, writer);
+			WriteEditorMethods.WriteEditor_BooleanAlign(m_UseHardware, writer);
+			WriteEditorMethods.WriteEditor_Int32(m_Stream, writer);
+			WriteEditorMethods.WriteEditor_ArrayAlign_Byte(m_AudioData, writer);
+			WriteEditorMethods.WriteEditor_ArrayAlign_Byte(m_EditorAudioData, writer);
+			WriteEditorMethods.WriteEditor_Int32(m_EditorSoundType, writer);
+			WriteEditorMethods.WriteEditor_Int32(m_EditorSoundFormat, writer);
 		}
 
 		/// <summary>
@@ -198,9 +196,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_83
 		public void CopyValues(IAudioClip source, PPtrConverter converter)
 		{
 			P_3D = source.P_3D;
-			AudioData = CopyValuesHelper.DuplicateArray<byte>(source.AudioData);
+			AudioData = CopyValuesHelper.DuplicateArray(source.AudioData);
 			m_CorrespondingSourceObject.CopyValues(source.CorrespondingSourceObject, converter);
-			EditorAudioData = CopyValuesHelper.DuplicateArray<byte>(source.EditorAudioData);
+			EditorAudioData = CopyValuesHelper.DuplicateArray(source.EditorAudioData);
 			EditorSoundFormat = source.EditorSoundFormat;
 			EditorSoundType = source.EditorSoundType;
 			Format = source.Format;

@@ -107,11 +107,11 @@ public sealed class SpriteAtlasEditorData_2017_1_3 : UnityAssetBase, ISpriteAtla
 	public override void ReadEditor(ref EndianSpanReader reader)
 	{
 		m_TextureSettings.ReadEditor(ref reader);
-		reader.ReadArrayAlignAsset(m_PlatformSettings);
+		ReadEditorMethods.ReadEditor_ArrayAlign_Asset(m_PlatformSettings, ref reader);
 		m_PackingParameters.ReadEditor(ref reader);
 		m_VariantMultiplier = reader.ReadSingle();
-		reader.ReadArrayAlignAsset(m_Packables);
-		m_BindAsDefault = reader.ReadBooleanAlign();
+		ReadEditorMethods.ReadEditor_ArrayAlign_Asset(m_Packables, ref reader);
+		m_BindAsDefault = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 	}
 
 	public override void WriteRelease(AssetWriter writer)
@@ -138,7 +138,7 @@ public sealed class SpriteAtlasEditorData_2017_1_3 : UnityAssetBase, ISpriteAtla
 		m_VariantMultiplier = 0f;
 	}
 
-	public override IEnumerable<(string Path, PPtr Pointer)> FetchDependencies()
+	public override IEnumerable<(string, PPtr)> FetchDependencies()
 	{
 		return new FetchDependenciesEnumerable(this);
 	}

@@ -1,5 +1,4 @@
 using AssetRipper.Assets;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.IO.Endian;
 using AssetRipper.SourceGenerated.Enums;

@@ -1,0 +1,23 @@
+using AssetRipper.Assets;
+using AssetRipper.Assets.Cloning;
+using AssetRipper.SourceGenerated.Helpers;
+
+namespace AssetRipper.SourceGenerated.Subclasses.SubMesh
+{
+	/// <summary>
+	/// No file reads a field of it, so it holds none: it reads, writes and walks as an empty value and
+	/// equals any other.
+	/// </summary>
+	public sealed class SubMesh_4 : UnityAssetBase, ISubMesh, IEquatable<SubMesh_4>
+	{
+		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer) => EqualityComparisonHelper.ToTrilean(Equals(other as SubMesh_4));
+
+		public bool Equals(SubMesh_4? other) => other is not null;
+
+		public override bool Equals(object? obj) => Equals(obj as SubMesh_4);
+
+		public override int GetHashCode() => 0;
+
+		public override string ClassName => "SubMesh";
+	}
+}
