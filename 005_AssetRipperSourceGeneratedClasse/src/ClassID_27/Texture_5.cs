@@ -158,7 +158,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_27
 		{
 			if (source is Texture_5 o)
 			{
-				m_ImageContentsHash = o.m_ImageContentsHash;
+				m_ImageContentsHash.CopyValues(o.m_ImageContentsHash);
 			}
 			else
 			{
