@@ -1,12 +1,10 @@
 using AssetRipper.Assets;
 using AssetRipper.IO.Endian;
-using AssetRipper.Numerics;
 using AssetRipper.Primitives;
 using AssetRipper.Assets.Bundles;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Collections;
 using AssetRipper.Assets.Generics;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;

@@ -13,7 +13,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_134;
 using AssetRipper.SourceGenerated.Classes.ClassID_2;
 using AssetRipper.SourceGenerated.Classes.ClassID_56;
 using AssetRipper.SourceGenerated.Classes.ClassID_0;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.BitField;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
@@ -21,7 +20,6 @@ using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_PhysicsMaterial;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance;
-using AssetRipper.SourceGenerated.Subclasses.ResourceManager_likeStruct;
 using AssetRipper.SourceGenerated.Subclasses.Vector3f;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -116,7 +114,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_135
 		/// where those pointers hold their Reset values. The local iterator means nothing is read
 		/// until the result is enumerated.
 		/// </summary>
-		public override IEnumerable<(string Name, PPtr PPtr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			IEnumerable<(string, PPtr)> FetchDependenciesEnumerator()
 			{

@@ -11,7 +11,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_134;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_56;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.BitField;
@@ -129,7 +128,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_136
 			m_Radius = 0;
 		}
 
-		public override IEnumerable<(string name, PPtr pptr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

@@ -1,11 +1,15 @@
 #pragma warning disable CS0169
 #pragma warning disable CS0414
 #pragma warning disable CS0649
+using AssetRipper.Assets;
+using AssetRipper.Assets.IO.Writing;
+using AssetRipper.Assets.Metadata;
+using AssetRipper.Assets.Traversal;
+using AssetRipper.IO.Endian;
+using Cloning = AssetRipper.Assets.Cloning;
 using AssetRipper.SourceGenerated.Classes.ClassID_57;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
-using AssetRipper.SourceGenerated.Subclasses.Parameters_1;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_ArticulationBody;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
@@ -141,7 +145,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_138
 			// _BooleanAlign one. The writes must use the same pairing, or the two floats after
 			// them are read from the wrong offset.
 			m_EnableCollision = reader.ReadBoolean();
-			m_EnablePreprocessing = reader.ReadRelease_BooleanAlign();
+			m_EnablePreprocessing = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 			m_MassScale = reader.ReadSingle();
 			m_ConnectedMassScale = reader.ReadSingle();
 		}
@@ -162,7 +166,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_138
 			m_BreakForce = reader.ReadSingle();
 			m_BreakTorque = reader.ReadSingle();
 			m_EnableCollision = reader.ReadBoolean();
-			m_EnablePreprocessing = reader.ReadEditor_BooleanAlign();
+			m_EnablePreprocessing = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 			m_MassScale = reader.ReadSingle();
 			m_ConnectedMassScale = reader.ReadSingle();
 		}
@@ -178,7 +182,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_138
 			WriteReleaseMethods.WriteRelease_Single(m_BreakForce, writer);
 			WriteReleaseMethods.WriteRelease_Single(m_BreakTorque, writer);
 			WriteReleaseMethods.WriteRelease_Boolean(m_EnableCollision, writer);
-			m_EnablePreprocessing.WriteRelease_BooleanAlign(writer);
+			WriteReleaseMethods.WriteRelease_BooleanAlign(m_EnablePreprocessing, writer);
 			WriteReleaseMethods.WriteRelease_Single(m_MassScale, writer);
 			WriteReleaseMethods.WriteRelease_Single(m_ConnectedMassScale, writer);
 		}
@@ -196,7 +200,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_138
 			WriteEditorMethods.WriteEditor_Single(m_BreakForce, writer);
 			WriteEditorMethods.WriteEditor_Single(m_BreakTorque, writer);
 			WriteEditorMethods.WriteEditor_Boolean(m_EnableCollision, writer);
-			m_EnablePreprocessing.WriteEditor_BooleanAlign(writer);
+			WriteEditorMethods.WriteEditor_BooleanAlign(m_EnablePreprocessing, writer);
 			WriteEditorMethods.WriteEditor_Single(m_MassScale, writer);
 			WriteEditorMethods.WriteEditor_Single(m_ConnectedMassScale, writer);
 		}

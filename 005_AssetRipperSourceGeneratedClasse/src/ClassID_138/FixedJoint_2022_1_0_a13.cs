@@ -1,6 +1,5 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
@@ -628,32 +627,32 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_138
 		/// </summary>
 		public IArticulationBody? ConnectedArticulationBodyP
 		{
-			get => ConnectedArticulationBody.TryGetAsset(Collection);
+			get => ConnectedArticulationBody.TryGetAsset(Collection, out IArticulationBody? asset) ? asset : null;
 			set => ConnectedArticulationBody.SetAsset(Collection, value);
 		}
 		public IRigidbody? ConnectedBodyP
 		{
-			get => ConnectedBody.TryGetAsset(Collection);
+			get => ConnectedBody.TryGetAsset(Collection, out IRigidbody? asset) ? asset : null;
 			set => ConnectedBody.SetAsset(Collection, value);
 		}
 		public IEditorExtension? CorrespondingSourceObjectP
 		{
-			get => CorrespondingSourceObject.TryGetAsset(Collection);
+			get => CorrespondingSourceObject.TryGetAsset(Collection, out IEditorExtension? asset) ? asset : null;
 			set => CorrespondingSourceObject.SetAsset(Collection, value);
 		}
 		public IGameObject? GameObjectP
 		{
-			get => GameObject.TryGetAsset(Collection);
+			get => GameObject.TryGetAsset(Collection, out IGameObject? asset) ? asset : null;
 			set => GameObject.SetAsset(Collection, value);
 		}
 		public IPrefab? PrefabAssetP
 		{
-			get => PrefabAsset.TryGetAsset(Collection);
+			get => PrefabAsset.TryGetAsset(Collection, out IPrefab? asset) ? asset : null;
 			set => PrefabAsset.SetAsset(Collection, value);
 		}
 		public IPrefabInstance? PrefabInstanceP
 		{
-			get => PrefabInstance.TryGetAsset(Collection);
+			get => PrefabInstance.TryGetAsset(Collection, out IPrefabInstance? asset) ? asset : null;
 			set => PrefabInstance.SetAsset(Collection, value);
 		}
 		/// <summary>

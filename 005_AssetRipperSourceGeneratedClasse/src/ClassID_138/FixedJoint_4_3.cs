@@ -223,7 +223,7 @@ public sealed class FixedJoint_4_3 : AssetRipper.SourceGenerated.Classes.ClassID
 	}
 
 	#region Fetch Dependencies
-	public override System.Collections.Generic.IEnumerable<(string Name, AssetRipper.Assets.Metadata.PPtr Asset)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+	public override System.Collections.Generic.IEnumerable<(string, AssetRipper.Assets.Metadata.PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 
 	private sealed class FetchDependenciesEnumerable : AssetRipper.SourceGenerated.Helpers.FetchDependenciesEnumerableBase<FixedJoint_4_3>
 	{

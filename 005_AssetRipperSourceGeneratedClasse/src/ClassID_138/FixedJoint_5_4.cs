@@ -42,14 +42,14 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_138
 		/// Resolves the stored pointer against the owning Collection. The setter rewrites the
 		/// pointer so it refers to the given asset within that collection.
 		/// </summary>
-		public AssetRipper.SourceGenerated.Classes.ClassID_54.IRigidbody? ConnectedBodyP { get => ConnectedBody.TryGetAsset(Collection); set => ConnectedBody.SetAsset(Collection, value); }
-		public AssetRipper.SourceGenerated.Classes.ClassID_18.IEditorExtension? CorrespondingSourceObjectP { get => CorrespondingSourceObject.TryGetAsset(Collection); set => CorrespondingSourceObject.SetAsset(Collection, value); }
-		public AssetRipper.SourceGenerated.Classes.ClassID_1.IGameObject? GameObjectP { get => GameObject.TryGetAsset(Collection); set => GameObject.SetAsset(Collection, value); }
+		public AssetRipper.SourceGenerated.Classes.ClassID_54.IRigidbody? ConnectedBodyP { get => ConnectedBody.TryGetAsset(Collection, out AssetRipper.SourceGenerated.Classes.ClassID_54.IRigidbody? asset) ? asset : null; set => ConnectedBody.SetAsset(Collection, value); }
+		public AssetRipper.SourceGenerated.Classes.ClassID_18.IEditorExtension? CorrespondingSourceObjectP { get => CorrespondingSourceObject.TryGetAsset(Collection, out AssetRipper.SourceGenerated.Classes.ClassID_18.IEditorExtension? asset) ? asset : null; set => CorrespondingSourceObject.SetAsset(Collection, value); }
+		public AssetRipper.SourceGenerated.Classes.ClassID_1.IGameObject? GameObjectP { get => GameObject.TryGetAsset(Collection, out AssetRipper.SourceGenerated.Classes.ClassID_1.IGameObject? asset) ? asset : null; set => GameObject.SetAsset(Collection, value); }
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public AssetRipper.SourceGenerated.Classes.ClassID_1001480554.IPrefab? PrefabAssetP { get => default; set {} }
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public AssetRipper.SourceGenerated.Classes.ClassID_1001.IPrefabInstance? PrefabInstanceP { get => default; set {} }
-		public AssetRipper.SourceGenerated.MarkerInterfaces.IPrefabMarker? PrefabInternalP { get => PrefabInternal.TryGetAsset(Collection); set => PrefabInternal.SetAsset(Collection, value); }
+		public AssetRipper.SourceGenerated.MarkerInterfaces.IPrefabMarker? PrefabInternalP { get => PrefabInternal.TryGetAsset(Collection, out AssetRipper.SourceGenerated.MarkerInterfaces.IPrefabMarker? asset) ? asset : null; set => PrefabInternal.SetAsset(Collection, value); }
 		public override string ClassName => "FixedJoint";
 		public override int SerializedVersion => 1;
 		public override bool FlowMappedInYaml => false;

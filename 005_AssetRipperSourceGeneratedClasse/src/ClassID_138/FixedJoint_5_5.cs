@@ -14,7 +14,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_2;
 using AssetRipper.SourceGenerated.Classes.ClassID_54;
 using AssetRipper.SourceGenerated.Classes.ClassID_57;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_ArticulationBody;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;

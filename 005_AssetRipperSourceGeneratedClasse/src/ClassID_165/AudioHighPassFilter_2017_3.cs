@@ -39,7 +39,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_165
 			m_GameObject.ReadRelease(ref reader);
 			// The ByteAlign reader must pair with the ByteAlign writer on the other side;
 			// otherwise the two floats that follow are read from the wrong offset.
-			m_Enabled = reader.ReadReleaseByteAlign();
+			m_Enabled = ReadReleaseMethods.ReadRelease_ByteAlign(ref reader);
 			m_CutoffFrequency = reader.ReadSingle();
 			m_HighpassResonanceQ = reader.ReadSingle();
 		}
@@ -53,7 +53,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_165
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
 			m_GameObject.ReadEditor(ref reader);
-			m_Enabled = reader.ReadEditorByteAlign();
+			m_Enabled = ReadEditorMethods.ReadEditor_ByteAlign(ref reader);
 			m_CutoffFrequency = reader.ReadSingle();
 			m_HighpassResonanceQ = reader.ReadSingle();
 		}
@@ -88,7 +88,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_165
 			m_PrefabInternal.Reset();
 		}
 
-		public override IEnumerable<(string Name, PPtr Pointer)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

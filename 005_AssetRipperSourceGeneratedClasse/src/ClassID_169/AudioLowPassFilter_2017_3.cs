@@ -1,3 +1,5 @@
+using AssetRipper.SourceGenerated.Classes.ClassID_181;
+
 namespace AssetRipper.SourceGenerated.Classes.ClassID_169
 {
 	public sealed class AudioLowPassFilter_2017_3 : AudioFilter_2017_3, IAudioLowPassFilter

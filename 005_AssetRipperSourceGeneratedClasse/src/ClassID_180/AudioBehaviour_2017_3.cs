@@ -144,7 +144,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_180
 			m_PrefabInternal.Reset();
 		}
 
-		public override IEnumerable<(string fieldName, PPtr value)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			yield return (nameof(m_CorrespondingSourceObject), m_CorrespondingSourceObject);
 			yield return (nameof(m_GameObject), m_GameObject);

@@ -1,3 +1,24 @@
+using AssetRipper.Assets;
+using AssetRipper.Assets.Cloning;
+using AssetRipper.Assets.IO.Writing;
+using AssetRipper.Assets.Metadata;
+using AssetRipper.Assets.Traversal;
+using AssetRipper.IO.Endian;
+using AssetRipper.SourceGenerated.Classes.ClassID_1;
+using AssetRipper.SourceGenerated.Classes.ClassID_1001;
+using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
+using AssetRipper.SourceGenerated.Classes.ClassID_18;
+using AssetRipper.SourceGenerated.Classes.ClassID_2;
+using AssetRipper.SourceGenerated.Enums;
+using AssetRipper.SourceGenerated.Helpers;
+using AssetRipper.SourceGenerated.MarkerInterfaces;
+using AssetRipper.SourceGenerated.Subclasses.BitField;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance;
+using AssetRipper.SourceGenerated.Subclasses.Quaternionf;
+using AssetRipper.SourceGenerated.Subclasses.Vector3f;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 

@@ -20,7 +20,6 @@ using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance;
-using AssetRipper.SourceGenerated.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,0 +1,18 @@
+using AssetRipper.SourceGenerated.Classes.ClassID_181;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
+
+namespace AssetRipper.SourceGenerated.Classes.ClassID_165
+{
+	public interface IAudioHighPassFilter : IAudioFilter
+	{
+		IPPtr_EditorExtension CorrespondingSourceObject { get; }
+		float CutoffFrequency { get; }
+		byte Enabled { get; }
+		IPPtr_GameObject GameObject { get; }
+		uint HideFlags { get; }
+		float HighpassResonanceQ { get; }
+		IPPtr_Prefab PrefabInternal { get; }
+	}
+}
