@@ -1,4 +1,5 @@
 using AssetRipper.Assets;
+using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Collections;
 using AssetRipper.SourceGenerated.Classes.ClassID_134;
 using AssetRipper.SourceGenerated.Classes.ClassID_135;
@@ -98,5 +99,27 @@ public class GroupARulesTests
 		Assert.True(AssetJobs.AreEqual(asset, AssetJobs.CopyIntoNewCollection(asset)));
 		asset.Reset();
 		Assert.Equal(AssetJobs.Write(AssetJobs.Create(type, collection), false), AssetJobs.Write(asset, false));
+	}
+	/// <summary>
+	/// A collider copied from a collider of another kind takes the fields they share through their base classes
+	/// (pointers converted into its own collection) and keeps its own.
+	/// </summary>
+	[Fact]
+	public void ColliderCopiedFromAnotherKindTakesTheSharedFields()
+	{
+		ProcessedAssetCollection collection = AssetJobs.NewCollection("2017.3.0f1");
+		IUnityObjectBase material = AssetJobs.Create(typeof(PhysicsMaterial_2017_3), collection);
+		SphereCollider_2017_3 sphere = (SphereCollider_2017_3)AssetJobs.Create(typeof(SphereCollider_2017_3), collection);
+		AssetJobs.Fill(sphere, sphere, material);
+		BoxCollider_2017_3 box = (BoxCollider_2017_3)AssetJobs.Create(typeof(BoxCollider_2017_3), AssetJobs.NewCollection("2017.3.0f1", "Other"));
+
+		((IUnityAssetBase)box).CopyValues(sphere, new PPtrConverter(sphere, box));
+
+		Assert.Same(material, box.MaterialP);
+		Assert.Equal(sphere.HideFlags, box.HideFlags);
+		Assert.Equal([.. AssetJobs.Dependencies(sphere).Select(d => d.Target)], AssetJobs.Dependencies(box).Select(d => d.Target));
+		Assert.Equal(sphere.Center, box.Center);
+		Assert.False(box.IsTrigger);
+		Assert.Equal(0, box.Size.X);
 	}
 }
