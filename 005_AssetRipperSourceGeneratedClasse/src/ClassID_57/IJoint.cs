@@ -9,11 +9,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_57
 {
 	public interface IJoint : IComponent
 	{
-		Vector3f Anchor_C57 { get; }
+		Vector3f? Anchor_C57 { get; }
 		bool AutoConfigureConnectedAnchor_C57 { get; }
 		float BreakForce_C57 { get; }
 		float BreakTorque_C57 { get; }
-		Vector3f ConnectedAnchor_C57 { get; }
+		Vector3f? ConnectedAnchor_C57 { get; }
 		IPPtr_Rigidbody ConnectedBody_C57 { get; }
 		float ConnectedMassScale_C57 { get; }
 		IPPtr_EditorExtension CorrespondingSourceObject_C57 { get; }
@@ -22,6 +22,6 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_57
 		IPPtr_GameObject GameObject_C57 { get; }
 		uint HideFlags_C57 { get; }
 		float MassScale_C57 { get; }
-		IPPtr_Prefab PrefabInternal_C57 { get; }
+		IPPtr_Prefab? PrefabInternal_C57 { get; }
 	}
 }
