@@ -201,9 +201,9 @@ public static class AssetJobs
 		Assert.Equal(release, Write(releaseCopy, true));
 		Assert.Equal(Visits(asset, "Release"), Visits(releaseCopy, "Release"));
 
-		// Walks: the standard walk goes by member name; the release fields come in the editor order.
+		// Walks: the standard walk goes by member name, ignoring case; the release fields come in the editor order.
 		List<string> standard = FieldNames(asset, "Standard");
-		Assert.Equal(standard.Order(StringComparer.Ordinal), standard);
+		Assert.Equal(standard.Order(StringComparer.OrdinalIgnoreCase), standard);
 		List<string> editorNames = FieldNames(asset, "Editor");
 		Assert.Equal(FieldNames(asset, "Release"), editorNames.Where(FieldNames(asset, "Release").Contains));
 

@@ -167,6 +167,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_130
 			if (source is NamedObject_2018_3 o)
 			{
 				m_CorrespondingSourceObject.CopyValues(o.m_CorrespondingSourceObject, converter);
+				m_HideFlags = o.m_HideFlags;
 				m_Name = o.m_Name;
 				m_PrefabAsset.CopyValues(o.m_PrefabAsset, converter);
 				m_PrefabInstance.CopyValues(o.m_PrefabInstance, converter);

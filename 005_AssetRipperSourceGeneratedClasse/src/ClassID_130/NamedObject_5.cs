@@ -140,7 +140,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_130
 		{
 			if (source is NamedObject_5 o)
 			{
+				m_CorrespondingSourceObject.CopyValues(o.m_CorrespondingSourceObject, converter);
+				m_HideFlags = o.m_HideFlags;
 				m_Name = o.m_Name;
+				m_PrefabInternal.CopyValues(o.m_PrefabInternal, converter);
 			}
 			else
 			{

@@ -7,6 +7,7 @@ using AssetRipper.SourceGenerated.Classes.ClassID_136;
 using AssetRipper.SourceGenerated.Classes.ClassID_138;
 using AssetRipper.SourceGenerated.Classes.ClassID_140;
 using AssetRipper.SourceGenerated.Classes.ClassID_143;
+using AssetRipper.SourceGenerated.Classes.ClassID_154;
 using AssetRipper.SourceGenerated.Classes.ClassID_165;
 using AssetRipper.SourceGenerated.Classes.ClassID_166;
 using AssetRipper.SourceGenerated.Classes.ClassID_168;
@@ -17,11 +18,6 @@ namespace Tests.SourceGenerated.GroupA;
 
 public class GroupAJobsTests
 {
-	/// <summary>
-	/// TerrainCollider is left out: its standard walk puts m_Enabled before m_EnableTreeColliders, the
-	/// case-insensitive order that every standard walk of the first commit follows, which AssertJobs
-	/// checks as ordinal. Its other jobs run in <see cref="GroupARulesTests"/>.
-	/// </summary>
 	[Theory]
 	[InlineData(typeof(Rigidbody_4_3), "4.3.0f1")]
 	[InlineData(typeof(Rigidbody_5_4), "5.4.0f1")]
@@ -66,5 +62,7 @@ public class GroupAJobsTests
 	[InlineData(typeof(AudioDistortionFilter_5_5), "5.5.0f1")]
 	[InlineData(typeof(AudioDistortionFilter_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(AudioMixerGroup_5_5), "5.5.0f1")]
+	[InlineData(typeof(TerrainCollider_5_5), "5.5.0f1")]
+	[InlineData(typeof(TerrainCollider_2017_3), "2017.3.0f1")]
 	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }

@@ -77,30 +77,6 @@ public class GroupARulesTests
 	}
 
 	/// <summary>
-	/// The jobs of AssertJobs but the standard walk's order, which is case-insensitive here (m_Enabled before
-	/// m_EnableTreeColliders).
-	/// </summary>
-	[Theory]
-	[InlineData(typeof(TerrainCollider_5_5), "5.5.0f1")]
-	[InlineData(typeof(TerrainCollider_2017_3), "2017.3.0f1")]
-	public void TerrainColliderJobsRun(Type type, string version)
-	{
-		ProcessedAssetCollection collection = AssetJobs.NewCollection(version);
-		IUnityObjectBase asset = AssetJobs.Create(type, collection);
-		AssetJobs.Fill(asset, asset, asset);
-		foreach (bool release in new[] { true, false })
-		{
-			IUnityObjectBase read = AssetJobs.Create(type, collection);
-			AssetJobs.Read(read, AssetJobs.Write(asset, release), release);
-			Assert.Equal(AssetJobs.Write(asset, release), AssetJobs.Write(read, release));
-		}
-		Assert.Equal(["m_CorrespondingSourceObject", "m_Enabled", "m_EnableTreeColliders", "m_GameObject", "m_HideFlags", "m_Material", "m_PrefabInternal", "m_TerrainData"], AssetJobs.FieldNames(asset, "Standard"));
-		Assert.Equal(5, AssetJobs.Dependencies(asset).Count(d => d.Target == asset));
-		Assert.True(AssetJobs.AreEqual(asset, AssetJobs.CopyIntoNewCollection(asset)));
-		asset.Reset();
-		Assert.Equal(AssetJobs.Write(AssetJobs.Create(type, collection), false), AssetJobs.Write(asset, false));
-	}
-	/// <summary>
 	/// A collider copied from a collider of another kind takes the fields they share through their base classes
 	/// (pointers converted into its own collection) and keeps its own.
 	/// </summary>
