@@ -187,7 +187,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_147
 		public override int SerializedVersion => 1;
 		public override bool FlowMappedInYaml => false;
 
-		public override System.Collections.Generic.IEnumerable<(string Key, PPtr Value)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+		public override System.Collections.Generic.IEnumerable<(string, PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 
 		public void CopyValues(IResourceManager source, PPtrConverter converter)
 		{

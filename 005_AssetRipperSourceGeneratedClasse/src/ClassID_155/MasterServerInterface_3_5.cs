@@ -5,9 +5,8 @@ using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
 using AssetRipper.IO.Endian;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Subclasses.PPtr_GlobalGameManager;
+using AssetRipper.SourceGenerated.Classes.ClassID_6;
 using System.Runtime.CompilerServices;
 
 namespace AssetRipper.SourceGenerated.Classes.ClassID_155
@@ -66,7 +65,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_155
 			m_HideFlags = default;
 		}
 
-		public override IEnumerable<(string fieldName, PPtr value)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return Enumerable.Empty<(string, PPtr)>();
 		}

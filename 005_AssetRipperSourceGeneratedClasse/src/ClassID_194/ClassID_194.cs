@@ -287,7 +287,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_194
 			AssetRipper.SourceGenerated.Helpers.CopyValuesHelper.CopyValues__AssetList_HeightmapData_3_5__AssetList_HeightmapData_3_5(m_Heightmaps, source.Heightmaps, converter);
 			m_HideFlags = source.HideFlags;
 			// The array is duplicated so source and copy never share mesh bytes.
-			m_MeshData = AssetRipper.SourceGenerated.Helpers.CopyValuesHelper.DuplicateArray<byte>(source.MeshData);
+			m_MeshData = AssetRipper.SourceGenerated.Helpers.CopyValuesHelper.DuplicateArray(source.MeshData);
 			m_Name = source.Name_R;
 			m_PrefabInternal.CopyValues(source.PrefabInternal, converter);
 		}

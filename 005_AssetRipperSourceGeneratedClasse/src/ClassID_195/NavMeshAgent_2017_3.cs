@@ -988,12 +988,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_195
 			// Resolves through the owning Collection, so the result depends on what that
 			// collection can reach. When the pointer cannot be resolved the getter yields null
 			// instead of an asset.
-			get => CorrespondingSourceObject.TryGetAsset(Collection);
+			get => CorrespondingSourceObject.TryGetAsset(Collection, out IEditorExtension? asset) ? asset : null;
 			set => CorrespondingSourceObject.SetAsset(Collection, value);
 		}
 		public IGameObject? GameObjectP
 		{
-			get => GameObject.TryGetAsset(Collection);
+			get => GameObject.TryGetAsset(Collection, out IGameObject? asset) ? asset : null;
 			set => GameObject.SetAsset(Collection, value);
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1020,7 +1020,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_195
 		{
 			// Unlike PrefabAssetP and PrefabInstanceP, this one is backed by a real field in the
 			// editor layout and resolves through Collection like the other pointers.
-			get => PrefabInternal.TryGetAsset(Collection);
+			get => PrefabInternal.TryGetAsset(Collection, out IPrefabMarker? asset) ? asset : null;
 			set => PrefabInternal.SetAsset(Collection, value);
 		}
 	}

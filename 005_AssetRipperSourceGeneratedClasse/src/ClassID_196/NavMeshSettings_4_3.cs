@@ -8,7 +8,6 @@ using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Classes.ClassID_0;
 using System.Diagnostics;
 using AssetRipper.SourceGenerated.Classes.ClassID_3;
-using AssetRipper.SourceGenerated.Classes.ClassID_9;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
@@ -96,8 +95,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_196
 
 			public override bool MoveNext()
 			{
+				bool first = _current.Item1 is null;
 				_current = ("m_NavMesh", _this.m_NavMesh);
-				return true;
+				return first;
 			}
 		}
 

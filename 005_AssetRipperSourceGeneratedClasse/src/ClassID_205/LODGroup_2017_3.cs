@@ -39,9 +39,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_205
 			m_FadeMode = reader.ReadInt32();
 			// The aligned read pads the stream after the single boolean byte, so the list that
 			// follows starts on the expected boundary.
-			m_AnimateCrossFading = reader.ReadBooleanAligned();
-			m_LODs.ReadRelease_Aligned(ref reader);
-			m_Enabled = reader.ReadBooleanAligned();
+			m_AnimateCrossFading = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
+			ReadReleaseMethods.ReadRelease_ArrayAlign_Asset(m_LODs, ref reader);
+			m_Enabled = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 		}
 
 		/// <summary>
@@ -57,9 +57,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_205
 			m_LocalReferencePoint.ReadEditor(ref reader);
 			m_Size = reader.ReadSingle();
 			m_FadeMode = reader.ReadInt32();
-			m_AnimateCrossFading = reader.ReadBooleanAligned();
-			m_LODs.ReadEditor_Aligned(ref reader);
-			m_Enabled = reader.ReadBooleanAligned();
+			m_AnimateCrossFading = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
+			ReadEditorMethods.ReadEditor_ArrayAlign_Asset(m_LODs, ref reader);
+			m_Enabled = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 		}
 
 		public override void WriteRelease(AssetWriter writer)
@@ -509,9 +509,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_205
 			m_GameObject.CopyValues(source.GameObject, converter);
 			m_HideFlags = source.HideFlags;
 			m_LocalReferencePoint.CopyValues(source.LocalReferencePoint);
-			// Copies through the wrapper so each source LOD lands in m_LODs as a LOD_2017 and its
+			// Each source LOD lands in m_LODs as a LOD_2017 and its
 			// references go through the converter.
-			LODs.CopyValues(source.LODs, converter);
+			CopyValuesHelper.CopyValues__AssetList_LOD_2017__AccessListBase_ILOD(m_LODs, source.LODs, converter);
 			m_PrefabInternal.CopyValues(source.PrefabInternal, converter);
 			m_Size = source.Size;
 		}

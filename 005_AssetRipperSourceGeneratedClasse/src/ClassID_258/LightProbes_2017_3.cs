@@ -12,7 +12,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.LightProbeData;
@@ -81,7 +80,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_258
 		{
 			// The pointer is resolved against this asset's own collection, so the result depends
 			// on which collection the asset belongs to.
-			get => CorrespondingSourceObject.TryGetAsset(Collection);
+			get => CorrespondingSourceObject.TryGetAsset(Collection, out IEditorExtension? asset) ? asset : null;
 			set => CorrespondingSourceObject.SetAsset(Collection, value);
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -90,7 +89,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_258
 		public IPrefabInstance? PrefabInstanceP { get => null; set { } }
 		public IPrefabMarker? PrefabInternalP
 		{
-			get => PrefabInternal.TryGetAsset(Collection);
+			get => PrefabInternal.TryGetAsset(Collection, out IPrefabMarker? asset) ? asset : null;
 			set => PrefabInternal.SetAsset(Collection, value);
 		}
 

@@ -13,18 +13,8 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using AssetRipper.SourceGenerated.Classes.ClassID_6;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Subclasses.CloneContext;
-using AssetRipper.SourceGenerated.Subclasses.OrientedBounds;
 using AssetRipper.SourceGenerated.Subclasses.QualitySetting;
-using AssetRipper.SourceGenerated.Subclasses.ResourceManagerTypeHash;
-using AssetRipper.SourceGenerated.Subclasses.ResourceManagerTypePair;
-using AssetRipper.SourceGenerated.Subclasses.RotationOrder;
-using AssetRipper.SourceGenerated.Subclasses.SerializableManagedRefTypeHash;
-using AssetRipper.SourceGenerated.Subclasses.SerializableManagedRefTypePair;
-using AssetRipper.SourceGenerated.Subclasses.TypelessData;
-using AssetRipper.SourceGenerated.Subclasses.VariableBoundsInt;
 #pragma warning disable CS0169
 
 namespace AssetRipper.SourceGenerated.Classes.ClassID_47

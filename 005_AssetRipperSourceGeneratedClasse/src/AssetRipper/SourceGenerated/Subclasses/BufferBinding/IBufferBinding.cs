@@ -1,0 +1,11 @@
+using AssetRipper.Assets;
+
+namespace AssetRipper.SourceGenerated.Subclasses.BufferBinding
+{
+	public interface IBufferBinding : IUnityAssetBase
+	{
+		int ArraySize { get; set; }
+		int Index { get; set; }
+		int NameIndex { get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using AssetRipper.Assets;
+using AssetRipper.Assets.Cloning;
+using AssetRipper.SourceGenerated.Helpers;
+
+namespace AssetRipper.SourceGenerated.Subclasses.LightProbeOcclusion
+{
+	/// <summary>
+	/// No file names a field of it, so it holds none: its release and editor layouts are empty.
+	/// </summary>
+	public sealed class LightProbeOcclusion_5_6_0_b5 : UnityAssetBase, ILightProbeOcclusion, IEquatable<LightProbeOcclusion_5_6_0_b5>
+	{
+		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer) => EqualityComparisonHelper.ToTrilean(Equals(other as LightProbeOcclusion_5_6_0_b5));
+
+		public bool Equals(LightProbeOcclusion_5_6_0_b5? other) => other is not null;
+
+		public override bool Equals(object? obj) => Equals(obj as LightProbeOcclusion_5_6_0_b5);
+
+		public override int GetHashCode() => 0;
+
+		public override string ClassName => "LightProbeOcclusion";
+		public override int SerializedVersion => 1;
+		public override bool FlowMappedInYaml => false;
+	}
+}
