@@ -171,7 +171,7 @@ public sealed class ParticleAnimator_2017_3 : Component_2017_3, IParticleAnimato
 		m_WorldRotationAxis.Reset();
 	}
 
-	public override IEnumerable<(string Key, PPtr Value)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+	public override IEnumerable<(string, PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 
 	/// <summary>
 	/// Yields the three references in a fixed order: state 0 gives the source object, 1 the game

@@ -1,7 +1,6 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Generics;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
@@ -10,8 +9,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_2;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
-using AssetRipper.SourceGenerated.Extensions.Reading;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.ColorRGBA32;
@@ -57,8 +54,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 			m_GameObject.ReadRelease(ref reader);
 			// The flag is read with alignment after it, so the colour entries start on an aligned
 			// offset. Reading it as a plain boolean would shift every field after it. WriteRelease
-			// pairs this with WriteBooleanAlign.
-			m_Does_Animate_Color_003F = reader.ReadBoolean_BooleanAlign();
+			// pairs this with WriteRelease_BooleanAlign.
+			m_Does_Animate_Color_003F = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 			m_ColorAnimation_0_.ReadRelease(ref reader);
 			m_ColorAnimation_1_.ReadRelease(ref reader);
 			m_ColorAnimation_2_.ReadRelease(ref reader);
@@ -86,7 +83,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
 			m_GameObject.ReadEditor(ref reader);
-			m_Does_Animate_Color_003F = reader.ReadBoolean_BooleanAlign();
+			m_Does_Animate_Color_003F = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 			m_ColorAnimation_0_.ReadEditor(ref reader);
 			m_ColorAnimation_1_.ReadEditor(ref reader);
 			m_ColorAnimation_2_.ReadEditor(ref reader);
@@ -109,7 +106,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 		public override void WriteRelease(AssetWriter writer)
 		{
 			m_GameObject.WriteRelease(writer);
-			writer.WriteBooleanAlign(Does_Animate_Color_003F);
+			WriteReleaseMethods.WriteRelease_BooleanAlign(Does_Animate_Color_003F, writer);
 			m_ColorAnimation_0_.WriteRelease(writer);
 			m_ColorAnimation_1_.WriteRelease(writer);
 			m_ColorAnimation_2_.WriteRelease(writer);
@@ -131,7 +128,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 			m_CorrespondingSourceObject.WriteEditor(writer);
 			m_PrefabInternal.WriteEditor(writer);
 			m_GameObject.WriteEditor(writer);
-			writer.WriteBooleanAlign(Does_Animate_Color_003F);
+			WriteEditorMethods.WriteEditor_BooleanAlign(Does_Animate_Color_003F, writer);
 			m_ColorAnimation_0_.WriteEditor(writer);
 			m_ColorAnimation_1_.WriteEditor(writer);
 			m_ColorAnimation_2_.WriteEditor(writer);
@@ -282,7 +279,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "Does Animate Color?"))
 				{
-					walker.Boolean(m_Does_Animate_Color_003F);
+					WalkReleaseMethods.Boolean(m_Does_Animate_Color_003F, walker);
 					walker.ExitField(this, "Does Animate Color?");
 				}
 				walker.DivideAsset(this);
@@ -330,7 +327,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "sizeGrow"))
 				{
-					walker.Single(m_SizeGrow);
+					WalkReleaseMethods.Single(m_SizeGrow, walker);
 					walker.ExitField(this, "sizeGrow");
 				}
 				walker.DivideAsset(this);
@@ -348,19 +345,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "damping"))
 				{
-					walker.Single(m_Damping);
+					WalkReleaseMethods.Single(m_Damping, walker);
 					walker.ExitField(this, "damping");
 				}
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "stopSimulation"))
 				{
-					walker.Boolean(m_StopSimulation);
+					WalkReleaseMethods.Boolean(m_StopSimulation, walker);
 					walker.ExitField(this, "stopSimulation");
 				}
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "autodestruct"))
 				{
-					walker.Boolean(m_Autodestruct);
+					WalkReleaseMethods.Boolean(m_Autodestruct, walker);
 					walker.ExitField(this, "autodestruct");
 				}
 				walker.ExitAsset(this);
@@ -377,7 +374,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 			{
 				if (walker.EnterField(this, "m_ObjectHideFlags"))
 				{
-					walker.UInt32(m_HideFlags);
+					WalkEditorMethods.UInt32(m_HideFlags, walker);
 					walker.ExitField(this, "m_ObjectHideFlags");
 				}
 				walker.DivideAsset(this);
@@ -401,7 +398,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "Does Animate Color?"))
 				{
-					walker.Boolean(m_Does_Animate_Color_003F);
+					WalkEditorMethods.Boolean(m_Does_Animate_Color_003F, walker);
 					walker.ExitField(this, "Does Animate Color?");
 				}
 				walker.DivideAsset(this);
@@ -449,7 +446,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "sizeGrow"))
 				{
-					walker.Single(m_SizeGrow);
+					WalkEditorMethods.Single(m_SizeGrow, walker);
 					walker.ExitField(this, "sizeGrow");
 				}
 				walker.DivideAsset(this);
@@ -467,19 +464,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "damping"))
 				{
-					walker.Single(m_Damping);
+					WalkEditorMethods.Single(m_Damping, walker);
 					walker.ExitField(this, "damping");
 				}
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "stopSimulation"))
 				{
-					walker.Boolean(m_StopSimulation);
+					WalkEditorMethods.Boolean(m_StopSimulation, walker);
 					walker.ExitField(this, "stopSimulation");
 				}
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "autodestruct"))
 				{
-					walker.Boolean(m_Autodestruct);
+					WalkEditorMethods.Boolean(m_Autodestruct, walker);
 					walker.ExitField(this, "autodestruct");
 				}
 				walker.ExitAsset(this);
@@ -496,7 +493,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 			{
 				if (walker.EnterField(this, "m_Autodestruct"))
 				{
-					walker.Boolean(m_Autodestruct);
+					WalkStandardMethods.Boolean(m_Autodestruct, walker);
 					walker.ExitField(this, "m_Autodestruct");
 				}
 				walker.DivideAsset(this);
@@ -538,13 +535,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "m_Damping"))
 				{
-					walker.Single(m_Damping);
+					WalkStandardMethods.Single(m_Damping, walker);
 					walker.ExitField(this, "m_Damping");
 				}
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "m_Does_Animate_Color?"))
 				{
-					walker.Boolean(m_Does_Animate_Color_003F);
+					WalkStandardMethods.Boolean(m_Does_Animate_Color_003F, walker);
 					walker.ExitField(this, "m_Does_Animate_Color?");
 				}
 				walker.DivideAsset(this);
@@ -562,7 +559,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "m_HideFlags"))
 				{
-					walker.UInt32(m_HideFlags);
+					WalkStandardMethods.UInt32(m_HideFlags, walker);
 					walker.ExitField(this, "m_HideFlags");
 				}
 				walker.DivideAsset(this);
@@ -586,13 +583,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "m_SizeGrow"))
 				{
-					walker.Single(m_SizeGrow);
+					WalkStandardMethods.Single(m_SizeGrow, walker);
 					walker.ExitField(this, "m_SizeGrow");
 				}
 				walker.DivideAsset(this);
 				if (walker.EnterField(this, "m_StopSimulation"))
 				{
-					walker.Boolean(m_StopSimulation);
+					WalkStandardMethods.Boolean(m_StopSimulation, walker);
 					walker.ExitField(this, "m_StopSimulation");
 				}
 				walker.DivideAsset(this);
@@ -616,42 +613,42 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 		{
 			ParticleAnimator_4_3 o = (ParticleAnimator_4_3)other;
 			bool? result = true;
-			if (m_Autodestruct.EquatableEquals(o.m_Autodestruct) && m_ColorAnimation_0_.EquatableEquals(o.m_ColorAnimation_0_) && m_ColorAnimation_1_.EquatableEquals(o.m_ColorAnimation_1_) && m_ColorAnimation_2_.EquatableEquals(o.m_ColorAnimation_2_) && m_ColorAnimation_3_.EquatableEquals(o.m_ColorAnimation_3_) && m_ColorAnimation_4_.EquatableEquals(o.m_ColorAnimation_4_))
+			if (EqualityComparisonHelper.EquatableEquals(m_Autodestruct, o.m_Autodestruct) && EqualityComparisonHelper.EquatableEquals(m_ColorAnimation_0_, o.m_ColorAnimation_0_) && EqualityComparisonHelper.EquatableEquals(m_ColorAnimation_1_, o.m_ColorAnimation_1_) && EqualityComparisonHelper.EquatableEquals(m_ColorAnimation_2_, o.m_ColorAnimation_2_) && EqualityComparisonHelper.EquatableEquals(m_ColorAnimation_3_, o.m_ColorAnimation_3_) && EqualityComparisonHelper.EquatableEquals(m_ColorAnimation_4_, o.m_ColorAnimation_4_))
 			{
 				// Pointer comparisons sit between groups of plain fields, so a mismatch in an
 				// earlier group returns false before later pointers are compared at all.
-				bool? dependentResult = m_CorrespondingSourceObject.MaybeAddDependentComparison(o.m_CorrespondingSourceObject!, comparer);
-				if(dependentResult.IsFalse())
+				bool? dependentResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject!, comparer);
+				if(EqualityComparisonHelper.IsFalse(dependentResult))
 				{
 					return false;
 				}
-				if (dependentResult.IsNull())
+				if (EqualityComparisonHelper.IsNull(dependentResult))
 				{
 					result = null;
 				}
-				if (m_Damping.EquatableEquals(o.m_Damping) && m_Does_Animate_Color_003F.EquatableEquals(o.m_Does_Animate_Color_003F) && m_Force.EquatableEquals(o.m_Force))
+				if (EqualityComparisonHelper.EquatableEquals(m_Damping, o.m_Damping) && EqualityComparisonHelper.EquatableEquals(m_Does_Animate_Color_003F, o.m_Does_Animate_Color_003F) && EqualityComparisonHelper.EquatableEquals(m_Force, o.m_Force))
 				{
-					bool? dependentResult1 = m_GameObject.MaybeAddDependentComparison(o.m_GameObject!, comparer);
-					if(dependentResult1.IsFalse())
+					bool? dependentResult1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject!, comparer);
+					if(EqualityComparisonHelper.IsFalse(dependentResult1))
 					{
 						return false;
 					}
-					if (dependentResult1.IsNull())
+					if (EqualityComparisonHelper.IsNull(dependentResult1))
 					{
 						result = null;
 					}
-					if (m_HideFlags.EquatableEquals(o.m_HideFlags) && m_LocalRotationAxis.EquatableEquals(o.m_LocalRotationAxis))
+					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_LocalRotationAxis, o.m_LocalRotationAxis))
 					{
-						bool? dependentResult2 = m_PrefabInternal.MaybeAddDependentComparison(o.m_PrefabInternal!, comparer);
-						if(dependentResult2.IsFalse())
+						bool? dependentResult2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal!, comparer);
+						if(EqualityComparisonHelper.IsFalse(dependentResult2))
 						{
 							return false;
 						}
-						if (dependentResult2.IsNull())
+						if (EqualityComparisonHelper.IsNull(dependentResult2))
 						{
 							result = null;
 						}
-						if (m_RndForce.EquatableEquals(o.m_RndForce) && m_SizeGrow.EquatableEquals(o.m_SizeGrow) && m_StopSimulation.EquatableEquals(o.m_StopSimulation) && m_WorldRotationAxis.EquatableEquals(o.m_WorldRotationAxis))
+						if (EqualityComparisonHelper.EquatableEquals(m_RndForce, o.m_RndForce) && EqualityComparisonHelper.EquatableEquals(m_SizeGrow, o.m_SizeGrow) && EqualityComparisonHelper.EquatableEquals(m_StopSimulation, o.m_StopSimulation) && EqualityComparisonHelper.EquatableEquals(m_WorldRotationAxis, o.m_WorldRotationAxis))
 						{
 							return result;
 						}
@@ -720,17 +717,17 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 		/// </summary>
 		public IEditorExtension? CorrespondingSourceObjectP
 		{
-			get => CorrespondingSourceObject.TryGetAsset(Collection);
+			get => CorrespondingSourceObject.TryGetAsset(Collection, out IEditorExtension? asset) ? asset : null;
 			set => CorrespondingSourceObject.SetAsset(Collection, value);
 		}
 		public IGameObject? GameObjectP
 		{
-			get => GameObject.TryGetAsset(Collection);
+			get => GameObject.TryGetAsset(Collection, out IGameObject? asset) ? asset : null;
 			set => GameObject.SetAsset(Collection, value);
 		}
 		public IPrefabMarker? PrefabInternalP
 		{
-			get => PrefabInternal.TryGetAsset(Collection);
+			get => PrefabInternal.TryGetAsset(Collection, out IPrefabMarker? asset) ? asset : null;
 			set => PrefabInternal.SetAsset(Collection, value);
 		}
 

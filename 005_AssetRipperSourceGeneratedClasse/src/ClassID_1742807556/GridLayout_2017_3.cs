@@ -10,7 +10,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_8;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
@@ -81,7 +80,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1742807556
 			m_PrefabInternal.Reset();
 		}
 
-		public override IEnumerable<(string Key, PPtr Pptr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+		public override IEnumerable<(string, PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 		public override int SerializedVersion => 1;
 
 		private sealed class FetchDependenciesEnumerable : FetchDependenciesEnumerableBase<GridLayout_2017_3>

@@ -2,7 +2,6 @@ using AssetRipper.Assets;
 using AssetRipper.Assets.Metadata;
 using System.CodeDom.Compiler;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Classes.ClassID_2;
 using AssetRipper.SourceGenerated.Classes.ClassID_8;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;

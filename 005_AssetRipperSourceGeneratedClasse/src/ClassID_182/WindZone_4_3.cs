@@ -7,7 +7,6 @@ using AssetRipper.IO.Endian;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Enums;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.Classes.ClassID_1;
@@ -142,21 +141,21 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_182
 		/// Returns a lazy enumerable. The pointers are read when it is iterated, not when this
 		/// method is called.
 		/// </summary>
-		public override IEnumerable<(string Path, PPtr Pointer)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+		public override IEnumerable<(string, PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 		#region InterfaceProperties
 		public IPPtr_EditorExtension CorrespondingSourceObject => m_CorrespondingSourceObject;
 		/// <summary>
 		/// The getter can return null when the pointer does not resolve in Collection. The setter
 		/// stores a reference to the given asset through the same collection.
 		/// </summary>
-		public IEditorExtension? CorrespondingSourceObjectP { get => CorrespondingSourceObject.TryGetAsset(Collection); set => CorrespondingSourceObject.SetAsset(Collection, value); }
+		public IEditorExtension? CorrespondingSourceObjectP { get => CorrespondingSourceObject.TryGetAsset(Collection, out IEditorExtension? asset) ? asset : null; set => CorrespondingSourceObject.SetAsset(Collection, value); }
 		public byte Enabled
 		{
 			get => m_Enabled;
 			set => m_Enabled = value;
 		}
 		public IPPtr_GameObject GameObject => m_GameObject;
-		public IGameObject? GameObjectP { get => GameObject.TryGetAsset(Collection); set => GameObject.SetAsset(Collection, value); }
+		public IGameObject? GameObjectP { get => GameObject.TryGetAsset(Collection, out IGameObject? asset) ? asset : null; set => GameObject.SetAsset(Collection, value); }
 		public uint HideFlags
 		{
 			get => m_HideFlags;
@@ -174,7 +173,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_182
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public IPrefabInstance? PrefabInstanceP { get => null; set {} }
 		public IPPtr_Prefab PrefabInternal => m_PrefabInternal;
-		public IPrefabMarker? PrefabInternalP { get => PrefabInternal.TryGetAsset(Collection); set => PrefabInternal.SetAsset(Collection, value); }
+		public IPrefabMarker? PrefabInternalP { get => PrefabInternal.TryGetAsset(Collection, out IPrefabMarker? asset) ? asset : null; set => PrefabInternal.SetAsset(Collection, value); }
 
 		public int Mode
 		{

@@ -123,7 +123,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_184
 			m_CorrespondingSourceObject.CopyValues(source.CorrespondingSourceObject, converter);
 			HideFlags = source.HideFlags;
 			m_Name = source.Name_R;
-			m_PackageData = CopyValuesHelper.DuplicateArray<byte>(source.PackageData);
+			m_PackageData = CopyValuesHelper.DuplicateArray(source.PackageData);
 			m_PrefabInternal.CopyValues(source.PrefabInternal, converter);
 		}
 

@@ -1,6 +1,5 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
@@ -12,8 +11,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_4;
 using AssetRipper.SourceGenerated.Classes.ClassID_8;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
-using AssetRipper.SourceGenerated.Extensions.Reading;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
@@ -54,13 +51,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_191
 			// Alignment padding follows the byte, mirrored by WriteRelease_ByteAlign, and the area
 			// index is read from the aligned position. Enabled is kept as the raw byte, so values
 			// other than 0 and 1 survive a round trip.
-			m_Enabled = reader.ReadByteAligned();
+			m_Enabled = ReadReleaseMethods.ReadRelease_ByteAlign(ref reader);
 			m_AreaIndex = reader.ReadUInt32();
 			m_Start.ReadRelease(ref reader);
 			m_End.ReadRelease(ref reader);
 			// Padding also follows the float. The three booleans after it are read back to back,
 			// with no alignment between or after them.
-			m_CostOverride = reader.ReadSingleAligned();
+			m_CostOverride = ReadReleaseMethods.ReadRelease_SingleAlign(ref reader);
 			m_BiDirectional = reader.ReadBoolean();
 			m_Activated = reader.ReadBoolean();
 			m_AutoUpdatePositions = reader.ReadBoolean();
@@ -76,11 +73,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_191
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
 			m_GameObject.ReadEditor(ref reader);
-			m_Enabled = reader.ReadByteAligned();
+			m_Enabled = ReadEditorMethods.ReadEditor_ByteAlign(ref reader);
 			m_AreaIndex = reader.ReadUInt32();
 			m_Start.ReadEditor(ref reader);
 			m_End.ReadEditor(ref reader);
-			m_CostOverride = reader.ReadSingleAligned();
+			m_CostOverride = ReadEditorMethods.ReadEditor_SingleAlign(ref reader);
 			m_BiDirectional = reader.ReadBoolean();
 			m_Activated = reader.ReadBoolean();
 			m_AutoUpdatePositions = reader.ReadBoolean();

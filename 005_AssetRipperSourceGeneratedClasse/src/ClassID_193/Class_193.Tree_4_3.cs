@@ -1,7 +1,6 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Generics;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
@@ -140,7 +139,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 		/// Only object references are listed; hide flags are a plain value and are not part of the
 		/// list.
 		/// </summary>
-		public override IEnumerable<(string name, PPtr pptr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

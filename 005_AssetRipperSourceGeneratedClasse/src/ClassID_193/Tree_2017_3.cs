@@ -263,41 +263,41 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 			Tree_2017_3 temp = (Tree_2017_3)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
 			bool? _m_CorrespondingSourceObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, temp.m_CorrespondingSourceObject, comparer);
-			if (!_m_CorrespondingSourceObject.IsFalse())
+			if (!EqualityComparisonHelper.IsFalse(_m_CorrespondingSourceObject))
 			{
-				if (_m_CorrespondingSourceObject.IsNull())
+				if (EqualityComparisonHelper.IsNull(_m_CorrespondingSourceObject))
 				{
 					result = EqualityComparisonHelper.GetNull();
 				}
 				bool? _m_GameObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, temp.m_GameObject, comparer);
-				if (!_m_GameObject.IsFalse())
+				if (!EqualityComparisonHelper.IsFalse(_m_GameObject))
 				{
-					if (_m_GameObject.IsNull())
+					if (EqualityComparisonHelper.IsNull(_m_GameObject))
 					{
 						result = EqualityComparisonHelper.GetNull();
 					}
 					// Hide flags are a plain value, so a mismatch fails at once with no deferred
 					// result.
-					if (m_HideFlags.EquatableEquals(temp.m_HideFlags))
+					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, temp.m_HideFlags))
 					{
 						bool? _m_PrefabInternal = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, temp.m_PrefabInternal, comparer);
-						if (!_m_PrefabInternal.IsFalse())
+						if (!EqualityComparisonHelper.IsFalse(_m_PrefabInternal))
 						{
-							if (_m_PrefabInternal.IsNull())
+							if (EqualityComparisonHelper.IsNull(_m_PrefabInternal))
 							{
 								result = EqualityComparisonHelper.GetNull();
 							}
 							bool? _m_SpeedTreeWindAsset = EqualityComparisonHelper.MaybeAddDependentComparison(m_SpeedTreeWindAsset, temp.m_SpeedTreeWindAsset, comparer);
-							if (!_m_SpeedTreeWindAsset.IsFalse())
+							if (!EqualityComparisonHelper.IsFalse(_m_SpeedTreeWindAsset))
 							{
-								if (_m_SpeedTreeWindAsset.IsNull())
+								if (EqualityComparisonHelper.IsNull(_m_SpeedTreeWindAsset))
 								{
 									result = EqualityComparisonHelper.GetNull();
 								}
 								bool? _m_TreeData = EqualityComparisonHelper.MaybeAddDependentComparison(m_TreeData, temp.m_TreeData, comparer);
-								if (!_m_TreeData.IsFalse())
+								if (!EqualityComparisonHelper.IsFalse(_m_TreeData))
 								{
-									if (_m_TreeData.IsNull())
+									if (EqualityComparisonHelper.IsNull(_m_TreeData))
 									{
 										result = EqualityComparisonHelper.GetNull();
 									}

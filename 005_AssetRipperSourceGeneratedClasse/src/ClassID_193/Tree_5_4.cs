@@ -10,7 +10,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_114;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_2;
 using AssetRipper.SourceGenerated.Classes.ClassID_228;
-using AssetRipper.SourceGenerated.Classes.ClassID_993805199;
 using AssetRipper.SourceGenerated.Enums;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
@@ -203,7 +202,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 		}
 
 		#region Dependencies
-		public override IEnumerable<(string FieldPath, PPtr PPtr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

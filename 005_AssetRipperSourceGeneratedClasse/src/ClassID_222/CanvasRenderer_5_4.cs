@@ -44,12 +44,14 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public PPtr_Prefab_2018_3 PrefabAsset => null;
+		IPPtr_Prefab? ICanvasRenderer.PrefabAsset => PrefabAsset;
 
 		/// <summary>
 		/// This version has no such field, so it is always null. Has_PrefabInstance reports false.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public PPtr_PrefabInstance PrefabInstance => null;
+		IPPtr_PrefabInstance? ICanvasRenderer.PrefabInstance => PrefabInstance;
 
 		public IPPtr_Prefab PrefabInternal
 		{
@@ -177,7 +179,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 		/// <summary>
 		/// All three pointers are listed even though release data only fills m_GameObject.
 		/// </summary>
-		public override IEnumerable<(string Key, PPtr Value)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			yield return ("m_CorrespondingSourceObject", (PPtr)m_CorrespondingSourceObject);
 			yield return ("m_GameObject", (PPtr)m_GameObject);

@@ -222,8 +222,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 		public uint HideFlags { get => m_HideFlags; set => m_HideFlags = value; }
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab.PPtr_Prefab_2018_3? PrefabAsset => default;
+		AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab.IPPtr_Prefab? ICanvasRenderer.PrefabAsset => PrefabAsset;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance.PPtr_PrefabInstance? PrefabInstance => default;
+		AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance.IPPtr_PrefabInstance? ICanvasRenderer.PrefabInstance => PrefabInstance;
 		public AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab.IPPtr_Prefab PrefabInternal
 		{
 			[return: System.Diagnostics.CodeAnalysis.NotNull]

@@ -61,7 +61,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_271
 		{
 			get
 			{
-				PrefabInternal_C271.TryGetAsset(Collection, out var value);
+				PrefabInternal_C271.TryGetAsset(Collection, out AssetRipper.SourceGenerated.Classes.ClassID_1001.IPrefabInstance? value);
 				return value;
 			}
 			set
@@ -371,7 +371,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_271
 		{
 			get
 			{
-				PrefabInternal_C271.TryGetAsset(Collection, out var value);
+				PrefabInternal_C271.TryGetAsset(Collection, out AssetRipper.SourceGenerated.Classes.ClassID_1001.IPrefabInstance? value);
 				return value;
 			}
 			set

@@ -149,7 +149,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_320
 			Helpers.WriteEditorMethods.WriteEditor_Utf8StringAlign(m_WarningMessage, writer);
 		}
 
-		public override IEnumerable<(string key, PPtr value)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}
@@ -695,7 +695,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_320
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		public ClassID_1001.IPrefabInstance? PrefabInternal_C320P
 		{
-			get => PrefabInternal_C320.TryGetAsset(Collection, out var result) ? result : default;
+			get => PrefabInternal_C320.TryGetAsset(Collection, out ClassID_1001.IPrefabInstance? result) ? result : default;
 			set => PrefabInternal_C320.SetAsset(Collection, value);
 		}
 		public bool Has_SceneBindings_C320() => false;

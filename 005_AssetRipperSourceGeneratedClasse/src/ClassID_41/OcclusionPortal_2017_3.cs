@@ -41,7 +41,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_41
 			m_GameObject.ReadRelease(ref reader);
 			// Reads the flag and then aligns the stream, so m_Center starts at an aligned offset.
 			// WriteRelease_BooleanAlign must pad the same way.
-			m_Open = reader.ReadBooleanAlign();
+			m_Open = AssetRipper.SourceGenerated.Helpers.ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 			m_Center.ReadRelease(ref reader);
 			m_Size.ReadRelease(ref reader);
 		}
@@ -56,7 +56,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_41
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
 			m_GameObject.ReadEditor(ref reader);
-			m_Open = reader.ReadBooleanAlign();
+			m_Open = AssetRipper.SourceGenerated.Helpers.ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 			m_Center.ReadEditor(ref reader);
 			m_Size.ReadEditor(ref reader);
 		}
@@ -376,8 +376,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_41
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		internal bool m_Open;
 		public Vector3f Center => m_Center;
-		public PPtr_EditorExtension.IPPtr_EditorExtension CorrespondingSourceObject => m_CorrespondingSourceObject;
-		public PPtr_GameObject.IPPtr_GameObject GameObject => m_GameObject;
+		public IPPtr_EditorExtension CorrespondingSourceObject => m_CorrespondingSourceObject;
+		public IPPtr_GameObject GameObject => m_GameObject;
 		public uint HideFlags
 		{
 			get => m_HideFlags;
@@ -393,7 +393,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_41
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public PPtr_PrefabInstance? PrefabInstance => default;
 		[NotNull]
-		public PPtr_Prefab.IPPtr_Prefab? PrefabInternal => m_PrefabInternal;
+		public IPPtr_Prefab? PrefabInternal => m_PrefabInternal;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		internal Vector3f m_Center;

@@ -7,7 +7,6 @@ using AssetRipper.SourceGenerated.Subclasses.BitField;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.IO.Endian;
 using AssetRipper.SourceGenerated.Classes.ClassID_1;
 using AssetRipper.SourceGenerated.Classes.ClassID_2;
@@ -43,7 +42,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_76
 			m_SendCollisionMessage = reader.ReadBoolean();
 			// Pads past the one-byte boolean so the following float starts aligned. WriteRelease
 			// aligns at the same point; if the two disagree, every later field shifts.
-			reader.AlignStream();
+			reader.Align();
 			m_MinKillVelocity = reader.ReadSingle();
 		}
 
@@ -61,7 +60,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_76
 			m_CollisionEnergyLoss = reader.ReadSingle();
 			m_CollidesWith.ReadEditor(ref reader);
 			m_SendCollisionMessage = reader.ReadBoolean();
-			reader.AlignStream();
+			reader.Align();
 			m_MinKillVelocity = reader.ReadSingle();
 		}
 

@@ -1,0 +1,8 @@
+using AssetRipper.Assets;
+
+namespace AssetRipper.SourceGenerated.Subclasses.ExposedReferenceTable
+{
+	public interface IExposedReferenceTable : IUnityAssetBase
+	{
+	}
+}
