@@ -76,6 +76,7 @@ public class GroupFJobsTests
 	[InlineData(typeof(AvatarMask_4_3), "4.3.0f1")]
 	[InlineData(typeof(AvatarMask_5_5), "5.5.0f1")]
 	[InlineData(typeof(AvatarMask_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(ClassID_320.DirectorPlayer), "5.5.0f1")]
 	[InlineData(typeof(WorldAnchor_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(AnimatorState_5_5), "5.5.0f1")]
 	[InlineData(typeof(AnimatorState_2017_3), "2017.3.0f1")]
