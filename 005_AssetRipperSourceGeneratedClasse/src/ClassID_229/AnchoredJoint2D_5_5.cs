@@ -341,19 +341,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_229
 					case 0:
 						// Each name must match the member name used by WalkStandard so consumers
 						// can tie a pointer back to its field.
-						_current = new (string, global::AssetRipper.Assets.Metadata.PPtr)("m_ConnectedRigidBody", _this.m_ConnectedRigidBody);
+						_current = ("m_ConnectedRigidBody", _this.m_ConnectedRigidBody);
 						_stateT = 1;
 						return true;
 					case 1:
-						_current = new (string, global::AssetRipper.Assets.Metadata.PPtr)("m_CorrespondingSourceObject", _this.m_CorrespondingSourceObject);
+						_current = ("m_CorrespondingSourceObject", _this.m_CorrespondingSourceObject);
 						_stateT = 2;
 						return true;
 					case 2:
-						_current = new (string, global::AssetRipper.Assets.Metadata.PPtr)("m_GameObject", _this.m_GameObject);
+						_current = ("m_GameObject", _this.m_GameObject);
 						_stateT = 3;
 						return true;
 					case 3:
-						_current = new (string, global::AssetRipper.Assets.Metadata.PPtr)("m_PrefabInternal", _this.m_PrefabInternal);
+						_current = ("m_PrefabInternal", _this.m_PrefabInternal);
 						_stateT = 4;
 						return true;
 					default:

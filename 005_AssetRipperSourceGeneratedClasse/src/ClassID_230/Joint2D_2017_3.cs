@@ -106,7 +106,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_230
 			m_PrefabInternal.Reset();
 		}
 	
-		public override System.Collections.Generic.IEnumerable<(string Name, AssetRipper.Assets.Metadata.PPtr PPtr)> FetchDependencies()
+		public override System.Collections.Generic.IEnumerable<(string, AssetRipper.Assets.Metadata.PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}
@@ -396,13 +396,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_230
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension.IPPtr_EditorExtension CorrespondingSourceObject_C230 => m_CorrespondingSourceObject;
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_BreakAction_C230() => false;
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public int BreakAction_C230 { get => default; set {} }
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_BreakForce_C230() => true;
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -411,7 +409,6 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_230
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public float BreakForce_C230 { get => m_BreakForce; set => m_BreakForce = value; }
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_BreakTorque_C230() => true;
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -420,7 +417,6 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_230
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public float BreakTorque_C230 { get => m_BreakTorque; set => m_BreakTorque = value; }
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_CollideConnected_C230() => false;
 		
 		/// <summary>
@@ -430,7 +426,6 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_230
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool CollideConnected_C230 { get => default; set {} }
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_EnableCollision_C230() => true;
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -454,7 +449,6 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_230
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public AssetRipper.SourceGenerated.Subclasses.Vector2f.Vector2f Anchor_C230 => m_Anchor;
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_PrefabAsset_C230() => false;
 		
 		/// <summary>
@@ -464,13 +458,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_230
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab.PPtr_Prefab_2018_3 PrefabAsset_C230 => default;
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_PrefabInstance_C230() => false;
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance.PPtr_PrefabInstance PrefabInstance_C230 => default;
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_PrefabInternal_C230() => true;
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -179,7 +179,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_232
 			}
 		}
 
-		public override System.Collections.Generic.IEnumerable<(string Path, AssetRipper.Assets.Metadata.PPtr Pointer)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+		public override System.Collections.Generic.IEnumerable<(string, AssetRipper.Assets.Metadata.PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 		public override string ClassName => "DistanceJoint2D";
 		public override int SerializedVersion => 4;
 		public AssetRipper.SourceGenerated.Subclasses.Vector2f.Vector2f Anchor => m_Anchor;

@@ -177,7 +177,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_233
 		/// Yields four pointers in a fixed order. Each is keyed by field name through nameof, so
 		/// renaming a field changes its key. All four are listed no matter which layout was read.
 		/// </summary>
-		public override System.Collections.Generic.IEnumerable<(string? Key, AssetRipper.Assets.Metadata.PPtr Pointer)> FetchDependencies()
+		public override System.Collections.Generic.IEnumerable<(string, AssetRipper.Assets.Metadata.PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

@@ -1,8 +1,5 @@
 namespace AssetRipper.SourceGenerated.Classes.ClassID_234
 {
-	using IndexableFieldAttribute = AssetRipper.Assets.Metadata.IndexableFieldAttribute;
-	using NameAttribute = AssetRipper.Assets.Metadata.NameAttribute;
-	using TypeTreeOptionAttribute = AssetRipper.Assets.Metadata.TypeTreeOptionAttribute;
 	
 	/// <summary>
 	/// This is the version 4 layout of the slider joint. The anchors, break values, pointers and

@@ -172,7 +172,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_234
 		/// This yields the four pointer fields in a fixed order, including the editor-only source
 		/// object and prefab pointer. A new pointer field needs its own case in the enumerator.
 		/// </summary>
-		public override IEnumerable<(string key, PPtr value)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

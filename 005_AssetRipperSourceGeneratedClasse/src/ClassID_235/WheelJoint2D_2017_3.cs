@@ -15,8 +15,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_230;
 using AssetRipper.SourceGenerated.Classes.ClassID_50;
 using AssetRipper.SourceGenerated.Classes.ClassID_8;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
-using AssetRipper.SourceGenerated.Extensions.Enums;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.JointMotor2D;

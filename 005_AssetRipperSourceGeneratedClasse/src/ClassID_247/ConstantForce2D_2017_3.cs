@@ -13,7 +13,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_246;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
@@ -108,7 +107,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_247
 			m_GameObject.ReadRelease(ref reader);
 			// Reads the one-byte flag and then skips padding so the next field starts aligned. The
 			// writers use the matching ByteAlign call, so both sides must change together.
-			m_Enabled = reader.ReadByteAligned();
+			m_Enabled = ReadReleaseMethods.ReadRelease_ByteAlign(ref reader);
 			m_Force.ReadRelease(ref reader);
 			m_RelativeForce.ReadRelease(ref reader);
 			m_Torque = reader.ReadSingle();
@@ -124,7 +123,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_247
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
 			m_GameObject.ReadEditor(ref reader);
-			m_Enabled = reader.ReadByteAligned();
+			m_Enabled = ReadEditorMethods.ReadEditor_ByteAlign(ref reader);
 			m_Force.ReadEditor(ref reader);
 			m_RelativeForce.ReadEditor(ref reader);
 			m_Torque = reader.ReadSingle();

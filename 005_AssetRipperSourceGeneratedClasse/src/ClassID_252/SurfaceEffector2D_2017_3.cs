@@ -141,7 +141,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_252
 		/// Yields the three pointer fields in a fixed order: source object, GameObject, then
 		/// prefab. The collider mask is a value, not a pointer, so it is never listed.
 		/// </summary>
-		public override IEnumerable<(string Field, PPtr Value)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new SurfaceEffector2D_2017_3.FetchDependenciesEnumerable(this);
 		}

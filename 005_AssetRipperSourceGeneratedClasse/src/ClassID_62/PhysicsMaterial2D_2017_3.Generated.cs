@@ -4,7 +4,6 @@ using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
 using AssetRipper.IO.Endian;
-using AssetRipper.Numerics;
 using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Classes.ClassID_1;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001;
@@ -13,27 +12,17 @@ using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.Classes.ClassID_2;
 using AssetRipper.SourceGenerated.Classes.ClassID_3;
-using AssetRipper.SourceGenerated.Classes.ClassID_4;
-using AssetRipper.SourceGenerated.Classes.ClassID_41;
-using AssetRipper.SourceGenerated.Classes.ClassID_45;
-using AssetRipper.SourceGenerated.Classes.ClassID_49;
 using AssetRipper.SourceGenerated.Classes.ClassID_50;
-using AssetRipper.SourceGenerated.Classes.ClassID_51;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
-using AssetRipper.SourceGenerated.Extensions.Enums;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
-using AssetRipper.SourceGenerated.Subclasses.PPtr_Material;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Shader;
-using AssetRipper.SourceGenerated.Subclasses.PPtr_Texture;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Texture2D;
-using AssetRipper.SourceGenerated.Subclasses.StreamingInfo;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
@@ -321,9 +310,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_62
 			[return: NotNull]
 			get => m_PrefabInternal;
 		}
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_PrefabAsset() => false;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public bool Has_PrefabInstance() => false;
 		/// <summary>
 		/// The older prefab pointer always exists on this type.

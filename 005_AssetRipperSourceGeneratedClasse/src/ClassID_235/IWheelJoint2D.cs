@@ -1,0 +1,30 @@
+using AssetRipper.SourceGenerated.Classes.ClassID_229;
+using AssetRipper.SourceGenerated.Subclasses.JointMotor2D;
+using AssetRipper.SourceGenerated.Subclasses.JointSuspension2D;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_Rigidbody2D;
+using AssetRipper.SourceGenerated.Subclasses.Vector2f;
+
+namespace AssetRipper.SourceGenerated.Classes.ClassID_235
+{
+	public interface IWheelJoint2D : IAnchoredJoint2D
+	{
+		Vector2f Anchor { get; }
+		bool AutoConfigureConnectedAnchor { get; set; }
+		float BreakForce { get; set; }
+		float BreakTorque { get; set; }
+		Vector2f ConnectedAnchor { get; }
+		IPPtr_Rigidbody2D ConnectedRigidBody { get; }
+		IPPtr_EditorExtension CorrespondingSourceObject { get; }
+		bool EnableCollision { get; set; }
+		byte Enabled { get; set; }
+		IPPtr_GameObject GameObject { get; }
+		uint HideFlags { get; set; }
+		JointMotor2D Motor { get; }
+		IPPtr_Prefab PrefabInternal { get; }
+		IJointSuspension2D Suspension { get; }
+		bool UseMotor { get; set; }
+	}
+}
