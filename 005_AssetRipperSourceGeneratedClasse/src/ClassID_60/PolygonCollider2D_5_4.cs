@@ -4,7 +4,6 @@ using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Collections;
 using AssetRipper.Assets.Generics;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
@@ -16,7 +15,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_53;
 using AssetRipper.SourceGenerated.Classes.ClassID_62;
 using AssetRipper.SourceGenerated.Classes.ClassID_8;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.Subclasses.BitField;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
@@ -53,16 +51,16 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_60
 		public override void ReadRelease(ref EndianSpanReader reader)
 		{
 			m_GameObject.ReadRelease(ref reader);
-			// The Root/Align readers skip the alignment padding after this byte.
+			// The Align readers skip the alignment padding after this byte.
 			// WriteRelease_ByteAlign must write that same padding, or the release stream stops
 			// round-tripping.
-			m_Enabled = reader.ReadReleaseRootByte();
+			m_Enabled = ReadReleaseMethods.ReadRelease_ByteAlign(ref reader);
 			m_Density = reader.ReadSingle();
 			m_Material.ReadRelease(ref reader);
 			// IsTrigger is read without alignment, so it sits right next to UsedByEffector. Only
 			// the read after UsedByEffector realigns.
 			m_IsTrigger = reader.ReadBoolean();
-			m_UsedByEffector = reader.ReadReleaseRootBoolean();
+			m_UsedByEffector = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 			m_Offset.ReadRelease(ref reader);
 			m_Points.ReadRelease(ref reader);
 		}
@@ -78,11 +76,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_60
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
 			m_GameObject.ReadEditor(ref reader);
-			m_Enabled = reader.ReadEditorRootByte();
+			m_Enabled = ReadEditorMethods.ReadEditor_ByteAlign(ref reader);
 			m_Density = reader.ReadSingle();
 			m_Material.ReadEditor(ref reader);
 			m_IsTrigger = reader.ReadBoolean();
-			m_UsedByEffector = reader.ReadEditorRootBoolean();
+			m_UsedByEffector = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 			m_Offset.ReadEditor(ref reader);
 			m_Points.ReadEditor(ref reader);
 		}

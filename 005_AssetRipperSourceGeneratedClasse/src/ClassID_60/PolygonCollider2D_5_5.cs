@@ -1,7 +1,6 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Generics;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
@@ -16,7 +15,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_53;
 using AssetRipper.SourceGenerated.Classes.ClassID_62;
 using AssetRipper.SourceGenerated.Classes.ClassID_8;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.BitField;
@@ -54,13 +52,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_60
 			m_GameObject.ReadRelease(ref reader);
 			// The enabled byte is followed by alignment padding in the stream. Reading it
 			// unaligned would shift the density and every field after it.
-			m_Enabled = reader.ReadRelease_ByteAlign();
+			m_Enabled = ReadReleaseMethods.ReadRelease_ByteAlign(ref reader);
 			m_Density = reader.ReadSingle();
 			m_Material.ReadRelease(ref reader);
 			// The trigger flag is read without alignment because the effector flag comes straight
 			// after it. Alignment happens only after the second boolean.
 			m_IsTrigger = reader.ReadBoolean();
-			m_UsedByEffector = reader.ReadRelease_BooleanAlign();
+			m_UsedByEffector = ReadReleaseMethods.ReadRelease_BooleanAlign(ref reader);
 			m_Offset.ReadRelease(ref reader);
 			m_Points.ReadRelease(ref reader);
 		}
@@ -75,11 +73,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_60
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
 			m_GameObject.ReadEditor(ref reader);
-			m_Enabled = reader.ReadEditor_ByteAlign();
+			m_Enabled = ReadEditorMethods.ReadEditor_ByteAlign(ref reader);
 			m_Density = reader.ReadSingle();
 			m_Material.ReadEditor(ref reader);
 			m_IsTrigger = reader.ReadBoolean();
-			m_UsedByEffector = reader.ReadEditor_BooleanAlign();
+			m_UsedByEffector = ReadEditorMethods.ReadEditor_BooleanAlign(ref reader);
 			m_Offset.ReadEditor(ref reader);
 			m_Points.ReadEditor(ref reader);
 		}

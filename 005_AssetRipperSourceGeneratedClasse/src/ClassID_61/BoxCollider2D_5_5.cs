@@ -15,7 +15,14 @@ using AssetRipper.SourceGenerated.Classes.ClassID_62;
 using AssetRipper.SourceGenerated.Enums;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
-using AssetRipper.SourceGenerated.Subclasses;
+using BitField = AssetRipper.SourceGenerated.Subclasses.BitField;
+using PPtr_EditorExtension = AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
+using PPtr_GameObject = AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
+using PPtr_PhysicsMaterial2D = AssetRipper.SourceGenerated.Subclasses.PPtr_PhysicsMaterial2D;
+using PPtr_Prefab = AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
+using PPtr_PrefabInstance = AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance;
+using SpriteTilingProperty = AssetRipper.SourceGenerated.Subclasses.SpriteTilingProperty;
+using Vector2f = AssetRipper.SourceGenerated.Subclasses.Vector2f;
 
 namespace AssetRipper.SourceGenerated.Classes.ClassID_61;
 
