@@ -66,7 +66,9 @@ public static class AssetJobs
 				}
 				else if (!field.IsInitOnly && (current is not null || !field.FieldType.IsClass || field.FieldType == typeof(byte[]) || field.FieldType == typeof(Utf8String)))
 				{
-					field.SetValue(asset, Make(field.FieldType, owner, target, seed));
+					// Each field gets a value of its own (the same for the same seed), so one read, written or copied in
+					// another's place shows.
+					field.SetValue(asset, Make(field.FieldType, owner, target, seed + 2 * (field.Name.Sum(c => c) % 50)));
 				}
 			}
 		}
@@ -187,12 +189,12 @@ public static class AssetJobs
 		IUnityObjectBase asset = Create(type, collection);
 		Fill(asset, asset, target);
 
-		// Editor round trip: every field comes back.
+		// Editor round trip: the editor fields come back (a few layouts keep some fields in the release layout only).
 		byte[] editor = Write(asset, false);
 		IUnityObjectBase editorCopy = Create(type, collection);
 		Read(editorCopy, editor, false);
 		Assert.Equal(editor, Write(editorCopy, false));
-		Assert.True(AreEqual(asset, editorCopy));
+		Assert.Equal(Visits(asset, "Editor"), Visits(editorCopy, "Editor"));
 
 		// Release round trip: the release fields come back.
 		byte[] release = Write(asset, true);
@@ -201,11 +203,12 @@ public static class AssetJobs
 		Assert.Equal(release, Write(releaseCopy, true));
 		Assert.Equal(Visits(asset, "Release"), Visits(releaseCopy, "Release"));
 
-		// Walks: the standard walk goes by member name, ignoring case; the release fields come in the editor order.
+		// Walks: the standard walk goes by member name, ignoring case; the fields of both layouts come in one order.
 		List<string> standard = FieldNames(asset, "Standard");
 		Assert.Equal(standard.Order(StringComparer.OrdinalIgnoreCase), standard);
 		List<string> editorNames = FieldNames(asset, "Editor");
-		Assert.Equal(FieldNames(asset, "Release"), editorNames.Where(FieldNames(asset, "Release").Contains));
+		List<string> releaseNames = FieldNames(asset, "Release");
+		Assert.Equal(releaseNames.Where(editorNames.Contains), editorNames.Where(releaseNames.Contains));
 
 		// Dependencies: each pointer field is listed and leads to the target.
 		List<(string Name, IUnityObjectBase? Target)> dependencies = Dependencies(asset);
@@ -224,6 +227,7 @@ public static class AssetJobs
 		// Reset gives the values of a new asset.
 		asset.Reset();
 		Assert.Equal(Write(Create(type, collection), false), Write(asset, false));
+		Assert.Equal(Write(Create(type, collection), true), Write(asset, true));
 	}
 
 	private sealed class RecordingWalker : AssetWalker

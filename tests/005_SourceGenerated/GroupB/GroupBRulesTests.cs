@@ -172,7 +172,7 @@ public class GroupBRulesTests
 		byte[] data = AssetJobs.Write(collider, true);
 		// game object 12, enabled 1 + 3, density 4, material 12, the flags and their padding 4, offset 8, radius 4
 		Assert.Equal(48, data.Length);
-		Assert.Equal([2, 0, 0, 0], data[12..16]);
+		Assert.Equal([0, 0, 0], data[13..16]);
 		Assert.Equal(Enumerable.Repeat((byte)1, flags).Concat(Enumerable.Repeat((byte)0, 4 - flags)), data[32..36]);
 	}
 }

@@ -47,12 +47,6 @@ public class GroupEJobsTests
 	[InlineData(typeof(AssetBundleManifest_5_5), "5.5.0f1")]
 	[InlineData(typeof(AssetBundleManifest_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(EditorBuildSettings_4_3), "4.3.0f1")]
-	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
-
-	/// <summary>
-	/// Classes with release-only fields, or with names that differ by case only, run through <see cref="GroupEJobs"/>.
-	/// </summary>
-	[Theory]
 	[InlineData(typeof(QualitySettings_4_3), "4.3.0f1")]
 	[InlineData(typeof(QualitySettings_2018_3), "2018.3.0f1")]
 	[InlineData(typeof(MonoManager_4_3), "4.3.0f1")]
@@ -64,5 +58,5 @@ public class GroupEJobsTests
 	[InlineData(typeof(LODGroup_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(NavMeshData_5_2), "5.2.0f1")]
 	[InlineData(typeof(NavMeshData_5_5), "5.5.0f1")]
-	public void EveryJobRunsOnTheOtherLayouts(Type type, string version) => GroupEJobs.AssertJobs(type, version);
+	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }
