@@ -9,8 +9,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
-using AssetRipper.SourceGenerated.Extensions.Enums;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;

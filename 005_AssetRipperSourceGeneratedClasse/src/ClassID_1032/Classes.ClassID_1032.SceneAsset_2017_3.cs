@@ -13,7 +13,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Classes.ClassID_0;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;

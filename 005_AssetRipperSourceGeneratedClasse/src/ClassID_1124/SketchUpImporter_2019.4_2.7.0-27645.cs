@@ -1,12 +1,10 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Generics;
 using AssetRipper.Assets.Metadata;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Classes.ClassID_1040;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.AnimationClipSettings;

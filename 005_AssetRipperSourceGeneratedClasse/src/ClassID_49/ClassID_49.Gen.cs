@@ -1,7 +1,6 @@
 #pragma warning disable CS0618 // Type or member is obsolete
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
-using AssetRipper.Assets.Export.Yaml;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
@@ -213,7 +212,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_49
 			m_Script = Utf8String.Empty;
 		}
 
-		public override IEnumerable<(string Key, PPtr Value)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}
