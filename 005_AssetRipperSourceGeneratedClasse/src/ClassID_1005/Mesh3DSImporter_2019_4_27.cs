@@ -13,7 +13,6 @@ using AssetRipper.SourceGenerated.Subclasses.GUID;
 using AssetRipper.SourceGenerated.Subclasses.HumanDescription;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
-using AssetRipper.SourceGenerated.Subclasses.ScriptingTypePtr;
 using AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier;
 using AssetRipper.SourceGenerated.Subclasses.TakeInfo;
 using System.Runtime.CompilerServices;

@@ -11,7 +11,6 @@ using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.Subclasses.AnimationEvent;
 using AssetRipper.SourceGenerated.Subclasses.ClipAnimationInfo;
 using AssetRipper.SourceGenerated.Subclasses.GUID;
-using AssetRipper.SourceGenerated.Subclasses.HumanDescription;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
 using AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier;

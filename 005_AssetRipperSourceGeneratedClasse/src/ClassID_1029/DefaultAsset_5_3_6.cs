@@ -114,7 +114,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1029
 		/// Yields exactly two references, in a fixed order: the corresponding source object, then
 		/// the prefab pointer.
 		/// </summary>
-		public override IEnumerable<(string Name, PPtr Ptr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

@@ -36,8 +36,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1032
 		/// </summary>
 		public override void ReadRelease(ref EndianSpanReader reader)
 		{
-			m_Name = reader.ReadRelease_Utf8StringAlign();
-			m_Message = reader.ReadRelease_Utf8StringAlign();
+			m_Name = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
+			m_Message = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
 			m_IsWarning = reader.ReadBoolean();
 		}
 
@@ -50,8 +50,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1032
 			m_HideFlags = reader.ReadUInt32();
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
-			m_Name = reader.ReadEditor_Utf8StringAlign();
-			m_Message = reader.ReadEditor_Utf8StringAlign();
+			m_Name = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
+			m_Message = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
 			m_IsWarning = reader.ReadBoolean();
 		}
 

@@ -292,7 +292,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1032
 		/// Exactly two pointers are yielded, in this order: m_CorrespondingSourceObject, then
 		/// m_PrefabInternal.
 		/// </summary>
-		public override IEnumerable<(string PPtrName, PPtr PPtr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

@@ -7,15 +7,12 @@ using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Classes.ClassID_1;
 using AssetRipper.SourceGenerated.Classes.ClassID_1040;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Subclasses.AffineTransform;
 using AssetRipper.SourceGenerated.Subclasses.AnimationEvent;
 using AssetRipper.SourceGenerated.Subclasses.ClipAnimationInfo;
 using AssetRipper.SourceGenerated.Subclasses.GUID;
-using AssetRipper.SourceGenerated.Subclasses.HumanDescription;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Texture2D;
-using AssetRipper.SourceGenerated.Subclasses.PropertyBinding;
 using AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier;
 using AssetRipper.SourceGenerated.Subclasses.TakeInfo;
 

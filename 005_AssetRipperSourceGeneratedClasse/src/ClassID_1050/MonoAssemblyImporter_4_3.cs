@@ -19,7 +19,6 @@ using AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Texture2D;
 using AssetRipper.SourceGenerated.Subclasses.PluginImportOutput;
 using AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier;
-using AssetRipper.SourceGenerated.Subclasses.User_Data_;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using System;
 using System.Collections.Generic;

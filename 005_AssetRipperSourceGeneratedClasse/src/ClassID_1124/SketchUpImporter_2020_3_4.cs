@@ -6,15 +6,10 @@ using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Classes.ClassID_1040;
 using AssetRipper.SourceGenerated.Classes.ClassID_1124;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Subclasses.ClipAnimationInfo;
 using AssetRipper.SourceGenerated.Subclasses.GUID;
 using AssetRipper.SourceGenerated.Subclasses.Hash128;
-using AssetRipper.SourceGenerated.Subclasses.HumanDescription;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
-using AssetRipper.SourceGenerated.Subclasses.SketchUpImportData;
-using AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier;
-using AssetRipper.SourceGenerated.Subclasses.TakeInfo;
 using System;
 using System.Diagnostics.CodeAnalysis;
 

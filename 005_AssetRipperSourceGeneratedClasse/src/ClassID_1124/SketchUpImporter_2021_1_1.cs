@@ -5,14 +5,9 @@ using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.SourceGenerated.Classes.ClassID_1040;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Subclasses.ClipAnimationInfo;
 using AssetRipper.SourceGenerated.Subclasses.GUID;
 using AssetRipper.SourceGenerated.Subclasses.Hash128;
-using AssetRipper.SourceGenerated.Subclasses.HumanDescription;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
-using AssetRipper.SourceGenerated.Subclasses.SketchUpImportData;
-using AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier;
-using AssetRipper.SourceGenerated.Subclasses.TakeInfo;
 namespace AssetRipper.SourceGenerated.Classes.ClassID_1124;
 
 public sealed partial class SketchUpImporter_2021_1_1 : ModelImporter_2021_1_0_a6, ISketchUpImporter
