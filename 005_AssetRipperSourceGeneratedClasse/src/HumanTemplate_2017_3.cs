@@ -60,7 +60,7 @@ namespace AssetRipper.SourceGenerated.Classes
 				m_PrefabInternal.Reset();
 			}
 
-			public override System.Collections.Generic.IEnumerable<(string Name, AssetRipper.Assets.Metadata.PPtr PPtr)> FetchDependencies()
+			public override System.Collections.Generic.IEnumerable<(string, AssetRipper.Assets.Metadata.PPtr)> FetchDependencies()
 			{
 				return new FetchDependenciesEnumerable(this);
 			}

@@ -17,7 +17,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1026
 	/// Saved tree-view state. The release layout has no hide flags, while the editor and standard
 	/// forms include them.
 	/// </summary>
-	public sealed class HierarchyState_4_3 : Object, IHierarchyState
+	public sealed class HierarchyState_4_3 : ClassID_0.Object, IHierarchyState
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		internal AssetList<PPtr_Object_3_5> m_Expanded;

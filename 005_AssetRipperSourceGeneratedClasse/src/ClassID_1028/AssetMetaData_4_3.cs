@@ -19,7 +19,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1028
 	/// 4.3.0 - 4.7.2<para/>
 	/// Stripped
 	/// </summary>
-	public sealed class AssetMetaData_4_3 : Object, IAssetMetaData
+	public sealed class AssetMetaData_4_3 : ClassID_0.Object, IAssetMetaData
 	{
 		public AssetMetaData_4_3(AssetInfo info) : base(info)
 		{
@@ -43,14 +43,14 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1028
 			m_Guid.ReadRelease(ref reader);
 			// The aligned read also consumes padding after the string so the next field starts
 			// where the writer placed it. The matching write must use the Align variant.
-			m_PathName = reader.ReadReleaseUtf8StringAligned();
+			m_PathName = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
 			m_OriginalChangeset = reader.ReadUInt32();
-			m_OriginalName = reader.ReadReleaseUtf8StringAligned();
+			m_OriginalName = ReadReleaseMethods.ReadRelease_Utf8StringAlign(ref reader);
 			m_OriginalParent.ReadRelease(ref reader);
 			m_OriginalDigest.ReadRelease(ref reader);
 			// The label array is stored as a count followed by that many aligned strings. An empty
 			// list is just the count 0.
-			m_Labels.ReadReleaseAligned_Utf8String(ref reader);
+			ReadReleaseMethods.ReadRelease_Array_Utf8StringAlign(m_Labels, ref reader);
 			m_AssetStoreRef = reader.ReadUInt64();
 		}
 
@@ -61,12 +61,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1028
 			// before the read.
 			m_HideFlags = reader.ReadUInt32();
 			m_Guid.ReadEditor(ref reader);
-			m_PathName = reader.ReadEditorUtf8StringAligned();
+			m_PathName = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
 			m_OriginalChangeset = reader.ReadUInt32();
-			m_OriginalName = reader.ReadEditorUtf8StringAligned();
+			m_OriginalName = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
 			m_OriginalParent.ReadEditor(ref reader);
 			m_OriginalDigest.ReadEditor(ref reader);
-			m_Labels.ReadEditorAligned_Utf8String(ref reader);
+			ReadEditorMethods.ReadEditor_Array_Utf8StringAlign(m_Labels, ref reader);
 			m_AssetStoreRef = reader.ReadUInt64();
 		}
 

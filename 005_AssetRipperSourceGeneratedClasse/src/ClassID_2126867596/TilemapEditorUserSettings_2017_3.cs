@@ -67,9 +67,15 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_2126867596
 		{
 			public FetchDependenciesEnumerable(TilemapEditorUserSettings_2017_3 _this) : base(_this) { }
 			private protected override FetchDependenciesEnumerable CreateNew() => new(_this);
+			private bool _done;
 			public override bool MoveNext()
 			{
+				if (_done)
+				{
+					return false;
+				}
 				_current = ("m_LastUsedPalette", _this.m_LastUsedPalette);
+				_done = true;
 				return true;
 			}
 		}

@@ -1,6 +1,13 @@
+using AssetRipper.SourceGenerated.Classes.ClassID_1026;
+using AssetRipper.SourceGenerated.Classes.ClassID_1027;
+using AssetRipper.SourceGenerated.Classes.ClassID_1028;
 using AssetRipper.SourceGenerated.Classes.ClassID_1029;
 using AssetRipper.SourceGenerated.Classes.ClassID_1032;
 using AssetRipper.SourceGenerated.Classes.ClassID_109;
+using AssetRipper.SourceGenerated.Classes.ClassID_1105;
+using AssetRipper.SourceGenerated.Classes.ClassID_1268269756;
+using AssetRipper.SourceGenerated.Classes.ClassID_1325145578;
+using AssetRipper.SourceGenerated.Classes.ClassID_2126867596;
 using AssetRipper.SourceGenerated.Classes.ClassID_49;
 using Tests.SourceGenerated;
 
@@ -22,5 +29,17 @@ public class GroupCJobsTests
 	[InlineData(typeof(SceneAsset_4_3), "4.3.0f1")]
 	[InlineData(typeof(SceneAsset_5_3_6), "5.3.6f1")]
 	[InlineData(typeof(SceneAsset_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(HierarchyState_4_3), "4.3.0f1")]
+	[InlineData(typeof(HierarchyState_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(GUIDSerializer_3_5), "3.5.0f1")]
+	[InlineData(typeof(GUIDSerializer_4_3), "4.3.0f1")]
+	[InlineData(typeof(AssetMetaData_4_3), "4.3.0f1")]
+	[InlineData(typeof(HumanTemplate_4_3), "4.3.0f1")]
+	[InlineData(typeof(HumanTemplate_5_5), "5.5.0f1")]
+	[InlineData(typeof(HumanTemplate_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(GameObjectRecorder_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(LightingDataAssetParent_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(TilemapEditorUserSettings_2017_2), "2017.2.0f1")]
+	[InlineData(typeof(TilemapEditorUserSettings_2017_3), "2017.3.0f1")]
 	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }
