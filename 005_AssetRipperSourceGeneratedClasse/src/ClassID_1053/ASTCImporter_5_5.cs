@@ -114,10 +114,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1053
 			m_HideFlags = reader.ReadUInt32();
 			m_CorrespondingSourceObject.ReadEditor(ref reader);
 			m_PrefabInternal.ReadEditor(ref reader);
-			m_Name = reader.ReadUtf8StringAligned();
-			m_UserData = reader.ReadUtf8StringAligned();
-			m_AssetBundleName = reader.ReadUtf8StringAligned();
-			m_AssetBundleVariant = reader.ReadUtf8StringAligned();
+			m_Name = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
+			m_UserData = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
+			m_AssetBundleName = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
+			m_AssetBundleVariant = ReadEditorMethods.ReadEditor_Utf8StringAlign(ref reader);
 		}
 
 		public override void WriteRelease(AssetWriter writer)

@@ -3,6 +3,16 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1027;
 using AssetRipper.SourceGenerated.Classes.ClassID_1028;
 using AssetRipper.SourceGenerated.Classes.ClassID_1029;
 using AssetRipper.SourceGenerated.Classes.ClassID_1032;
+using AssetRipper.SourceGenerated.Classes.ClassID_1008;
+using AssetRipper.SourceGenerated.Classes.ClassID_1030;
+using AssetRipper.SourceGenerated.Classes.ClassID_1031;
+using AssetRipper.SourceGenerated.Classes.ClassID_1034;
+using AssetRipper.SourceGenerated.Classes.ClassID_1038;
+using AssetRipper.SourceGenerated.Classes.ClassID_1044;
+using AssetRipper.SourceGenerated.Classes.ClassID_1046;
+using AssetRipper.SourceGenerated.Classes.ClassID_1052;
+using AssetRipper.SourceGenerated.Classes.ClassID_1053;
+using AssetRipper.SourceGenerated.Classes.ClassID_1054;
 using AssetRipper.SourceGenerated.Classes.ClassID_109;
 using AssetRipper.SourceGenerated.Classes.ClassID_1105;
 using AssetRipper.SourceGenerated.Classes.ClassID_1268269756;
@@ -41,5 +51,18 @@ public class GroupCJobsTests
 	[InlineData(typeof(LightingDataAssetParent_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(TilemapEditorUserSettings_2017_2), "2017.2.0f1")]
 	[InlineData(typeof(TilemapEditorUserSettings_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(ComputeShaderImporter_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(DefaultImporter_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(TextScriptImporter_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(NativeFormatImporter_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(LibraryAssetImporter_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(MovieImporter_4_3), "4.3.0f1")]
+	[InlineData(typeof(MovieImporter_5_5), "5.5.0f1")]
+	[InlineData(typeof(MovieImporter_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(DDSImporter_4_3), "4.3.0f1")]
+	[InlineData(typeof(PVRImporter_4_3), "4.3.0f1")]
+	[InlineData(typeof(PVRImporter_5_5), "5.5.0f1")]
+	[InlineData(typeof(ASTCImporter_5_5), "5.5.0f1")]
+	[InlineData(typeof(KTXImporter_5_5), "5.5.0f1")]
 	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }

@@ -1,0 +1,11 @@
+using AssetRipper.Assets;
+
+namespace AssetRipper.SourceGenerated.MarkerInterfaces
+{
+	/// <summary>
+	/// Marks the classes of LibraryAssetImporter, whatever their version, so that a pointer can resolve to any of them.
+	/// </summary>
+	public interface ILibraryAssetImporterMarker : IUnityObjectBase
+	{
+	}
+}
