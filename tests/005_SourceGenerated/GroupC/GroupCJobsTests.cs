@@ -13,6 +13,7 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1046;
 using AssetRipper.SourceGenerated.Classes.ClassID_1052;
 using AssetRipper.SourceGenerated.Classes.ClassID_1053;
 using AssetRipper.SourceGenerated.Classes.ClassID_1054;
+using AssetRipper.SourceGenerated.Classes.ClassID_1050;
 using AssetRipper.SourceGenerated.Classes.ClassID_109;
 using AssetRipper.SourceGenerated.Classes.ClassID_1105;
 using AssetRipper.SourceGenerated.Classes.ClassID_1268269756;
@@ -64,5 +65,6 @@ public class GroupCJobsTests
 	[InlineData(typeof(PVRImporter_5_5), "5.5.0f1")]
 	[InlineData(typeof(ASTCImporter_5_5), "5.5.0f1")]
 	[InlineData(typeof(KTXImporter_5_5), "5.5.0f1")]
+	[InlineData(typeof(MonoAssemblyImporter_4_3), "4.3.0f1")]
 	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }
