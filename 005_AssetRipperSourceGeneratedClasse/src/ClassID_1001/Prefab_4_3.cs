@@ -26,7 +26,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1001
 	/// root object pointer and two flags. Every read, write and walk method must keep the field
 	/// order it already uses.
 	/// </summary>
-	public sealed class Prefab_4_3 : Object, IPrefabInstance
+	public sealed class Prefab_4_3 : ClassID_0.Object, IPrefabInstance
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		internal PrefabModification_3_5 m_Modification;

@@ -10,7 +10,8 @@ using System.Diagnostics;
 namespace AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier
 {
 	/// <summary>
-	/// The key of an importer's external objects: the type of the object (namespace and name), its assembly and its name.
+	/// The key of an importer's external objects: the type of the object (namespace and name), its assembly
+	/// and its name, three aligned strings.
 	/// </summary>
 	public sealed class SourceAssetIdentifier : UnityAssetBase, IEquatable<SourceAssetIdentifier>
 	{
