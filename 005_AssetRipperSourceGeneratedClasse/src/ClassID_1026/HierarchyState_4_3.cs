@@ -1,14 +1,12 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Generics;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
 using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Classes.ClassID_0;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
 using System.Diagnostics;
@@ -19,7 +17,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1026
 	/// Saved tree-view state. The release layout has no hide flags, while the editor and standard
 	/// forms include them.
 	/// </summary>
-	public sealed class HierarchyState_4_3 : Object, IHierarchyState
+	public sealed class HierarchyState_4_3 : ClassID_0.Object, IHierarchyState
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		internal AssetList<PPtr_Object_3_5> m_Expanded;

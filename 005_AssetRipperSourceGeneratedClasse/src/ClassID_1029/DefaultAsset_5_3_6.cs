@@ -1,22 +1,16 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Bundles;
 using AssetRipper.Assets.Cloning;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.IO.Writing;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
 using AssetRipper.IO.Endian;
 using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
-using AssetRipper.SourceGenerated.Classes.ClassID_139;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
-using AssetRipper.SourceGenerated.Classes.ClassID_15;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
-using AssetRipper.SourceGenerated.Classes.ClassID_2100636075;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
-using AssetRipper.SourceGenerated.Extensions.Enums;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
@@ -120,7 +114,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1029
 		/// Yields exactly two references, in a fixed order: the corresponding source object, then
 		/// the prefab pointer.
 		/// </summary>
-		public override IEnumerable<(string Name, PPtr Ptr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

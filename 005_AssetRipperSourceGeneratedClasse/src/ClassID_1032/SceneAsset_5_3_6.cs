@@ -11,7 +11,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_1029;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_PrefabInstance;
@@ -293,7 +292,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1032
 		/// Exactly two pointers are yielded, in this order: m_CorrespondingSourceObject, then
 		/// m_PrefabInternal.
 		/// </summary>
-		public override IEnumerable<(string PPtrName, PPtr PPtr)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

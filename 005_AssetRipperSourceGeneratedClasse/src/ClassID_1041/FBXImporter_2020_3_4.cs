@@ -1,23 +1,18 @@
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Generics;
-using AssetRipper.Assets.IO.Reading;
 using AssetRipper.Assets.Metadata;
 using AssetRipper.IO.Endian;
 using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Classes.ClassID_1;
-using AssetRipper.SourceGenerated.Classes.ClassID_43;
 using AssetRipper.SourceGenerated.Classes.ClassID_1040;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Subclasses.AffineTransform;
 using AssetRipper.SourceGenerated.Subclasses.AnimationEvent;
 using AssetRipper.SourceGenerated.Subclasses.ClipAnimationInfo;
 using AssetRipper.SourceGenerated.Subclasses.GUID;
-using AssetRipper.SourceGenerated.Subclasses.HumanDescription;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_GameObject;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Texture2D;
-using AssetRipper.SourceGenerated.Subclasses.PropertyBinding;
 using AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier;
 using AssetRipper.SourceGenerated.Subclasses.TakeInfo;
 
