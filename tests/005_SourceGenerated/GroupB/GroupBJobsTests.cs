@@ -8,6 +8,8 @@ using AssetRipper.SourceGenerated.Classes.ClassID_247;
 using AssetRipper.SourceGenerated.Classes.ClassID_251;
 using AssetRipper.SourceGenerated.Classes.ClassID_252;
 using AssetRipper.SourceGenerated.Classes.ClassID_58;
+using AssetRipper.SourceGenerated.Classes.ClassID_60;
+using AssetRipper.SourceGenerated.Classes.ClassID_61;
 using AssetRipper.SourceGenerated.Classes.ClassID_62;
 using AssetRipper.SourceGenerated.Classes.ClassID_68;
 using AssetRipper.SourceGenerated.Classes.ClassID_70;
@@ -20,6 +22,12 @@ public class GroupBJobsTests
 	[InlineData(typeof(CircleCollider2D_5_4), "5.4.0f1")]
 	[InlineData(typeof(CircleCollider2D_5_5), "5.5.0f1")]
 	[InlineData(typeof(CircleCollider2D_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(PolygonCollider2D_5_4), "5.4.0f1")]
+	[InlineData(typeof(PolygonCollider2D_5_5), "5.5.0f1")]
+	[InlineData(typeof(PolygonCollider2D_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(BoxCollider2D_5_4), "5.4.0f1")]
+	[InlineData(typeof(BoxCollider2D_5_5), "5.5.0f1")]
+	[InlineData(typeof(BoxCollider2D_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(PhysicsMaterial2D_5_5), "5.5.0f1")]
 	[InlineData(typeof(PhysicsMaterial2D_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(EdgeCollider2D_5_4), "5.4.0f1")]
