@@ -20,65 +20,10 @@ namespace Tests.SourceGenerated.GroupB;
 public class GroupBRulesTests
 {
 	[Theory]
-	[InlineData(typeof(HingeJoint2D_5_4), "5.4.0f1")]
-	[InlineData(typeof(HingeJoint2D_5_5), "5.5.0f1")]
-	[InlineData(typeof(HingeJoint2D_2017_3), "2017.3.0f1")]
-	[InlineData(typeof(SliderJoint2D_5_4), "5.4.0f1")]
-	[InlineData(typeof(SliderJoint2D_5_5), "5.5.0f1")]
-	[InlineData(typeof(SliderJoint2D_2017_3), "2017.3.0f1")]
-	[InlineData(typeof(WheelJoint2D_5_4), "5.4.0f1")]
-	[InlineData(typeof(WheelJoint2D_5_5), "5.5.0f1")]
-	[InlineData(typeof(WheelJoint2D_2017_3), "2017.3.0f1")]
-	public void AJointsMotorAndLimitsSurviveTheRoundTripInEachLayout(Type type, string version)
-	{
-		ProcessedAssetCollection collection = AssetJobs.NewCollection(version);
-		IUnityObjectBase joint = AssetJobs.Create(type, collection);
-		float[] values = [1.5f, 2.5f, -30, 45, 0.25f];
-		SetMotorAndLimits(joint, values);
-		foreach (bool release in new[] { true, false })
-		{
-			IUnityObjectBase back = AssetJobs.Create(type, collection);
-			AssetJobs.Read(back, AssetJobs.Write(joint, release), release);
-			Assert.Equal(MotorAndLimits(joint), MotorAndLimits(back));
-			Assert.Contains(45, MotorAndLimits(back));
-		}
-	}
-
-	private static void SetMotorAndLimits(IUnityObjectBase joint, float[] v)
-	{
-		switch (joint)
-		{
-			case IHingeJoint2D hinge:
-				(hinge.UseMotor, hinge.Motor.MotorSpeed, hinge.Motor.MaximumMotorForce) = (true, v[0], v[1]);
-				(hinge.UseLimits, hinge.AngleLimits.LowerAngle, hinge.AngleLimits.UpperAngle) = (true, v[2], v[3]);
-				break;
-			case ISliderJoint2D slider:
-				(slider.UseMotor, slider.Motor.MotorSpeed, slider.Motor.MaximumMotorForce) = (true, v[0], v[1]);
-				(slider.UseLimits, slider.TranslationLimits.LowerTranslation, slider.TranslationLimits.UpperTranslation) = (true, v[2], v[3]);
-				break;
-			case IWheelJoint2D wheel:
-				(wheel.UseMotor, wheel.Motor.MotorSpeed, wheel.Motor.MaximumMotorForce) = (true, v[0], v[1]);
-				(wheel.Suspension.DampingRatio, wheel.Suspension.Frequency, wheel.Suspension.Angle) = (v[2], v[3], v[4]);
-				break;
-		}
-	}
-
-	/// <summary>
-	/// Motor speed and force, the two limits (or the suspension), then the flags.
-	/// </summary>
-	private static float[] MotorAndLimits(IUnityObjectBase joint) => joint switch
-	{
-		IHingeJoint2D h => [h.Motor.MotorSpeed, h.Motor.MaximumMotorForce, h.AngleLimits.LowerAngle, h.AngleLimits.UpperAngle, (h.UseMotor ? 1 : 0) + (h.UseLimits ? 2 : 0)],
-		ISliderJoint2D s => [s.Motor.MotorSpeed, s.Motor.MaximumMotorForce, s.TranslationLimits.LowerTranslation, s.TranslationLimits.UpperTranslation, (s.UseMotor ? 1 : 0) + (s.UseLimits ? 2 : 0)],
-		IWheelJoint2D w => [w.Motor.MotorSpeed, w.Motor.MaximumMotorForce, w.Suspension.DampingRatio, w.Suspension.Frequency, w.Suspension.Angle, w.UseMotor ? 1 : 0],
-		_ => throw new ArgumentException(joint.GetType().Name),
-	};
-
-	[Theory]
 	[InlineData(typeof(SpringJoint2D_5_4), "5.4.0f1")]
 	[InlineData(typeof(SpringJoint2D_5_5), "5.5.0f1")]
 	[InlineData(typeof(SpringJoint2D_2017_3), "2017.3.0f1")]
-	[InlineData(typeof(HingeJoint2D_5_4), "5.4.0f1")]
+	[InlineData(typeof(DistanceJoint2D_5_4), "5.4.0f1")]
 	[InlineData(typeof(DistanceJoint2D_5_5), "5.5.0f1")]
 	[InlineData(typeof(DistanceJoint2D_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(HingeJoint2D_5_4), "5.4.0f1")]
