@@ -13,5 +13,6 @@ namespace AssetRipper.SourceGenerated.Helpers
 		public static void CopyValues__AssetList_SubMesh_3_5__AccessListBase_ISubMesh(AssetList<SubMesh_3_5> target, AccessListBase<ISubMesh> source) => CopyList(target, source, Asset<SubMesh_3_5>(null));
 		public static void CopyValues__AssetList_SubMesh_4__AccessListBase_ISubMesh(AssetList<SubMesh_4> target, AccessListBase<ISubMesh> source) => CopyList(target, source, Asset<SubMesh_4>(null));
 		public static void CopyValues__AssetList_TextureImporterPlatformSettings_5_5__AccessListBase_ITextureImporterPlatformSettings(AssetList<TextureImporterPlatformSettings_5_5> target, AccessListBase<ITextureImporterPlatformSettings> source) => CopyList(target, source, Asset<TextureImporterPlatformSettings_5_5>(null));
+		public static void CopyValues__AssetList_TextureImporterPlatformSettings_2017_2__AccessListBase_ITextureImporterPlatformSettings(AssetList<TextureImporterPlatformSettings_2017_2> target, AccessListBase<ITextureImporterPlatformSettings> source) => CopyList(target, source, Asset<TextureImporterPlatformSettings_2017_2>(null));
 	}
 }

@@ -14,5 +14,6 @@ namespace AssetRipper.SourceGenerated.Helpers
 		public static void AssetList_SubMesh_3_5(AssetList<SubMesh_3_5> value, AssetWalker walker) => WalkList(value, walker, Asset);
 		public static void AssetList_SubMesh_4(AssetList<SubMesh_4> value, AssetWalker walker) => WalkList(value, walker, Asset);
 		public static void AssetList_TextureImporterPlatformSettings_5_5(AssetList<TextureImporterPlatformSettings_5_5> value, AssetWalker walker) => WalkList(value, walker, Asset);
+		public static void AssetList_TextureImporterPlatformSettings_2017_2(AssetList<TextureImporterPlatformSettings_2017_2> value, AssetWalker walker) => WalkList(value, walker, Asset);
 	}
 }

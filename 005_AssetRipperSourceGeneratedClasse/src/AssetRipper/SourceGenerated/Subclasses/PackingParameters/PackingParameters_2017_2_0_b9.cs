@@ -1,0 +1,24 @@
+// No file shows the fields of PackingParameters, so it holds none.
+using AssetRipper.Assets;
+using AssetRipper.Assets.Cloning;
+using AssetRipper.SourceGenerated.Helpers;
+
+namespace AssetRipper.SourceGenerated.Subclasses.PackingParameters
+{
+	public sealed class PackingParameters_2017_2_0_b9 : UnityAssetBase, IPackingParameters, IEquatable<PackingParameters_2017_2_0_b9>
+	{
+		public void CopyValues(IPackingParameters? source)
+		{
+		}
+
+		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer) => EqualityComparisonHelper.ToTrilean(Equals(other as PackingParameters_2017_2_0_b9));
+
+		public bool Equals(PackingParameters_2017_2_0_b9? other) => other is not null;
+
+		public override bool Equals(object? obj) => Equals(obj as PackingParameters_2017_2_0_b9);
+
+		public override int GetHashCode() => 0;
+
+		public override string ClassName => "PackingParameters";
+	}
+}

@@ -1,0 +1,20 @@
+// No file shows the fields of TextureImporterPlatformSettings, so it holds none.
+using AssetRipper.Assets;
+using AssetRipper.Assets.Cloning;
+using AssetRipper.SourceGenerated.Helpers;
+
+namespace AssetRipper.SourceGenerated.Subclasses.TextureImporterPlatformSettings
+{
+	public sealed class TextureImporterPlatformSettings_2017_2 : UnityAssetBase, ITextureImporterPlatformSettings, IEquatable<TextureImporterPlatformSettings_2017_2>
+	{
+		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer) => EqualityComparisonHelper.ToTrilean(Equals(other as TextureImporterPlatformSettings_2017_2));
+
+		public bool Equals(TextureImporterPlatformSettings_2017_2? other) => other is not null;
+
+		public override bool Equals(object? obj) => Equals(obj as TextureImporterPlatformSettings_2017_2);
+
+		public override int GetHashCode() => 0;
+
+		public override string ClassName => "TextureImporterPlatformSettings";
+	}
+}
