@@ -1,13 +1,10 @@
+// No file shows the fields of BlendShapeData, so it holds none.
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.SourceGenerated.Helpers;
 
 namespace AssetRipper.SourceGenerated.Subclasses.BlendShapeData
 {
-	/// <summary>
-	/// No file reads a field of it, so it holds none: it reads, writes and walks as an empty value and
-	/// equals any other.
-	/// </summary>
 	public sealed class BlendShapeData_4_3 : UnityAssetBase, IBlendShapeData, IEquatable<BlendShapeData_4_3>
 	{
 		public void CopyValues(IBlendShapeData? source)

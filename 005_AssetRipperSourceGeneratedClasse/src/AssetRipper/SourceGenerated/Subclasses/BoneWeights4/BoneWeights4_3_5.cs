@@ -1,13 +1,10 @@
+// No file shows the fields of BoneWeights4, so it holds none.
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.SourceGenerated.Helpers;
 
 namespace AssetRipper.SourceGenerated.Subclasses.BoneWeights4
 {
-	/// <summary>
-	/// No file reads a field of it, so it holds none: it reads, writes and walks as an empty value and
-	/// equals any other.
-	/// </summary>
 	public sealed class BoneWeights4_3_5 : UnityAssetBase, IBoneWeights4, IEquatable<BoneWeights4_3_5>
 	{
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer) => EqualityComparisonHelper.ToTrilean(Equals(other as BoneWeights4_3_5));

@@ -1,13 +1,10 @@
+// No file shows the fields of CompressedMesh, so it holds none.
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.SourceGenerated.Helpers;
 
 namespace AssetRipper.SourceGenerated.Subclasses.CompressedMesh
 {
-	/// <summary>
-	/// No file reads a field of it, so it holds none: it reads, writes and walks as an empty value and
-	/// equals any other.
-	/// </summary>
 	public sealed class CompressedMesh_3_5 : UnityAssetBase, ICompressedMesh, IEquatable<CompressedMesh_3_5>
 	{
 		public void CopyValues(ICompressedMesh? source)

@@ -1,13 +1,10 @@
+// No file shows the fields of PackingParameters, so it holds none.
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.SourceGenerated.Helpers;
 
 namespace AssetRipper.SourceGenerated.Subclasses.PackingParameters
 {
-	/// <summary>
-	/// No file reads a field of it, so it holds none: it reads, writes and walks as an empty value and
-	/// equals any other.
-	/// </summary>
 	public sealed class PackingParameters_2017_1_2 : UnityAssetBase, IPackingParameters, IEquatable<PackingParameters_2017_1_2>
 	{
 		public void CopyValues(IPackingParameters? source)

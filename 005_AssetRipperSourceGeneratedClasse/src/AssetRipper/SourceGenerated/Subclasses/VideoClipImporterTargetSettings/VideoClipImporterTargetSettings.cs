@@ -1,13 +1,10 @@
+// No file shows the fields of VideoClipImporterTargetSettings, so it holds none.
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.SourceGenerated.Helpers;
 
 namespace AssetRipper.SourceGenerated.Subclasses.VideoClipImporterTargetSettings
 {
-	/// <summary>
-	/// No file reads a field of it, so it holds none: it reads, writes and walks as an empty value and
-	/// equals any other.
-	/// </summary>
 	public sealed class VideoClipImporterTargetSettings : UnityAssetBase, IEquatable<VideoClipImporterTargetSettings>
 	{
 		public void CopyValues(VideoClipImporterTargetSettings? source)
