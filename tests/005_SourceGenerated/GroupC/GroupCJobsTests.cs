@@ -1,8 +1,11 @@
+using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1026;
 using AssetRipper.SourceGenerated.Classes.ClassID_1027;
 using AssetRipper.SourceGenerated.Classes.ClassID_1028;
 using AssetRipper.SourceGenerated.Classes.ClassID_1029;
 using AssetRipper.SourceGenerated.Classes.ClassID_1032;
+using AssetRipper.SourceGenerated.Classes.ClassID_1037;
+using AssetRipper.SourceGenerated.Classes.ClassID_1048;
 using AssetRipper.SourceGenerated.Classes.ClassID_1008;
 using AssetRipper.SourceGenerated.Classes.ClassID_1030;
 using AssetRipper.SourceGenerated.Classes.ClassID_1031;
@@ -16,6 +19,7 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1054;
 using AssetRipper.SourceGenerated.Classes.ClassID_1050;
 using AssetRipper.SourceGenerated.Classes.ClassID_109;
 using AssetRipper.SourceGenerated.Classes.ClassID_1105;
+using AssetRipper.SourceGenerated.Classes.ClassID_1125;
 using AssetRipper.SourceGenerated.Classes.ClassID_1268269756;
 using AssetRipper.SourceGenerated.Classes.ClassID_1325145578;
 using AssetRipper.SourceGenerated.Classes.ClassID_2126867596;
@@ -66,5 +70,10 @@ public class GroupCJobsTests
 	[InlineData(typeof(ASTCImporter_5_5), "5.5.0f1")]
 	[InlineData(typeof(KTXImporter_5_5), "5.5.0f1")]
 	[InlineData(typeof(MonoAssemblyImporter_4_3), "4.3.0f1")]
+	[InlineData(typeof(Prefab_4_3), "4.3.0f1")]
+	[InlineData(typeof(Prefab_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(AssetServerCache_4_3), "4.3.0f1")]
+	[InlineData(typeof(InspectorExpandedState_4_3), "4.3.0f1")]
+	[InlineData(typeof(BuildReport_2017_3), "2017.3.0f1")]
 	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }

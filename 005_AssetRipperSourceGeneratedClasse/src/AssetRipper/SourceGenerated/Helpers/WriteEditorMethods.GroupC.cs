@@ -1,5 +1,10 @@
 using AssetRipper.Assets.Generics;
 using AssetRipper.Assets.IO.Writing;
+using AssetRipper.SourceGenerated.Subclasses.CachedAssetMetaData;
+using AssetRipper.SourceGenerated.Subclasses.DeletedItem;
+using AssetRipper.SourceGenerated.Subclasses.GUID;
+using AssetRipper.SourceGenerated.Subclasses.Item;
+using AssetRipper.SourceGenerated.Subclasses.ModifiedItem;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
 using AssetRipper.SourceGenerated.Subclasses.SourceAssetIdentifier;
 
@@ -9,5 +14,9 @@ namespace AssetRipper.SourceGenerated.Helpers
 	{
 		public static void WriteEditor_Map_SourceAssetIdentifier_PPtr_Object_5(AssetDictionary<SourceAssetIdentifier, PPtr_Object_5> value, AssetWriter writer) => WriteMap(value, writer, Asset, Asset, false);
 		public static void WriteEditor_MapAlign_SourceAssetIdentifier_PPtr_Object_5(AssetDictionary<SourceAssetIdentifier, PPtr_Object_5> value, AssetWriter writer) => WriteMap(value, writer, Asset, Asset, true);
+		public static void WriteEditor_Map_GUID_Item(AssetDictionary<GUID, Item> value, AssetWriter writer) => WriteMap(value, writer, Asset, Asset, false);
+		public static void WriteEditor_Map_GUID_DeletedItem_3_5(AssetDictionary<GUID, DeletedItem_3_5> value, AssetWriter writer) => WriteMap(value, writer, Asset, Asset, false);
+		public static void WriteEditor_Map_GUID_ModifiedItem_3_5(AssetDictionary<GUID, ModifiedItem_3_5> value, AssetWriter writer) => WriteMap(value, writer, Asset, Asset, false);
+		public static void WriteEditor_Map_GUID_CachedAssetMetaData_3_5(AssetDictionary<GUID, CachedAssetMetaData_3_5> value, AssetWriter writer) => WriteMap(value, writer, Asset, Asset, false);
 	}
 }

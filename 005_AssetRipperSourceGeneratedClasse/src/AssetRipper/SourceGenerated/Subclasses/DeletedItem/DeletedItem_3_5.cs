@@ -1,0 +1,24 @@
+using AssetRipper.Assets;
+using AssetRipper.Assets.Cloning;
+using AssetRipper.SourceGenerated.Helpers;
+
+namespace AssetRipper.SourceGenerated.Subclasses.DeletedItem
+{
+	/// <summary>
+	/// No file names a field of it, so it holds none: its release and editor layouts are empty.
+	/// </summary>
+	public sealed class DeletedItem_3_5 : UnityAssetBase, IDeletedItem, IEquatable<DeletedItem_3_5>
+	{
+		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer) => EqualityComparisonHelper.ToTrilean(Equals(other as DeletedItem_3_5));
+
+		public bool Equals(DeletedItem_3_5? other) => other is not null;
+
+		public override bool Equals(object? obj) => Equals(obj as DeletedItem_3_5);
+
+		public override int GetHashCode() => 0;
+
+		public override string ClassName => "DeletedItem";
+		public override int SerializedVersion => 1;
+		public override bool FlowMappedInYaml => false;
+	}
+}
