@@ -5,18 +5,19 @@ using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
 using AssetRipper.IO.Endian;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_TerrainData;
 using System.Diagnostics;
 
 namespace AssetRipper.SourceGenerated.Subclasses.HeightmapData
 {
 	/// <summary>
-	/// The one field the files name: the terrain data pointer (32-bit path ID before version 5).
+	/// The one field the files name: m_TerrainData, the TerrainData pointer after its name (32-bit path ID before
+	/// version 5).
 	/// </summary>
 	public sealed class HeightmapData_3_5 : UnityAssetBase, IHeightmapData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		internal PPtr_Object_3_5 m_TerrainData = new();
+		internal PPtr_TerrainData_3_5 m_TerrainData = new();
 
 		public override void ReadRelease(ref EndianSpanReader reader)
 		{

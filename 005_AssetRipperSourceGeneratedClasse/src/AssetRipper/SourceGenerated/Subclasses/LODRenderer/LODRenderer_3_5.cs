@@ -11,7 +11,9 @@ using System.Diagnostics;
 namespace AssetRipper.SourceGenerated.Subclasses.LODRenderer
 {
 	/// <summary>
-	/// The one field the files name: the renderer pointer (32-bit path ID before version 5).
+	/// The renderers of a LOD_3_5, a type no file names: named after its sibling LODRenderer_5.
+	/// The one field the files name: the renderer pointer (32-bit path ID before version 5), an object pointer
+	/// as no class of the renderers is in any file.
 	/// </summary>
 	public sealed class LODRenderer_3_5 : UnityAssetBase
 	{

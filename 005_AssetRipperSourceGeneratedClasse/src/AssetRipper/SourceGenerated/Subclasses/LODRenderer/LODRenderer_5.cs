@@ -11,7 +11,8 @@ using System.Diagnostics;
 namespace AssetRipper.SourceGenerated.Subclasses.LODRenderer
 {
 	/// <summary>
-	/// The one field the files name: the renderer pointer.
+	/// The one field the files name: the renderer pointer, an object pointer as no class of the renderers is in
+	/// any file.
 	/// </summary>
 	public sealed class LODRenderer_5 : UnityAssetBase
 	{

@@ -5,21 +5,21 @@ using AssetRipper.Assets.Metadata;
 using AssetRipper.Assets.Traversal;
 using AssetRipper.IO.Endian;
 using AssetRipper.SourceGenerated.Helpers;
-using AssetRipper.SourceGenerated.Subclasses.PPtr_Texture2D;
+using AssetRipper.SourceGenerated.Subclasses.PPtr_Object;
 using System.Diagnostics;
 
 namespace AssetRipper.SourceGenerated.Subclasses.LightmapData
 {
 	/// <summary>
-	/// The two lightmap textures the files name: m_IndirectLightmap and m_Lightmap.
-	/// No file gives their serialized order, so it is the order of their names.
+	/// The two lightmap pointers the files name: m_IndirectLightmap and m_Lightmap; no file names what they lead to,
+	/// so they are object pointers. No file gives their serialized order, so it is the order of their names.
 	/// </summary>
 	public sealed class LightmapData_3_5 : UnityAssetBase, ILightmapData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		internal PPtr_Texture2D_3_5 m_IndirectLightmap = new();
+		internal PPtr_Object_3_5 m_IndirectLightmap = new();
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		internal PPtr_Texture2D_3_5 m_Lightmap = new();
+		internal PPtr_Object_3_5 m_Lightmap = new();
 
 		public override void ReadRelease(ref EndianSpanReader reader)
 		{
