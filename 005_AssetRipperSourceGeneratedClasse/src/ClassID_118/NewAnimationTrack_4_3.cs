@@ -11,7 +11,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_110;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
-using AssetRipper.SourceGenerated.Classes.ClassID_9;
 using AssetRipper.SourceGenerated.Enums;
 using AssetRipper.SourceGenerated.Helpers;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
@@ -96,7 +95,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_118
 			m_PrefabInternal.Reset();
 		}
 
-		public override IEnumerable<(string Path, PPtr Pointer)> FetchDependencies()
+		public override IEnumerable<(string, PPtr)> FetchDependencies()
 		{
 			return new FetchDependenciesEnumerable(this);
 		}

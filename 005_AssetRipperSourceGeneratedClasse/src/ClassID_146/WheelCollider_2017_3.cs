@@ -194,7 +194,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_146
 		/// <summary>
 		/// Lists only the three object links; none of the value fields refer to other objects.
 		/// </summary>
-		public override IEnumerable<(string Name, PPtr pptr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
+		public override IEnumerable<(string, PPtr)> FetchDependencies() => new FetchDependenciesEnumerable(this);
 
 		/// <summary>
 		/// Links go through the converter so they reach the same targets from this asset's

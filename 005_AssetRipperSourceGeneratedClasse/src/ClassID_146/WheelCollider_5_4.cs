@@ -6,7 +6,6 @@ using AssetRipper.Assets.Traversal;
 using AssetRipper.IO.Endian;
 using AssetRipper.SourceGenerated.Classes.ClassID_56;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Subclasses.BitField;
 using AssetRipper.SourceGenerated.Subclasses.JointSpring;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;

@@ -3,6 +3,7 @@ using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.MarkerInterfaces;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_EditorExtension;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_Prefab;
+using AssetRipper.SourceGenerated.Subclasses.SpeedTreeWind;
 
 namespace AssetRipper.SourceGenerated.Classes.ClassID_228
 {
@@ -12,5 +13,6 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_228
 		uint HideFlags { get; }
 		Utf8String Name_R { get; }
 		PPtr_Prefab_5 PrefabInternal { get; }
+		SpeedTreeWind Wind { get; }
 	}
 }

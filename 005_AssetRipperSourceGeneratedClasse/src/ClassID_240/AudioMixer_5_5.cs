@@ -668,7 +668,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_240
 		/// 5.0.0 and greater<br/>
 		/// m_PrefabInternal
 		/// </summary>
-		public AssetRipper.SourceGenerated.Classes.ClassID_1001.IPrefabInstance? PrefabInternal_C240P { get => PrefabInternal_C240.TryGetAsset(Collection, out var value) ? value : null; set => PrefabInternal_C240.SetAsset(Collection, value); }
+		public AssetRipper.SourceGenerated.Classes.ClassID_1001.IPrefabInstance? PrefabInternal_C240P { get => PrefabInternal_C240.TryGetAsset(Collection, out AssetRipper.SourceGenerated.Classes.ClassID_1001.IPrefabInstance? value) ? value : null; set => PrefabInternal_C240.SetAsset(Collection, value); }
 		/// <summary>
 		/// Each access builds a new wrapper over the same m_Snapshots list. Changes through it
 		/// reach the stored pointers.

@@ -13,7 +13,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_272;
 using AssetRipper.SourceGenerated.Classes.ClassID_273;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001;
 using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Subclasses.AudioMixerGroupView;
 using AssetRipper.SourceGenerated.Subclasses.ExposedAudioParameter;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_AudioMixerGroup;

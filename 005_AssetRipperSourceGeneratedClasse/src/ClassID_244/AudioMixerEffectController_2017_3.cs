@@ -12,7 +12,6 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1001480554;
 using AssetRipper.SourceGenerated.Classes.ClassID_130;
 using AssetRipper.SourceGenerated.Classes.ClassID_18;
 using AssetRipper.SourceGenerated.Enums;
-using AssetRipper.SourceGenerated.Extensions;
 using AssetRipper.SourceGenerated.Subclasses.GUID;
 using AssetRipper.SourceGenerated.Subclasses.Parameter;
 using AssetRipper.SourceGenerated.Subclasses.PPtr_AudioMixerEffectController;

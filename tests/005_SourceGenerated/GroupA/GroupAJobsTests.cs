@@ -7,11 +7,17 @@ using AssetRipper.SourceGenerated.Classes.ClassID_136;
 using AssetRipper.SourceGenerated.Classes.ClassID_138;
 using AssetRipper.SourceGenerated.Classes.ClassID_140;
 using AssetRipper.SourceGenerated.Classes.ClassID_143;
+using AssetRipper.SourceGenerated.Classes.ClassID_146;
 using AssetRipper.SourceGenerated.Classes.ClassID_154;
+using AssetRipper.SourceGenerated.Classes.ClassID_156;
 using AssetRipper.SourceGenerated.Classes.ClassID_165;
 using AssetRipper.SourceGenerated.Classes.ClassID_166;
 using AssetRipper.SourceGenerated.Classes.ClassID_168;
+using AssetRipper.SourceGenerated.Classes.ClassID_169;
 using AssetRipper.SourceGenerated.Classes.ClassID_170;
+using AssetRipper.SourceGenerated.Classes.ClassID_240;
+using AssetRipper.SourceGenerated.Classes.ClassID_241;
+using AssetRipper.SourceGenerated.Classes.ClassID_244;
 using AssetRipper.SourceGenerated.Classes.ClassID_273;
 
 namespace Tests.SourceGenerated.GroupA;
@@ -64,5 +70,19 @@ public class GroupAJobsTests
 	[InlineData(typeof(AudioMixerGroup_5_5), "5.5.0f1")]
 	[InlineData(typeof(TerrainCollider_5_5), "5.5.0f1")]
 	[InlineData(typeof(TerrainCollider_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(WheelCollider_4_3), "4.3.0f1")]
+	[InlineData(typeof(WheelCollider_5_4), "5.4.0f1")]
+	[InlineData(typeof(WheelCollider_5_5), "5.5.0f1")]
+	[InlineData(typeof(WheelCollider_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(TerrainData_4_3), "4.3.0f1")]
+	[InlineData(typeof(TerrainData_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(AudioLowPassFilter_4_3), "4.3.0f1")]
+	[InlineData(typeof(AudioLowPassFilter_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(AudioMixer_5_5), "5.5.0f1")]
+	[InlineData(typeof(AudioMixer_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(AudioMixerController_5_3_5), "5.3.5f1")]
+	[InlineData(typeof(AudioMixerController_5_5), "5.5.0f1")]
+	[InlineData(typeof(AudioMixerController_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(AudioMixerEffectController_2017_3), "2017.3.0f1")]
 	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }

@@ -7,6 +7,7 @@ using AssetRipper.SourceGenerated.Classes.ClassID_41;
 using AssetRipper.SourceGenerated.Classes.ClassID_75;
 using AssetRipper.SourceGenerated.Classes.ClassID_76;
 using AssetRipper.SourceGenerated.Classes.ClassID_92;
+using AssetRipper.SourceGenerated.Classes.ClassID_118;
 using AssetRipper.SourceGenerated.Classes.ClassID_182;
 using AssetRipper.SourceGenerated.Classes.ClassID_184;
 using AssetRipper.SourceGenerated.Classes.ClassID_191;
@@ -16,6 +17,7 @@ using AssetRipper.SourceGenerated.Classes.ClassID_206;
 using AssetRipper.SourceGenerated.Classes.ClassID_210;
 using AssetRipper.SourceGenerated.Classes.ClassID_222;
 using AssetRipper.SourceGenerated.Classes.ClassID_225;
+using AssetRipper.SourceGenerated.Classes.ClassID_228;
 using AssetRipper.SourceGenerated.Classes.ClassID_271;
 using AssetRipper.SourceGenerated.Classes.ClassID_319;
 using AssetRipper.SourceGenerated.Classes.ClassID_320;
@@ -85,5 +87,9 @@ public class GroupFJobsTests
 	[InlineData(typeof(OcclusionCullingData_2017_3), "2017.3.0f1")]
 	[InlineData(typeof(OcclusionCullingData_2022_3_28), "2022.3.28f1")]
 	[InlineData(typeof(OcclusionCullingData_6000_0_1), "6000.0.1f1")]
+	[InlineData(typeof(NewAnimationTrack_4_3), "4.3.0f1")]
+	[InlineData(typeof(NewAnimationTrack_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(SpeedTreeWindAsset_5_5), "5.5.0f1")]
+	[InlineData(typeof(SpeedTreeWindAsset_2017_3), "2017.3.0f1")]
 	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }

@@ -1,5 +1,6 @@
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Generics;
+using AssetRipper.SourceGenerated.Subclasses.Channel;
 using AssetRipper.SourceGenerated.Subclasses.ChildMotion;
 using AssetRipper.SourceGenerated.Subclasses.DirectorGenericBinding;
 using AssetRipper.SourceGenerated.Subclasses.OcclusionScene;
@@ -13,6 +14,8 @@ namespace AssetRipper.SourceGenerated.Helpers
 {
 	public static partial class CopyValuesHelper
 	{
+		public static void CopyValues__AssetList_Channel_2017__AccessListBase_IChannel(AssetList<Channel_2017> target, AccessListBase<IChannel> source) => CopyList(target, source, Asset<Channel_2017>(null));
+		public static void CopyValues__AssetList_Channel_3_5__AccessListBase_IChannel(AssetList<Channel_3_5> target, AccessListBase<IChannel> source) => CopyList(target, source, Asset<Channel_3_5>(null));
 		public static void CopyValues__AssetList_ChildMotion_4_1__AccessListBase_IChildMotion(AssetList<ChildMotion_4_1> target, AccessListBase<IChildMotion> source, PPtrConverter converter) => CopyList(target, source, Asset<ChildMotion_4_1>(converter));
 		public static void CopyValues__AssetList_ChildMotion_5__AccessListBase_IChildMotion(AssetList<ChildMotion_5> target, AccessListBase<IChildMotion> source, PPtrConverter converter) => CopyList(target, source, Asset<ChildMotion_5>(converter));
 		public static void CopyValues__AssetList_DirectorGenericBinding__AssetList_DirectorGenericBinding(AssetList<DirectorGenericBinding> target, AssetList<DirectorGenericBinding> source, PPtrConverter converter) => CopyList(target, source, Asset<DirectorGenericBinding>(converter));

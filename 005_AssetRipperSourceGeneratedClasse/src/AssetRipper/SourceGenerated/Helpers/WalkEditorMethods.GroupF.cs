@@ -1,5 +1,6 @@
 using AssetRipper.Assets.Generics;
 using AssetRipper.Assets.Traversal;
+using AssetRipper.SourceGenerated.Subclasses.Channel;
 using AssetRipper.SourceGenerated.Subclasses.ChildMotion;
 using AssetRipper.SourceGenerated.Subclasses.DirectorGenericBinding;
 using AssetRipper.SourceGenerated.Subclasses.OcclusionScene;
@@ -13,6 +14,8 @@ namespace AssetRipper.SourceGenerated.Helpers
 {
 	public static partial class WalkEditorMethods
 	{
+		public static void AssetList_Channel_2017(AssetList<Channel_2017> value, AssetWalker walker) => WalkList(value, walker, Asset);
+		public static void AssetList_Channel_3_5(AssetList<Channel_3_5> value, AssetWalker walker) => WalkList(value, walker, Asset);
 		public static void AssetList_ChildMotion_4_1(AssetList<ChildMotion_4_1> value, AssetWalker walker) => WalkList(value, walker, Asset);
 		public static void AssetList_ChildMotion_5(AssetList<ChildMotion_5> value, AssetWalker walker) => WalkList(value, walker, Asset);
 		public static void AssetList_DirectorGenericBinding(AssetList<DirectorGenericBinding> value, AssetWalker walker) => WalkList(value, walker, Asset);

@@ -1,0 +1,8 @@
+using AssetRipper.Assets;
+
+namespace AssetRipper.SourceGenerated.Subclasses.AudioMixerGroupView
+{
+	public interface IAudioMixerGroupView : IUnityAssetBase
+	{
+	}
+}
