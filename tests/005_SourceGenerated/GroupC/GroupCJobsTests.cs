@@ -1,4 +1,7 @@
 using AssetRipper.SourceGenerated.Classes.ClassID_1001;
+using AssetRipper.SourceGenerated.Classes.ClassID_1005;
+using AssetRipper.SourceGenerated.Classes.ClassID_1041;
+using AssetRipper.SourceGenerated.Classes.ClassID_1124;
 using AssetRipper.SourceGenerated.Classes.ClassID_1026;
 using AssetRipper.SourceGenerated.Classes.ClassID_1027;
 using AssetRipper.SourceGenerated.Classes.ClassID_1028;
@@ -75,5 +78,18 @@ public class GroupCJobsTests
 	[InlineData(typeof(AssetServerCache_4_3), "4.3.0f1")]
 	[InlineData(typeof(InspectorExpandedState_4_3), "4.3.0f1")]
 	[InlineData(typeof(BuildReport_2017_3), "2017.3.0f1")]
+	[InlineData(typeof(Mesh3DSImporter_2019_1_4), "2019.1.4f1")]
+	[InlineData(typeof(Mesh3DSImporter_2019_4), "2019.4.0f1")]
+	[InlineData(typeof(Mesh3DSImporter_2019_4_27), "2019.4.27f1")]
+	[InlineData(typeof(Mesh3DSImporter_2020_3_4), "2020.3.4f1")]
+	[InlineData(typeof(Mesh3DSImporter_2021_1_1), "2021.1.1f1")]
+	[InlineData(typeof(FBXImporter_2019_4), "2019.4.0f1")]
+	[InlineData(typeof(FBXImporter_2019_4_27), "2019.4.27f1")]
+	[InlineData(typeof(FBXImporter_2020_3_4), "2020.3.4f1")]
+	[InlineData(typeof(SketchUpImporter_2019_1_4), "2019.1.4f1")]
+	[InlineData(typeof(SketchUpImporter_2019_4), "2019.4.0f1")]
+	[InlineData(typeof(SketchUpImporter_2019_4_27), "2019.4.27f1")]
+	[InlineData(typeof(SketchUpImporter_2020_3_4), "2020.3.4f1")]
+	[InlineData(typeof(SketchUpImporter_2021_1_1), "2021.1.1f1")]
 	public void EveryJobRuns(Type type, string version) => AssetJobs.AssertJobs(type, version);
 }

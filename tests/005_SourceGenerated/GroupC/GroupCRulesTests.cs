@@ -3,6 +3,7 @@ using AssetRipper.Assets.Collections;
 using AssetRipper.Primitives;
 using AssetRipper.SourceGenerated.Classes.ClassID_1027;
 using AssetRipper.SourceGenerated.Classes.ClassID_1030;
+using AssetRipper.SourceGenerated.Classes.ClassID_1041;
 using AssetRipper.SourceGenerated.Classes.ClassID_1044;
 using AssetRipper.SourceGenerated.Classes.ClassID_1046;
 using AssetRipper.SourceGenerated.Classes.ClassID_1054;
@@ -43,6 +44,19 @@ public class GroupCRulesTests
 			AssetJobs.Read(copy, data, release);
 			Assert.Equal(values, properties.Take(values.Length).Select(p => ((Utf8String)type.GetProperty(p)!.GetValue(copy)!).String));
 		}
+	}
+
+	/// <summary>
+	/// A model importer leaves out of settings files the fields that the import fills in, matched by exact name only.
+	/// </summary>
+	[Fact]
+	public void ModelImporterIgnoresOnlyTheImportResultsInMetaFiles()
+	{
+		IUnityObjectBase importer = AssetJobs.Create(typeof(FBXImporter_2019_4), AssetJobs.NewCollection("2019.4.0f1"));
+		string[] ignored = ["m_Name", "m_ImportedRoots", "m_FileScaleUnit", "m_HasExtraRoot", "m_ImportedTakeInfos", "m_FileScale",
+			"m_Materials", "m_HasEmbeddedTextures", "m_SupportsEmbeddedMaterials", "m_FileScaleFactor", "m_UsedFileIDs"];
+		Assert.All(ignored, name => Assert.True(importer.IgnoreFieldInMetaFiles(name)));
+		Assert.All(new[] { "m_UserData", "m_GlobalScale", "m_ExternalObjects", "m_name", "Name", "" }, name => Assert.False(importer.IgnoreFieldInMetaFiles(name)));
 	}
 
 	[Theory]

@@ -1,0 +1,8 @@
+using AssetRipper.Assets;
+
+namespace AssetRipper.SourceGenerated.Subclasses.ClipAnimationInfo
+{
+	public interface IClipAnimationInfo : IUnityAssetBase
+	{
+	}
+}
