@@ -215,100 +215,100 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1040
 			m_UsedFileIDs = new();
 		}
 
-		public bool AddColliders_C1040 { get => m_AddColliders; set => m_AddColliders = value; }
-		public bool AdditionalBone_C1040 { get => m_AdditionalBone; set => m_AdditionalBone = value; }
-		public int AnimationCompression_C1040 { get => m_AnimationCompression; set => m_AnimationCompression = value; }
-		public bool AnimationDoRetargetingWarnings_C1040 { get => m_AnimationDoRetargetingWarnings; set => m_AnimationDoRetargetingWarnings = value; }
-		public Utf8String AnimationImportErrors_C1040 { get => m_AnimationImportErrors; set => m_AnimationImportErrors = value; }
-		public Utf8String AnimationImportWarnings_C1040 { get => m_AnimationImportWarnings; set => m_AnimationImportWarnings = value; }
-		public float AnimationPositionError_C1040 { get => m_AnimationPositionError; set => m_AnimationPositionError = value; }
-		public Utf8String AnimationRetargetingWarnings_C1040 { get => m_AnimationRetargetingWarnings; set => m_AnimationRetargetingWarnings = value; }
-		public float AnimationRotationError_C1040 { get => m_AnimationRotationError; set => m_AnimationRotationError = value; }
-		public float AnimationScaleError_C1040 { get => m_AnimationScaleError; set => m_AnimationScaleError = value; }
-		public int AnimationType_C1040 { get => m_AnimationType; set => m_AnimationType = value; }
-		public int AnimationWrapMode_C1040 { get => m_AnimationWrapMode; set => m_AnimationWrapMode = value; }
-		public Utf8String AssetBundleName_C1040 { get => m_AssetBundleName; set => m_AssetBundleName = value; }
-		public Utf8String AssetBundleVariant_C1040 { get => m_AssetBundleVariant; set => m_AssetBundleVariant = value; }
+		public bool AddColliders_C1040 => m_AddColliders;
+		public bool AdditionalBone_C1040 => m_AdditionalBone;
+		public int AnimationCompression_C1040 => m_AnimationCompression;
+		public bool AnimationDoRetargetingWarnings_C1040 => m_AnimationDoRetargetingWarnings;
+		public Utf8String AnimationImportErrors_C1040 => m_AnimationImportErrors;
+		public Utf8String AnimationImportWarnings_C1040 => m_AnimationImportWarnings;
+		public float AnimationPositionError_C1040 => m_AnimationPositionError;
+		public Utf8String AnimationRetargetingWarnings_C1040 => m_AnimationRetargetingWarnings;
+		public float AnimationRotationError_C1040 => m_AnimationRotationError;
+		public float AnimationScaleError_C1040 => m_AnimationScaleError;
+		public int AnimationType_C1040 => m_AnimationType;
+		public int AnimationWrapMode_C1040 => m_AnimationWrapMode;
+		public Utf8String AssetBundleName_C1040 => m_AssetBundleName;
+		public Utf8String AssetBundleVariant_C1040 => m_AssetBundleVariant;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public bool AutoGenerateAvatarMappingIfUnspecified_C1040 { get => default; set { } }
+		public bool AutoGenerateAvatarMappingIfUnspecified_C1040 => default;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public int AvatarSetup_C1040 { get => default; set { } }
-		public bool BakeSimulation_C1040 { get => m_BakeSimulation; set => m_BakeSimulation = value; }
-		public int BlendShapeNormalImportMode_C1040 { get => m_BlendShapeNormalImportMode; set => m_BlendShapeNormalImportMode = value; }
+		public int AvatarSetup_C1040 => default;
+		public bool BakeSimulation_C1040 => m_BakeSimulation;
+		public int BlendShapeNormalImportMode_C1040 => m_BlendShapeNormalImportMode;
 		public AccessListBase<IClipAnimationInfo> ClipAnimations_C1040 => _ClipAnimations_C1040 ??= new AccessList<ClipAnimationInfo_2019, IClipAnimationInfo>(m_ClipAnimations);
 		public IPPtr_EditorExtension CorrespondingSourceObject_C1040 => m_CorrespondingSourceObject;
 		public AssetDictionary<SourceAssetIdentifier, PPtr_Object_5> ExternalObjects_C1040 => m_ExternalObjects;
 		public AssetList<Utf8String> ExtraExposedTransformPaths_C1040 => m_ExtraExposedTransformPaths;
 		public AssetList<Utf8String> ExtraUserProperties_C1040 => m_ExtraUserProperties;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public int FileIdsGeneration_C1040 { get => default; set { } }
-		public float FileScale_C1040 { get => m_FileScale; set => m_FileScale = value; }
-		public float FileScaleFactor_C1040 { get => m_FileScaleFactor; set => m_FileScaleFactor = value; }
-		public Utf8String FileScaleUnit_C1040 { get => m_FileScaleUnit; set => m_FileScaleUnit = value; }
-		public bool GenerateSecondaryUV_C1040 { get => m_GenerateSecondaryUV; set => m_GenerateSecondaryUV = value; }
-		public float GlobalScale_C1040 { get => m_GlobalScale; set => m_GlobalScale = value; }
-		public bool HasEmbeddedTextures_C1040 { get => m_HasEmbeddedTextures; set => m_HasEmbeddedTextures = value; }
-		public bool HasExtraRoot_C1040 { get => m_HasExtraRoot; set => m_HasExtraRoot = value; }
-		public uint HideFlags_C1040 { get => m_HideFlags; set => m_HideFlags = value; }
+		public int FileIdsGeneration_C1040 => default;
+		public float FileScale_C1040 => m_FileScale;
+		public float FileScaleFactor_C1040 => m_FileScaleFactor;
+		public Utf8String FileScaleUnit_C1040 => m_FileScaleUnit;
+		public bool GenerateSecondaryUV_C1040 => m_GenerateSecondaryUV;
+		public float GlobalScale_C1040 => m_GlobalScale;
+		public bool HasEmbeddedTextures_C1040 => m_HasEmbeddedTextures;
+		public bool HasExtraRoot_C1040 => m_HasExtraRoot;
+		public uint HideFlags_C1040 => m_HideFlags;
 		public IHumanDescription HumanDescription_C1040 => m_HumanDescription;
-		public int HumanoidOversampling_C1040 { get => m_HumanoidOversampling; set => m_HumanoidOversampling = value; }
-		public bool ImportAnimatedCustomProperties_C1040 { get => m_ImportAnimatedCustomProperties; set => m_ImportAnimatedCustomProperties = value; }
-		public bool ImportAnimation_C1040 { get => m_ImportAnimation; set => m_ImportAnimation = value; }
-		public bool ImportBlendShapes_C1040 { get => m_ImportBlendShapes; set => m_ImportBlendShapes = value; }
-		public bool ImportCameras_C1040 { get => m_ImportCameras; set => m_ImportCameras = value; }
-		public bool ImportConstraints_C1040 { get => m_ImportConstraints; set => m_ImportConstraints = value; }
+		public int HumanoidOversampling_C1040 => m_HumanoidOversampling;
+		public bool ImportAnimatedCustomProperties_C1040 => m_ImportAnimatedCustomProperties;
+		public bool ImportAnimation_C1040 => m_ImportAnimation;
+		public bool ImportBlendShapes_C1040 => m_ImportBlendShapes;
+		public bool ImportCameras_C1040 => m_ImportCameras;
+		public bool ImportConstraints_C1040 => m_ImportConstraints;
 		public AccessListBase<IPPtr_GameObject> ImportedRoots_C1040 => _ImportedRoots_C1040 ??= new AccessList<PPtr_GameObject_5, IPPtr_GameObject>(m_ImportedRoots);
 		public AccessListBase<ITakeInfo> ImportedTakeInfos_C1040 => _ImportedTakeInfos_C1040 ??= new AccessList<TakeInfo_2019, ITakeInfo>(m_ImportedTakeInfos);
-		public bool ImportLights_C1040 { get => m_ImportLights; set => m_ImportLights = value; }
-		public bool ImportVisibility_C1040 { get => m_ImportVisibility; set => m_ImportVisibility = value; }
-		public int IndexFormat_C1040 { get => m_IndexFormat; set => m_IndexFormat = value; }
+		public bool ImportLights_C1040 => m_ImportLights;
+		public bool ImportVisibility_C1040 => m_ImportVisibility;
+		public int IndexFormat_C1040 => m_IndexFormat;
 		public AssetList<AssetPair<AssetPair<int, long>, Utf8String>> InternalIDToNameTable_C1040 => m_InternalIDToNameTable;
-		public bool IsReadable_C1040 { get => m_IsReadable; set => m_IsReadable = value; }
-		public bool KeepQuads_C1040 { get => m_KeepQuads; set => m_KeepQuads = value; }
+		public bool IsReadable_C1040 => m_IsReadable;
+		public bool KeepQuads_C1040 => m_KeepQuads;
 		public IPPtr_Avatar LastHumanDescriptionAvatarSource_C1040 => m_LastHumanDescriptionAvatarSource;
-		public bool LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes_C1040 { get => m_LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes; set => m_LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes = value; }
-		public int LegacyGenerateAnimations_C1040 { get => m_LegacyGenerateAnimations; set => m_LegacyGenerateAnimations = value; }
+		public bool LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes_C1040 => m_LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes;
+		public int LegacyGenerateAnimations_C1040 => m_LegacyGenerateAnimations;
 		public AssetList<float> LODScreenPercentages_C1040 => m_LODScreenPercentages;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public int MaterialImportMode_C1040 { get => default; set { } }
-		public int MaterialLocation_C1040 { get => m_MaterialLocation; set => m_MaterialLocation = value; }
-		public int MaterialName_C1040 { get => m_MaterialName; set => m_MaterialName = value; }
+		public int MaterialImportMode_C1040 => default;
+		public int MaterialLocation_C1040 => m_MaterialLocation;
+		public int MaterialName_C1040 => m_MaterialName;
 		public AssetList<SourceAssetIdentifier> Materials_C1040 => m_Materials;
-		public int MaterialSearch_C1040 { get => m_MaterialSearch; set => m_MaterialSearch = value; }
-		public int MaxBonesPerVertex_C1040 { get => m_MaxBonesPerVertex; set => m_MaxBonesPerVertex = value; }
-		public int MeshCompression_C1040 { get => m_MeshCompression; set => m_MeshCompression = value; }
-		public int MeshOptimizationFlags_C1040 { get => m_MeshOptimizationFlags; set => m_MeshOptimizationFlags = value; }
-		public float MinBoneWeight_C1040 { get => m_MinBoneWeight; set => m_MinBoneWeight = value; }
-		public Utf8String MotionNodeName_C1040 { get => m_MotionNodeName; set => m_MotionNodeName = value; }
-		public Utf8String Name_C1040 { get => m_Name; set => m_Name = value; }
-		public int NormalCalculationMode_C1040 { get => m_NormalCalculationMode; set => m_NormalCalculationMode = value; }
-		public int NormalImportMode_C1040 { get => m_NormalImportMode; set => m_NormalImportMode = value; }
-		public float NormalSmoothAngle_C1040 { get => m_NormalSmoothAngle; set => m_NormalSmoothAngle = value; }
-		public int NormalSmoothingSource_C1040 { get => m_NormalSmoothingSource; set => m_NormalSmoothingSource = value; }
-		public bool OptimizeGameObjects_C1040 { get => m_OptimizeGameObjects; set => m_OptimizeGameObjects = value; }
+		public int MaterialSearch_C1040 => m_MaterialSearch;
+		public int MaxBonesPerVertex_C1040 => m_MaxBonesPerVertex;
+		public int MeshCompression_C1040 => m_MeshCompression;
+		public int MeshOptimizationFlags_C1040 => m_MeshOptimizationFlags;
+		public float MinBoneWeight_C1040 => m_MinBoneWeight;
+		public Utf8String MotionNodeName_C1040 => m_MotionNodeName;
+		public Utf8String Name_C1040 => m_Name;
+		public int NormalCalculationMode_C1040 => m_NormalCalculationMode;
+		public int NormalImportMode_C1040 => m_NormalImportMode;
+		public float NormalSmoothAngle_C1040 => m_NormalSmoothAngle;
+		public int NormalSmoothingSource_C1040 => m_NormalSmoothingSource;
+		public bool OptimizeGameObjects_C1040 => m_OptimizeGameObjects;
 		public IPPtr_Prefab PrefabAsset_C1040 => m_PrefabAsset;
 		public IPPtr_PrefabInstance PrefabInstance_C1040 => m_PrefabInstance;
-		public bool PreserveHierarchy_C1040 { get => m_PreserveHierarchy; set => m_PreserveHierarchy = value; }
+		public bool PreserveHierarchy_C1040 => m_PreserveHierarchy;
 		public AssetList<GUID> ReferencedClips_C1040 => m_ReferencedClips;
-		public bool ResampleCurves_C1040 { get => m_ResampleCurves; set => m_ResampleCurves = value; }
-		public Utf8String RigImportErrors_C1040 { get => m_RigImportErrors; set => m_RigImportErrors = value; }
-		public Utf8String RigImportWarnings_C1040 { get => m_RigImportWarnings; set => m_RigImportWarnings = value; }
-		public float SecondaryUVAngleDistortion_C1040 { get => m_SecondaryUVAngleDistortion; set => m_SecondaryUVAngleDistortion = value; }
-		public float SecondaryUVAreaDistortion_C1040 { get => m_SecondaryUVAreaDistortion; set => m_SecondaryUVAreaDistortion = value; }
-		public float SecondaryUVHardAngle_C1040 { get => m_SecondaryUVHardAngle; set => m_SecondaryUVHardAngle = value; }
-		public float SecondaryUVPackMargin_C1040 { get => m_SecondaryUVPackMargin; set => m_SecondaryUVPackMargin = value; }
-		public int SkinWeightsMode_C1040 { get => m_SkinWeightsMode; set => m_SkinWeightsMode = value; }
+		public bool ResampleCurves_C1040 => m_ResampleCurves;
+		public Utf8String RigImportErrors_C1040 => m_RigImportErrors;
+		public Utf8String RigImportWarnings_C1040 => m_RigImportWarnings;
+		public float SecondaryUVAngleDistortion_C1040 => m_SecondaryUVAngleDistortion;
+		public float SecondaryUVAreaDistortion_C1040 => m_SecondaryUVAreaDistortion;
+		public float SecondaryUVHardAngle_C1040 => m_SecondaryUVHardAngle;
+		public float SecondaryUVPackMargin_C1040 => m_SecondaryUVPackMargin;
+		public int SkinWeightsMode_C1040 => m_SkinWeightsMode;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public bool SortHierarchyByName_C1040 { get => default; set { } }
-		public bool SupportsEmbeddedMaterials_C1040 { get => m_SupportsEmbeddedMaterials; set => m_SupportsEmbeddedMaterials = value; }
-		public bool SwapUVChannels_C1040 { get => m_SwapUVChannels; set => m_SwapUVChannels = value; }
-		public int TangentImportMode_C1040 { get => m_TangentImportMode; set => m_TangentImportMode = value; }
+		public bool SortHierarchyByName_C1040 => default;
+		public bool SupportsEmbeddedMaterials_C1040 => m_SupportsEmbeddedMaterials;
+		public bool SwapUVChannels_C1040 => m_SwapUVChannels;
+		public int TangentImportMode_C1040 => m_TangentImportMode;
 		public AssetList<long> UsedFileIDs_C1040 => m_UsedFileIDs;
-		public bool UseFileScale_C1040 { get => m_UseFileScale; set => m_UseFileScale = value; }
-		public bool UseFileUnits_C1040 { get => m_UseFileUnits; set => m_UseFileUnits = value; }
-		public Utf8String UserData_C1040 { get => m_UserData; set => m_UserData = value; }
-		public bool UseSRGBMaterialColor_C1040 { get => m_UseSRGBMaterialColor; set => m_UseSRGBMaterialColor = value; }
-		public bool WeldVertices_C1040 { get => m_WeldVertices; set => m_WeldVertices = value; }
+		public bool UseFileScale_C1040 => m_UseFileScale;
+		public bool UseFileUnits_C1040 => m_UseFileUnits;
+		public Utf8String UserData_C1040 => m_UserData;
+		public bool UseSRGBMaterialColor_C1040 => m_UseSRGBMaterialColor;
+		public bool WeldVertices_C1040 => m_WeldVertices;
 
 		public override void ReadRelease(ref EndianSpanReader reader)
 		{
