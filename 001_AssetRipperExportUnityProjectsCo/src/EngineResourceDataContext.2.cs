@@ -62,7 +62,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::AssetRipper.Mining.PredefinedAssets.GenericBehaviour> objectInfo = new()
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static args => new global::AssetRipper.Mining.PredefinedAssets.GenericBehaviour((int)args[0]),
+                    ObjectWithParameterizedConstructorCreator = static args => new global::AssetRipper.Mining.PredefinedAssets.GenericBehaviour((int)args[0]){ Enabled = (bool)args[1], GameObject = (string?)args[2] },
                     PropertyMetadataInitializer = _ => GenericBehaviourPropInit(options),
                     ConstructorParameterMetadataInitializer = GenericBehaviourCtorParamInit,
                     ConstructorAttributeProviderFactory = () => typeof(global::AssetRipper.Mining.PredefinedAssets.GenericBehaviour).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, [typeof(int)], modifiers: null),
@@ -260,7 +260,7 @@ namespace AssetRipper.Export.UnityProjects.Configuration
                 global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::AssetRipper.Mining.PredefinedAssets.GenericComponent> objectInfo = new()
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static args => new global::AssetRipper.Mining.PredefinedAssets.GenericComponent((int)args[0]),
+                    ObjectWithParameterizedConstructorCreator = static args => new global::AssetRipper.Mining.PredefinedAssets.GenericComponent((int)args[0]){ GameObject = (string?)args[1] },
                     PropertyMetadataInitializer = _ => GenericComponentPropInit(options),
                     ConstructorParameterMetadataInitializer = GenericComponentCtorParamInit,
                     ConstructorAttributeProviderFactory = () => typeof(global::AssetRipper.Mining.PredefinedAssets.GenericComponent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, [typeof(int)], modifiers: null),
