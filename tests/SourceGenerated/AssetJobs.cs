@@ -13,7 +13,7 @@ using System.Reflection;
 namespace Tests.SourceGenerated;
 
 /// <summary>
-/// The jobs of part 005, run on any generated class: create one in a fresh collection, fill every m_ field
+/// The jobs of the generated classes, run on any one of them: create one in a fresh collection, fill every m_ field
 /// with values that differ from the defaults (pointers point at another asset of the collection), write
 /// and read it back, walk it, copy it into another collection, reset it, list its dependencies and compare
 /// it. <see cref="AssertJobs"/> runs them all for a theory over many classes.

@@ -20,9 +20,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_241;
 using AssetRipper.SourceGenerated.Classes.ClassID_244;
 using AssetRipper.SourceGenerated.Classes.ClassID_273;
 
-namespace Tests.SourceGenerated.GroupA;
+namespace Tests.SourceGenerated.PhysicsAndAudio;
 
-public class GroupAJobsTests
+public class PhysicsAndAudioJobsTests
 {
 	[Theory]
 	[InlineData(typeof(Rigidbody_4_3), "4.3.0f1")]

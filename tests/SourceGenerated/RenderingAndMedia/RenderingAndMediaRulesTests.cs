@@ -8,9 +8,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_83;
 using AssetRipper.SourceGenerated.Classes.ClassID_158;
 using AssetRipper.SourceGenerated.Subclasses.UnityTexEnv;
 
-namespace Tests.SourceGenerated.GroupD;
+namespace Tests.SourceGenerated.RenderingAndMedia;
 
-public class GroupDRulesTests
+public class RenderingAndMediaRulesTests
 {
 	/// <summary>
 	/// Byte arrays whose lengths are not multiples of 4, two sub-meshes, and the usage flags (read after the

@@ -29,9 +29,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_2126867596;
 using AssetRipper.SourceGenerated.Classes.ClassID_49;
 using Tests.SourceGenerated;
 
-namespace Tests.SourceGenerated.GroupC;
+namespace Tests.SourceGenerated.ImportersAndEditorAssets;
 
-public class GroupCJobsTests
+public class ImportersAndEditorAssetsJobsTests
 {
 	[Theory]
 	[InlineData(typeof(TextAsset_4_3), "4.3.0f1")]

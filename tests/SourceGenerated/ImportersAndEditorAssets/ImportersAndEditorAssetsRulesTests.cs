@@ -10,9 +10,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_1054;
 using AssetRipper.SourceGenerated.Subclasses.GUID;
 using System.Text;
 
-namespace Tests.SourceGenerated.GroupC;
+namespace Tests.SourceGenerated.ImportersAndEditorAssets;
 
-public class GroupCRulesTests
+public class ImportersAndEditorAssetsRulesTests
 {
 	/// <summary>
 	/// In every importer layout the user data, then (from version 5 on) the asset bundle name and variant, close

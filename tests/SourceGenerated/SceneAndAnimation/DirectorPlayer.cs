@@ -1,7 +1,7 @@
 using AssetRipper.Assets.Metadata;
 using AssetRipper.SourceGenerated.Classes.ClassID_320;
 
-namespace Tests.SourceGenerated.GroupF.ClassID_320;
+namespace Tests.SourceGenerated.SceneAndAnimation.ClassID_320;
 
 /// <summary>
 /// DirectorPlayer_5_5 is abstract and nothing derives from it; this adds only a constructor, so that the jobs run

@@ -3,9 +3,9 @@ using AssetRipper.Assets.Collections;
 using AssetRipper.SourceGenerated.Classes.ClassID_182;
 using AssetRipper.SourceGenerated.Classes.ClassID_4;
 
-namespace Tests.SourceGenerated.GroupF;
+namespace Tests.SourceGenerated.SceneAndAnimation;
 
-public class GroupFRulesTests
+public class SceneAndAnimationRulesTests
 {
 	[Theory]
 	[InlineData(typeof(Transform_4_3), "4.3.0f1")]

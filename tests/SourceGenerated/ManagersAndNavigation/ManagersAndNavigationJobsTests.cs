@@ -17,9 +17,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_290;
 using AssetRipper.SourceGenerated.Classes.ClassID_47;
 using AssetRipper.SourceGenerated.Classes.ClassID_98;
 
-namespace Tests.SourceGenerated.GroupE;
+namespace Tests.SourceGenerated.ManagersAndNavigation;
 
-public class GroupEJobsTests
+public class ManagersAndNavigationJobsTests
 {
 	[Theory]
 	[InlineData(typeof(InputManager_4_3), "4.3.0f1")]

@@ -26,9 +26,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_363;
 using AssetRipper.SourceGenerated.Classes.ClassID_1102;
 using AssetRipper.SourceGenerated.Classes.ClassID_156049354;
 
-namespace Tests.SourceGenerated.GroupF;
+namespace Tests.SourceGenerated.SceneAndAnimation;
 
-public class GroupFJobsTests
+public class SceneAndAnimationJobsTests
 {
 	[Theory]
 	[InlineData(typeof(Transform_4_3), "4.3.0f1")]

@@ -14,9 +14,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_62;
 using AssetRipper.SourceGenerated.Classes.ClassID_68;
 using AssetRipper.SourceGenerated.Classes.ClassID_70;
 
-namespace Tests.SourceGenerated.GroupB;
+namespace Tests.SourceGenerated.Physics2D;
 
-public class GroupBJobsTests
+public class Physics2DJobsTests
 {
 	[Theory]
 	[InlineData(typeof(CircleCollider2D_5_4), "5.4.0f1")]

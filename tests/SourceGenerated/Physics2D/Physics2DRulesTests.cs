@@ -15,9 +15,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_235;
 using AssetRipper.SourceGenerated.Classes.ClassID_251;
 using AssetRipper.SourceGenerated.Classes.ClassID_252;
 
-namespace Tests.SourceGenerated.GroupB;
+namespace Tests.SourceGenerated.Physics2D;
 
-public class GroupBRulesTests
+public class Physics2DRulesTests
 {
 	[Theory]
 	[InlineData(typeof(SpringJoint2D_5_4), "5.4.0f1")]

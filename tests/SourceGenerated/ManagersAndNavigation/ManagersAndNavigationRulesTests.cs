@@ -12,9 +12,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_47;
 using AssetRipper.SourceGenerated.Subclasses.BufferBinding;
 using System.Reflection;
 
-namespace Tests.SourceGenerated.GroupE;
+namespace Tests.SourceGenerated.ManagersAndNavigation;
 
-public class GroupERulesTests
+public class ManagersAndNavigationRulesTests
 {
 	[Theory]
 	[InlineData("3.5.7f6", typeof(NavMesh_3_5))]

@@ -12,9 +12,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_54;
 using AssetRipper.SourceGenerated.Classes.ClassID_65;
 using System.Reflection;
 
-namespace Tests.SourceGenerated.GroupA;
+namespace Tests.SourceGenerated.PhysicsAndAudio;
 
-public class GroupARulesTests
+public class PhysicsAndAudioRulesTests
 {
 	/// <summary>
 	/// The resolved property (ConnectedBodyP, MaterialP) finds the asset its pointer leads to, in the asset's own

@@ -21,9 +21,9 @@ using AssetRipper.SourceGenerated.Classes.ClassID_152;
 using AssetRipper.SourceGenerated.Classes.ClassID_158;
 using AssetRipper.SourceGenerated.Subclasses.SpriteAtlasEditorData;
 
-namespace Tests.SourceGenerated.GroupD;
+namespace Tests.SourceGenerated.RenderingAndMedia;
 
-public class GroupDJobsTests
+public class RenderingAndMediaJobsTests
 {
 	[Theory]
 	[InlineData(typeof(Material_5_5), "5.5.0f1")]
