@@ -1,4 +1,4 @@
-// Part 005: one asset made, written, read back and walked.
+// The generated asset classes: one asset made, written, read back and walked.
 using AssetRipper.Assets;
 using AssetRipper.Assets.Bundles;
 using AssetRipper.Assets.Collections;

@@ -1,4 +1,4 @@
-// No file gives the serialized order of these fields (part 005's rule, README): the object's header keeps the order of
+// No file gives the serialized order of these fields (the README's rule for the generated classes): the object's header keeps the order of
 // NamedObject_2018_3, the user data and bundle names come last as in AssetImporter_2017, and the fields between go by
 // name, ignoring case.
 using AssetRipper.Assets;

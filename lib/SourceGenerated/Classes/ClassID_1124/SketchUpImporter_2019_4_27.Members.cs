@@ -1,6 +1,6 @@
 // The part of SketchUpImporter_2019_4_27 that no file of the first commit holds: its constructor, its class name, the start of
 // its dependency walk, and the fields that only the SketchUp importers compare, which its read, write and walks put among
-// those of ModelImporter_2019_4 by name, ignoring case (part 005's rule, README).
+// those of ModelImporter_2019_4 by name, ignoring case (the README's rule for the generated classes).
 using AssetRipper.Assets;
 using AssetRipper.Assets.Cloning;
 using AssetRipper.Assets.Generics;

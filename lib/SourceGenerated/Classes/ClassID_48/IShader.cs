@@ -3,7 +3,7 @@ using AssetRipper.SourceGenerated.Classes.ClassID_130;
 namespace AssetRipper.SourceGenerated.Classes.ClassID_48
 {
 	/// <summary>
-	/// Partial: the issue that brings a shader's members in adds them in a part of its own.
+	/// Partial: no file of the code base names a shader's members; a part of its own may add them.
 	/// </summary>
 	public partial interface IShader : INamedObject
 	{
