@@ -47,20 +47,20 @@ public readonly record struct UnityVersion(ushort Major, ushort Minor, ushort Bu
 			return new UnityVersion(major, minor);
 		}
 		string last = parts[2];
-		int letter = last.IndexOfAny(['a', 'b', 'f', 'p']);
-		if (letter < 0)
+		int letterIndex = last.IndexOfAny(['a', 'b', 'f', 'p']);
+		if (letterIndex < 0)
 		{
 			return new UnityVersion(major, minor, ushort.Parse(last));
 		}
-		UnityVersionType type = last[letter] switch
+		UnityVersionType type = last[letterIndex] switch
 		{
 			'a' => UnityVersionType.Alpha,
 			'b' => UnityVersionType.Beta,
 			'f' => UnityVersionType.Final,
 			_ => UnityVersionType.Patch,
 		};
-		byte number = letter + 1 < last.Length ? byte.Parse(last.AsSpan(letter + 1)) : (byte)0;
-		return new UnityVersion(major, minor, ushort.Parse(last.AsSpan(0, letter)), type, number);
+		byte number = letterIndex + 1 < last.Length ? byte.Parse(last.AsSpan(letterIndex + 1)) : (byte)0;
+		return new UnityVersion(major, minor, ushort.Parse(last.AsSpan(0, letterIndex)), type, number);
 	}
 
 	public override string ToString()

@@ -87,7 +87,7 @@ public class Physics2DRulesTests
 	}
 
 	/// <summary>
-	/// Gives every single of the asset and of its values another number, so that a value copied into the wrong field shows.
+	/// Gives every Single field of the asset and of its nested values another number, so that a value copied into the wrong field shows.
 	/// </summary>
 	private static void Distinguish(IUnityAssetBase asset, ref float next)
 	{
