@@ -414,7 +414,7 @@ public sealed partial class MiningSerializerContext : global::System.Text.Json.S
         writer.WriteNumber(PropName_VertexCount, value.VertexCount);
         writer.WriteNumber(PropName_SubMeshCount, value.SubMeshCount);
         // The property name must be written before delegating, because the nested handler writes
-        // only the value, either an object or null.
+        // only the value, an object.
         writer.WritePropertyName(PropName_LocalAABB);
         // Uses the bounding-box fast path directly rather than going through its type info. This
         // keeps the output identical only as long as that handler matches the

@@ -114,7 +114,7 @@ namespace AssetRipper.Mining.PredefinedAssets
 				// AssetDictionary is treated as a collection of Object/PPtr pairs rather than a
 				// JSON object. The key is an Object, not a string, so it could not be a property
 				// name.
-				var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::AssetRipper.Mining.PredefinedAssets.AssetDictionary>
+				var info = new global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::AssetRipper.Mining.PredefinedAssets.AssetDictionary>
 				{
 					ObjectCreator = static () => new global::AssetRipper.Mining.PredefinedAssets.AssetDictionary(),
 					SerializeHandler = AssetDictionarySerializeHandler,
@@ -124,7 +124,7 @@ namespace AssetRipper.Mining.PredefinedAssets
 				// enumerates. Otherwise the read and write shapes diverge.
 				jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateICollectionInfo<global::AssetRipper.Mining.PredefinedAssets.AssetDictionary, global::System.Collections.Generic.KeyValuePair<global::AssetRipper.Mining.PredefinedAssets.Object, global::AssetRipper.Mining.PredefinedAssets.PPtr>>(
 					options,
-					objectInfo);
+					info);
 				// A null NumberHandling means the setting on the options applies. No per-type
 				// override is added.
 				jsonTypeInfo.NumberHandling = null;
