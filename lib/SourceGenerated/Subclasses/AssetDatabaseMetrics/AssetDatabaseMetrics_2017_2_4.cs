@@ -176,7 +176,7 @@ public sealed class AssetDatabaseMetrics_2017_2_4 : UnityAssetBase, IAssetDataba
 		=> !(left == right);
 
 	public override bool? AddToEqualityComparer(IUnityAssetBase? other, AssetEqualityComparer comparer)
-		=> EqualityComparisonHelper.ToTrilean(Equals((object?)other));
+		=> EqualityComparisonHelper.ToTrilean(Equals(other));
 
 	/// <summary>
 	/// The first two arguments have no effect because their setters discard the value.

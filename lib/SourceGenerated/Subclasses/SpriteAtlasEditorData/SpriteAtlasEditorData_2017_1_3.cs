@@ -193,9 +193,8 @@ public sealed class SpriteAtlasEditorData_2017_1_3 : UnityAssetBase, ISpriteAtla
 	public ISpriteAtlasEditorData DeepClone(PPtrConverter converter)
 	{
 		SpriteAtlasEditorData_2017_1_3 clone = new();
-		// The cast selects the typed overload directly. The converter maps the packable pointers
-		// into the clone.
-		clone.CopyValues((ISpriteAtlasEditorData)this, converter);
+		// The converter maps the packable pointers into the clone.
+		clone.CopyValues(this, converter);
 		return clone;
 	}
 

@@ -98,7 +98,7 @@ public sealed class SpriteAtlasEditorData_2017_2_1 : UnityAssetBase, ISpriteAtla
 			AssetList<PPtr_Object_5> localPackables = _this.m_Packables;
 			if (m_Packables___stateL < localPackables.Count)
 			{
-				_current = new("m_Packables[]", (PPtr)localPackables[m_Packables___stateL]);
+				_current = new("m_Packables[]", localPackables[m_Packables___stateL]);
 				m_Packables___stateL++;
 				return true;
 			}

@@ -66,7 +66,7 @@ namespace AssetRipper.SourceGenerated.Subclasses.TextureSettings
 		{
 			// The cast is unchecked, so a stored number outside the enum's defined members comes
 			// back as an unnamed enum value instead of throwing.
-			get => (FilterMode_0)(int)m_FilterMode;
+			get => (FilterMode_0)m_FilterMode;
 			set => m_FilterMode = (int)value;
 		}
 

@@ -668,7 +668,7 @@ namespace AssetRipper.SourceGenerated.Subclasses.VideoClipImporterOutput
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			return EqualityComparisonHelper.ToTrilean(this.Equals((object)other));
+			return EqualityComparisonHelper.ToTrilean(this.Equals(other));
 		}
 	}
 }
