@@ -54,9 +54,9 @@ public class DefaultAsset_2017_3 : NamedObject_5, IDefaultAsset
 	/// </summary>
 	public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 	{
-		if (source is IDefaultAsset T)
+		if (source is IDefaultAsset t)
 		{
-			CopyValues(T, converter);
+			CopyValues(t, converter);
 		}
 		else
 		{

@@ -27,377 +27,377 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1041
 		{
 			// Throws InvalidCastException if other is not this exact type, so callers must match
 			// types before calling.
-			FBXImporter_2019_4_27 copy = (FBXImporter_2019_4_27)other;
+			FBXImporter_2019_4_27 o = (FBXImporter_2019_4_27)other;
 			// Stays true unless a reference comparison is deferred, and a later false still
 			// returns at once. So null never hides a known difference.
 			bool? result = true;
-			if(m_AddColliders != copy.m_AddColliders)
+			if(m_AddColliders != o.m_AddColliders)
 			{
 				return false;
 			}
-			if(m_AdditionalBone != copy.m_AdditionalBone)
+			if(m_AdditionalBone != o.m_AdditionalBone)
 			{
 				return false;
 			}
-			if(m_AnimationCompression != copy.m_AnimationCompression)
+			if(m_AnimationCompression != o.m_AnimationCompression)
 			{
 				return false;
 			}
-			if(m_AnimationDoRetargetingWarnings != copy.m_AnimationDoRetargetingWarnings)
+			if(m_AnimationDoRetargetingWarnings != o.m_AnimationDoRetargetingWarnings)
 			{
 				return false;
 			}
-			if(m_AnimationImportErrors != copy.m_AnimationImportErrors)
+			if(m_AnimationImportErrors != o.m_AnimationImportErrors)
 			{
 				return false;
 			}
-			if(m_AnimationImportWarnings != copy.m_AnimationImportWarnings)
+			if(m_AnimationImportWarnings != o.m_AnimationImportWarnings)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_AnimationPositionError, copy.m_AnimationPositionError))
+			if(!EqualityComparisonHelper.EquatableEquals(m_AnimationPositionError, o.m_AnimationPositionError))
 			{
 				return false;
 			}
-			if(m_AnimationRetargetingWarnings != copy.m_AnimationRetargetingWarnings)
+			if(m_AnimationRetargetingWarnings != o.m_AnimationRetargetingWarnings)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_AnimationRotationError, copy.m_AnimationRotationError))
+			if(!EqualityComparisonHelper.EquatableEquals(m_AnimationRotationError, o.m_AnimationRotationError))
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_AnimationScaleError, copy.m_AnimationScaleError))
+			if(!EqualityComparisonHelper.EquatableEquals(m_AnimationScaleError, o.m_AnimationScaleError))
 			{
 				return false;
 			}
-			if(m_AnimationType != copy.m_AnimationType)
+			if(m_AnimationType != o.m_AnimationType)
 			{
 				return false;
 			}
-			if(m_AnimationWrapMode != copy.m_AnimationWrapMode)
+			if(m_AnimationWrapMode != o.m_AnimationWrapMode)
 			{
 				return false;
 			}
-			if(m_AssetBundleName != copy.m_AssetBundleName)
+			if(m_AssetBundleName != o.m_AssetBundleName)
 			{
 				return false;
 			}
-			if(m_AssetBundleVariant != copy.m_AssetBundleVariant)
+			if(m_AssetBundleVariant != o.m_AssetBundleVariant)
 			{
 				return false;
 			}
-			if(m_AutoGenerateAvatarMappingIfUnspecified != copy.m_AutoGenerateAvatarMappingIfUnspecified)
+			if(m_AutoGenerateAvatarMappingIfUnspecified != o.m_AutoGenerateAvatarMappingIfUnspecified)
 			{
 				return false;
 			}
-			if(m_AvatarSetup != copy.m_AvatarSetup)
+			if(m_AvatarSetup != o.m_AvatarSetup)
 			{
 				return false;
 			}
-			if(m_BakeSimulation != copy.m_BakeSimulation)
+			if(m_BakeSimulation != o.m_BakeSimulation)
 			{
 				return false;
 			}
-			if(m_BlendShapeNormalImportMode != copy.m_BlendShapeNormalImportMode)
+			if(m_BlendShapeNormalImportMode != o.m_BlendShapeNormalImportMode)
 			{
 				return false;
 			}
 			// A false result ends the comparison. A null result marks the outcome as pending but
 			// keeps checking the fields that follow. True falls through with no change.
-			switch (EqualityComparisonHelper.AssetListEquals(m_ClipAnimations, copy.m_ClipAnimations, comparer))
+			switch (EqualityComparisonHelper.AssetListEquals(m_ClipAnimations, o.m_ClipAnimations, comparer))
 			{
 				case false: return false;
 				case null: result = null; break;
 			}
 			// A single reference is compared here the same way, and may be queued on the comparer
 			// instead of being settled now.
-			switch (EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, copy.m_CorrespondingSourceObject, comparer))
+			switch (EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer))
 			{
 				case false: return false;
 				case null: result = null; break;
 			}
 			// Entries are compared through the comparer because the values are asset references;
 			// the keys are plain identifiers.
-			switch (EqualityComparisonHelper.AssetDictionaryEquals<SourceAssetIdentifier, PPtr_Object_5>(m_ExternalObjects, copy.m_ExternalObjects, comparer))
+			switch (EqualityComparisonHelper.AssetDictionaryEquals<SourceAssetIdentifier, PPtr_Object_5>(m_ExternalObjects, o.m_ExternalObjects, comparer))
 			{
 				case false: return false;
 				case null: result = null; break;
 			}
-			if(!EqualityComparisonHelper.EquatableListEquals<Utf8String>(m_ExtraExposedTransformPaths, copy.m_ExtraExposedTransformPaths))
+			if(!EqualityComparisonHelper.EquatableListEquals<Utf8String>(m_ExtraExposedTransformPaths, o.m_ExtraExposedTransformPaths))
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableListEquals<Utf8String>(m_ExtraUserProperties, copy.m_ExtraUserProperties))
+			if(!EqualityComparisonHelper.EquatableListEquals<Utf8String>(m_ExtraUserProperties, o.m_ExtraUserProperties))
 			{
 				return false;
 			}
-			if(m_FileIdsGeneration != copy.m_FileIdsGeneration)
+			if(m_FileIdsGeneration != o.m_FileIdsGeneration)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_FileScale, copy.m_FileScale))
+			if(!EqualityComparisonHelper.EquatableEquals(m_FileScale, o.m_FileScale))
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_FileScaleFactor, copy.m_FileScaleFactor))
+			if(!EqualityComparisonHelper.EquatableEquals(m_FileScaleFactor, o.m_FileScaleFactor))
 			{
 				return false;
 			}
-			if(m_FileScaleUnit != copy.m_FileScaleUnit)
+			if(m_FileScaleUnit != o.m_FileScaleUnit)
 			{
 				return false;
 			}
-			if(m_GenerateSecondaryUV != copy.m_GenerateSecondaryUV)
+			if(m_GenerateSecondaryUV != o.m_GenerateSecondaryUV)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_GlobalScale, copy.m_GlobalScale))
+			if(!EqualityComparisonHelper.EquatableEquals(m_GlobalScale, o.m_GlobalScale))
 			{
 				return false;
 			}
-			if(m_HasEmbeddedTextures != copy.m_HasEmbeddedTextures)
+			if(m_HasEmbeddedTextures != o.m_HasEmbeddedTextures)
 			{
 				return false;
 			}
-			if(m_HasExtraRoot != copy.m_HasExtraRoot)
+			if(m_HasExtraRoot != o.m_HasExtraRoot)
 			{
 				return false;
 			}
-			if(m_HideFlags != copy.m_HideFlags)
+			if(m_HideFlags != o.m_HideFlags)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_HumanDescription, copy.m_HumanDescription))
+			if(!EqualityComparisonHelper.EquatableEquals(m_HumanDescription, o.m_HumanDescription))
 			{
 				return false;
 			}
-			if(m_HumanoidOversampling != copy.m_HumanoidOversampling)
+			if(m_HumanoidOversampling != o.m_HumanoidOversampling)
 			{
 				return false;
 			}
-			if(m_ImportAnimatedCustomProperties != copy.m_ImportAnimatedCustomProperties)
+			if(m_ImportAnimatedCustomProperties != o.m_ImportAnimatedCustomProperties)
 			{
 				return false;
 			}
-			if(m_ImportAnimation != copy.m_ImportAnimation)
+			if(m_ImportAnimation != o.m_ImportAnimation)
 			{
 				return false;
 			}
-			if(m_ImportBlendShapes != copy.m_ImportBlendShapes)
+			if(m_ImportBlendShapes != o.m_ImportBlendShapes)
 			{
 				return false;
 			}
-			if(m_ImportCameras != copy.m_ImportCameras)
+			if(m_ImportCameras != o.m_ImportCameras)
 			{
 				return false;
 			}
-			if(m_ImportConstraints != copy.m_ImportConstraints)
+			if(m_ImportConstraints != o.m_ImportConstraints)
 			{
 				return false;
 			}
-			switch (EqualityComparisonHelper.AssetListEquals(m_ImportedRoots, copy.m_ImportedRoots, comparer))
+			switch (EqualityComparisonHelper.AssetListEquals(m_ImportedRoots, o.m_ImportedRoots, comparer))
 			{
 				case false: return false;
 				case null: result = null; break;
 			}
-			switch (EqualityComparisonHelper.AssetListEquals(m_ImportedTakeInfos, copy.m_ImportedTakeInfos, comparer))
+			switch (EqualityComparisonHelper.AssetListEquals(m_ImportedTakeInfos, o.m_ImportedTakeInfos, comparer))
 			{
 				case false: return false;
 				case null: result = null; break;
 			}
-			if(m_ImportLights != copy.m_ImportLights)
+			if(m_ImportLights != o.m_ImportLights)
 			{
 				return false;
 			}
-			if(m_ImportVisibility != copy.m_ImportVisibility)
+			if(m_ImportVisibility != o.m_ImportVisibility)
 			{
 				return false;
 			}
-			if(m_IndexFormat != copy.m_IndexFormat)
+			if(m_IndexFormat != o.m_IndexFormat)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableListEquals<AssetPair<AssetPair<int, long>, Utf8String>>(m_InternalIDToNameTable, copy.m_InternalIDToNameTable))
+			if(!EqualityComparisonHelper.EquatableListEquals<AssetPair<AssetPair<int, long>, Utf8String>>(m_InternalIDToNameTable, o.m_InternalIDToNameTable))
 			{
 				return false;
 			}
-			if(m_IsReadable != copy.m_IsReadable)
+			if(m_IsReadable != o.m_IsReadable)
 			{
 				return false;
 			}
-			if(m_KeepQuads != copy.m_KeepQuads)
+			if(m_KeepQuads != o.m_KeepQuads)
 			{
 				return false;
 			}
-			switch (EqualityComparisonHelper.MaybeAddDependentComparison(m_LastHumanDescriptionAvatarSource, copy.m_LastHumanDescriptionAvatarSource, comparer))
+			switch (EqualityComparisonHelper.MaybeAddDependentComparison(m_LastHumanDescriptionAvatarSource, o.m_LastHumanDescriptionAvatarSource, comparer))
 			{
 				case false: return false;
 				case null: result = null; break;
 			}
-			if(m_LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes != copy.m_LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes)
+			if(m_LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes != o.m_LegacyComputeAllNormalsFromSmoothingGroupsWhenMeshHasBlendShapes)
 			{
 				return false;
 			}
-			if(m_LegacyGenerateAnimations != copy.m_LegacyGenerateAnimations)
+			if(m_LegacyGenerateAnimations != o.m_LegacyGenerateAnimations)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableListEquals<float>(m_LODScreenPercentages, copy.m_LODScreenPercentages))
+			if(!EqualityComparisonHelper.EquatableListEquals<float>(m_LODScreenPercentages, o.m_LODScreenPercentages))
 			{
 				return false;
 			}
-			if(m_MaterialImportMode != copy.m_MaterialImportMode)
+			if(m_MaterialImportMode != o.m_MaterialImportMode)
 			{
 				return false;
 			}
-			if(m_MaterialLocation != copy.m_MaterialLocation)
+			if(m_MaterialLocation != o.m_MaterialLocation)
 			{
 				return false;
 			}
-			if(m_MaterialName != copy.m_MaterialName)
+			if(m_MaterialName != o.m_MaterialName)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableListEquals<SourceAssetIdentifier>(m_Materials, copy.m_Materials))
+			if(!EqualityComparisonHelper.EquatableListEquals<SourceAssetIdentifier>(m_Materials, o.m_Materials))
 			{
 				return false;
 			}
-			if(m_MaterialSearch != copy.m_MaterialSearch)
+			if(m_MaterialSearch != o.m_MaterialSearch)
 			{
 				return false;
 			}
-			if(m_MaxBonesPerVertex != copy.m_MaxBonesPerVertex)
+			if(m_MaxBonesPerVertex != o.m_MaxBonesPerVertex)
 			{
 				return false;
 			}
-			if(m_MeshCompression != copy.m_MeshCompression)
+			if(m_MeshCompression != o.m_MeshCompression)
 			{
 				return false;
 			}
-			if(m_MeshOptimizationFlags != copy.m_MeshOptimizationFlags)
+			if(m_MeshOptimizationFlags != o.m_MeshOptimizationFlags)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_MinBoneWeight, copy.m_MinBoneWeight))
+			if(!EqualityComparisonHelper.EquatableEquals(m_MinBoneWeight, o.m_MinBoneWeight))
 			{
 				return false;
 			}
-			if(m_MotionNodeName != copy.m_MotionNodeName)
+			if(m_MotionNodeName != o.m_MotionNodeName)
 			{
 				return false;
 			}
-			if(m_Name != copy.m_Name)
+			if(m_Name != o.m_Name)
 			{
 				return false;
 			}
-			if(m_NormalCalculationMode != copy.m_NormalCalculationMode)
+			if(m_NormalCalculationMode != o.m_NormalCalculationMode)
 			{
 				return false;
 			}
-			if(m_NormalImportMode != copy.m_NormalImportMode)
+			if(m_NormalImportMode != o.m_NormalImportMode)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_NormalSmoothAngle, copy.m_NormalSmoothAngle))
+			if(!EqualityComparisonHelper.EquatableEquals(m_NormalSmoothAngle, o.m_NormalSmoothAngle))
 			{
 				return false;
 			}
-			if(m_NormalSmoothingSource != copy.m_NormalSmoothingSource)
+			if(m_NormalSmoothingSource != o.m_NormalSmoothingSource)
 			{
 				return false;
 			}
-			if(m_OptimizeGameObjects != copy.m_OptimizeGameObjects)
+			if(m_OptimizeGameObjects != o.m_OptimizeGameObjects)
 			{
 				return false;
 			}
-			switch (EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabAsset, copy.m_PrefabAsset, comparer))
+			switch (EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabAsset, o.m_PrefabAsset, comparer))
 			{
 				case false: return false;
 				case null: result = null; break;
 			}
-			switch (EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInstance, copy.m_PrefabInstance, comparer))
+			switch (EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInstance, o.m_PrefabInstance, comparer))
 			{
 				case false: return false;
 				case null: result = null; break;
 			}
-			if(m_PreserveHierarchy != copy.m_PreserveHierarchy)
+			if(m_PreserveHierarchy != o.m_PreserveHierarchy)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableListEquals<GUID>(m_ReferencedClips, copy.m_ReferencedClips))
+			if(!EqualityComparisonHelper.EquatableListEquals<GUID>(m_ReferencedClips, o.m_ReferencedClips))
 			{
 				return false;
 			}
-			if(m_ResampleCurves != copy.m_ResampleCurves)
+			if(m_ResampleCurves != o.m_ResampleCurves)
 			{
 				return false;
 			}
-			if(m_RigImportErrors != copy.m_RigImportErrors)
+			if(m_RigImportErrors != o.m_RigImportErrors)
 			{
 				return false;
 			}
-			if(m_RigImportWarnings != copy.m_RigImportWarnings)
+			if(m_RigImportWarnings != o.m_RigImportWarnings)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_SecondaryUVAngleDistortion, copy.m_SecondaryUVAngleDistortion))
+			if(!EqualityComparisonHelper.EquatableEquals(m_SecondaryUVAngleDistortion, o.m_SecondaryUVAngleDistortion))
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_SecondaryUVAreaDistortion, copy.m_SecondaryUVAreaDistortion))
+			if(!EqualityComparisonHelper.EquatableEquals(m_SecondaryUVAreaDistortion, o.m_SecondaryUVAreaDistortion))
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_SecondaryUVHardAngle, copy.m_SecondaryUVHardAngle))
+			if(!EqualityComparisonHelper.EquatableEquals(m_SecondaryUVHardAngle, o.m_SecondaryUVHardAngle))
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableEquals(m_SecondaryUVPackMargin, copy.m_SecondaryUVPackMargin))
+			if(!EqualityComparisonHelper.EquatableEquals(m_SecondaryUVPackMargin, o.m_SecondaryUVPackMargin))
 			{
 				return false;
 			}
-			if(m_SkinWeightsMode != copy.m_SkinWeightsMode)
+			if(m_SkinWeightsMode != o.m_SkinWeightsMode)
 			{
 				return false;
 			}
-			if(m_SortHierarchyByName != copy.m_SortHierarchyByName)
+			if(m_SortHierarchyByName != o.m_SortHierarchyByName)
 			{
 				return false;
 			}
-			if(m_SupportsEmbeddedMaterials != copy.m_SupportsEmbeddedMaterials)
+			if(m_SupportsEmbeddedMaterials != o.m_SupportsEmbeddedMaterials)
 			{
 				return false;
 			}
-			if(m_SwapUVChannels != copy.m_SwapUVChannels)
+			if(m_SwapUVChannels != o.m_SwapUVChannels)
 			{
 				return false;
 			}
-			if(m_TangentImportMode != copy.m_TangentImportMode)
+			if(m_TangentImportMode != o.m_TangentImportMode)
 			{
 				return false;
 			}
-			if(!EqualityComparisonHelper.EquatableListEquals<long>(m_UsedFileIDs, copy.m_UsedFileIDs))
+			if(!EqualityComparisonHelper.EquatableListEquals<long>(m_UsedFileIDs, o.m_UsedFileIDs))
 			{
 				return false;
 			}
-			if(m_UseFileScale != copy.m_UseFileScale)
+			if(m_UseFileScale != o.m_UseFileScale)
 			{
 				return false;
 			}
-			if(m_UseFileUnits != copy.m_UseFileUnits)
+			if(m_UseFileUnits != o.m_UseFileUnits)
 			{
 				return false;
 			}
-			if(m_UserData != copy.m_UserData)
+			if(m_UserData != o.m_UserData)
 			{
 				return false;
 			}
-			if(m_UseSRGBMaterialColor != copy.m_UseSRGBMaterialColor)
+			if(m_UseSRGBMaterialColor != o.m_UseSRGBMaterialColor)
 			{
 				return false;
 			}
-			if(m_WeldVertices != copy.m_WeldVertices)
+			if(m_WeldVertices != o.m_WeldVertices)
 			{
 				return false;
 			}

@@ -463,29 +463,29 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1044
 		/// </summary>
 		public override bool? AddToEqualityComparer(AssetRipper.Assets.IUnityAssetBase other, AssetRipper.Assets.Cloning.AssetEqualityComparer comparer)
 		{
-			MovieImporter_5_5 equatable = (MovieImporter_5_5)other;
+			MovieImporter_5_5 o = (MovieImporter_5_5)other;
 			bool? result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
 			// Plain field checks run before each dependent pointer comparison, so a mismatch stops
 			// the walk before any pointer comparison is added to the comparer.
-			if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AssetBundleName, equatable.m_AssetBundleName) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AssetBundleVariant, equatable.m_AssetBundleVariant))
+			if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AssetBundleName, o.m_AssetBundleName) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AssetBundleVariant, o.m_AssetBundleVariant))
 			{
-				bool? temp = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, equatable.m_CorrespondingSourceObject, comparer);
-				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(temp))
+				bool? correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
-					if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(temp))
+					if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 					{
 						result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 					}
-					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, equatable.m_HideFlags) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_LinearTexture, equatable.m_LinearTexture) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Name, equatable.m_Name))
+					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_LinearTexture, o.m_LinearTexture) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Name, o.m_Name))
 					{
-						bool? temp2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, equatable.m_PrefabInternal, comparer);
-						if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(temp2))
+						bool? prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+						if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 						{
-							if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(temp2))
+							if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 							{
 								result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 							}
-							if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Quality, equatable.m_Quality) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UserData, equatable.m_UserData))
+							if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Quality, o.m_Quality) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UserData, o.m_UserData))
 							{
 								return result;
 							}

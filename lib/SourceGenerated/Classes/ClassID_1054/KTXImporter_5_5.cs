@@ -282,30 +282,30 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1054
 			// and null when a reference comparison is still undecided; the plain fields are tested
 			// before each reference so a cheap mismatch ends the walk early.
 			KTXImporter_5_5 o = (KTXImporter_5_5)other;
-			bool? c = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
+			bool? result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
 			if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AssetBundleName, o.m_AssetBundleName) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AssetBundleVariant, o.m_AssetBundleVariant))
 			{
-				bool? a = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
-				if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(a))
+				bool? correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+				if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
 					// An undecided reference makes the whole result null rather than true, but the
 					// comparison carries on so that a later mismatch can still return false.
-					if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(a))
+					if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 					{
-						c = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+						result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 					}
 					if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Name, o.m_Name))
 					{
-						bool? b = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
-						if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(b))
+						bool? prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+						if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 						{
-							if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(b))
+							if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 							{
-								c = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+								result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 							}
 							if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UserData, o.m_UserData))
 							{
-								return c;
+								return result;
 							}
 						}
 					}

@@ -1055,10 +1055,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1102
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
 			AnimatorState_2017_3 t = (AnimatorState_2017_3)other;
-			// Despite its name, this holds the result for the all-equal case. It starts true,
+			// This holds the result for the all-equal case. It starts true,
 			// drops to null once any dependent comparison comes back undecided, and never goes
 			// back to true.
-			bool? hasDifference = true;
+			bool? result = true;
 			#region NotEqual
 			bool? _differenceResult_1001;
 			// Pointers refer across files, so they are handed to the comparer, which may answer
@@ -1067,7 +1067,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1102
 			{
 				if (_differenceResult_1001 is null)
 				{
-					hasDifference = null;
+					result = null;
 				}
 				bool? _differenceResult_1002;
 				// Plain fields are grouped between the pointer checks and joined with &&, so the
@@ -1087,7 +1087,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1102
 					{
 						if (_differenceResult_1003 is null)
 						{
-							hasDifference = null;
+							result = null;
 						}
 						bool? _differenceResult_1004;
 						if ((_differenceResult_1004 = EqualityComparisonHelper.EquatableEquals(m_Name, t.m_Name)
@@ -1098,7 +1098,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1102
 							{
 								if (_differenceResult_1005 is null)
 								{
-									hasDifference = null;
+									result = null;
 								}
 								bool? _differenceResult_1006;
 								if ((_differenceResult_1006 = EqualityComparisonHelper.EquatableEquals(m_Speed, t.m_Speed)
@@ -1112,7 +1112,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1102
 									{
 										if (_differenceResult_1007 is null)
 										{
-											hasDifference = null;
+											result = null;
 										}
 										bool? _differenceResult_1008;
 										if ((_differenceResult_1008 = EqualityComparisonHelper.EquatableEquals(m_Tag, t.m_Tag)
@@ -1124,12 +1124,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1102
 											{
 												if (_differenceResult_1009 is null)
 												{
-													hasDifference = null;
+													result = null;
 												}
 												bool? _differenceResult_1010;
 												if ((_differenceResult_1010 = EqualityComparisonHelper.EquatableEquals(m_WriteDefaultValues, t.m_WriteDefaultValues)) != false)
 												{
-													return hasDifference;
+													return result;
 												}
 											}
 										}

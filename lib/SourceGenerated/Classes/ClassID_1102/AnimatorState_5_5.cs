@@ -621,10 +621,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1102
 			// cannot be decided yet, and any definite mismatch returns false at once. Fields are
 			// checked in alphabetical order, the same order WalkStandard uses.
 			bool? equal = EqualityComparisonHelper.GetTrue();
-			bool? cr_0_0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
-			if (!EqualityComparisonHelper.IsFalse(cr_0_0))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
+			if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if (EqualityComparisonHelper.IsNull(cr_0_0))
+				if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
 					equal = EqualityComparisonHelper.GetNull();
 				}
@@ -632,19 +632,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1102
 				// false before any further dependent comparison is requested.
 				if (EqualityComparisonHelper.EquatableEquals(m_CycleOffset, otherT.m_CycleOffset) && EqualityComparisonHelper.EquatableEquals(m_CycleOffsetParameter, otherT.m_CycleOffsetParameter) && EqualityComparisonHelper.EquatableEquals(m_CycleOffsetParameterActive, otherT.m_CycleOffsetParameterActive) && EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_IKOnFeet, otherT.m_IKOnFeet) && EqualityComparisonHelper.EquatableEquals(m_Mirror, otherT.m_Mirror) && EqualityComparisonHelper.EquatableEquals(m_MirrorParameter, otherT.m_MirrorParameter) && EqualityComparisonHelper.EquatableEquals(m_MirrorParameterActive, otherT.m_MirrorParameterActive))
 				{
-					bool? cr_43_0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_Motion, otherT.m_Motion, comparer);
-					if (!EqualityComparisonHelper.IsFalse(cr_43_0))
+					bool? motionComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_Motion, otherT.m_Motion, comparer);
+					if (!EqualityComparisonHelper.IsFalse(motionComparison))
 					{
-						if (EqualityComparisonHelper.IsNull(cr_43_0))
+						if (EqualityComparisonHelper.IsNull(motionComparison))
 						{
 							equal = EqualityComparisonHelper.GetNull();
 						}
 						if (EqualityComparisonHelper.EquatableEquals(m_Name, otherT.m_Name) && EqualityComparisonHelper.EquatableEquals(m_Position, otherT.m_Position))
 						{
-							bool? cr_119_0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
-							if (!EqualityComparisonHelper.IsFalse(cr_119_0))
+							bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
+							if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 							{
-								if (EqualityComparisonHelper.IsNull(cr_119_0))
+								if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 								{
 									equal = EqualityComparisonHelper.GetNull();
 								}

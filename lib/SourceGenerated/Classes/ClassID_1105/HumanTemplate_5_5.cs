@@ -251,19 +251,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1105
 			bool? baseResult = EqualityComparisonHelper.GetTrue();
 			if (EqualityComparisonHelper.EquatableDictionaryEquals(m_BoneTemplate, t.m_BoneTemplate))
 			{
-				bool? variable1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
-				if (!EqualityComparisonHelper.IsFalse(variable1))
+				bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
+				if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
-					if (EqualityComparisonHelper.IsNull(variable1))
+					if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 					{
 						baseResult = EqualityComparisonHelper.GetNull();
 					}
 					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, t.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_Name, t.m_Name))
 					{
-						bool? variable4 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, t.m_PrefabInternal, comparer);
-						if (!EqualityComparisonHelper.IsFalse(variable4))
+						bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, t.m_PrefabInternal, comparer);
+						if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 						{
-							if (EqualityComparisonHelper.IsNull(variable4))
+							if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 							{
 								baseResult = EqualityComparisonHelper.GetNull();
 							}

@@ -113,9 +113,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_118
 		public void CopyValues(INewAnimationTrack source) => CopyValues(source, new PPtrConverter(source, this));
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 		{
-			if (source is INewAnimationTrack K0)
+			if (source is INewAnimationTrack t)
 			{
-				CopyValues(K0, converter);
+				CopyValues(t, converter);
 				return;
 			}
 			// A source that is not an INewAnimationTrack goes to the base class, so only the
@@ -254,12 +254,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_118
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			bool? a0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, comparisonTarget.m_CorrespondingSourceObject, comparer);
-			if (EqualityComparisonHelper.IsFalse(a0))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, comparisonTarget.m_CorrespondingSourceObject, comparer);
+			if (EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			else if (EqualityComparisonHelper.IsNull(a0)) result = EqualityComparisonHelper.GetNull();
+			else if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison)) result = EqualityComparisonHelper.GetNull();
 			if (!EqualityComparisonHelper.EquatableListEquals(m_Curves, comparisonTarget.m_Curves))
 			{
 				return EqualityComparisonHelper.GetFalse();
@@ -272,12 +272,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_118
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			bool? a5 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, comparisonTarget.m_PrefabInternal, comparer);
-			if (EqualityComparisonHelper.IsFalse(a5))
+			bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, comparisonTarget.m_PrefabInternal, comparer);
+			if (EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			else if (EqualityComparisonHelper.IsNull(a5)) result = EqualityComparisonHelper.GetNull();
+			else if (EqualityComparisonHelper.IsNull(prefabInternalComparison)) result = EqualityComparisonHelper.GetNull();
 			return result;
 		}
 

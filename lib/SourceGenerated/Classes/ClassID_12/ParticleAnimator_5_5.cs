@@ -601,12 +601,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 			// A null outcome means the referenced assets are still to be compared. That outcome is
 			// remembered in result, but checking continues so a later plain mismatch still returns
 			// false.
-			bool? temp0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
-			if(EqualityComparisonHelper.IsFalse(temp0))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
+			if(EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			else if(EqualityComparisonHelper.IsNull(temp0))
+			else if(EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 			{
 				result = EqualityComparisonHelper.GetNull();
 			}
@@ -618,12 +618,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 			}
 			// Same handling as for m_CorrespondingSourceObject: false ends the comparison and null
 			// only downgrades result.
-			bool? temp1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, t.m_GameObject, comparer);
-			if(EqualityComparisonHelper.IsFalse(temp1))
+			bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, t.m_GameObject, comparer);
+			if(EqualityComparisonHelper.IsFalse(gameObjectComparison))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			else if(EqualityComparisonHelper.IsNull(temp1))
+			else if(EqualityComparisonHelper.IsNull(gameObjectComparison))
 			{
 				result = EqualityComparisonHelper.GetNull();
 			}
@@ -632,12 +632,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_12
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			bool? temp2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, t.m_PrefabInternal, comparer);
-			if(EqualityComparisonHelper.IsFalse(temp2))
+			bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, t.m_PrefabInternal, comparer);
+			if(EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			else if(EqualityComparisonHelper.IsNull(temp2))
+			else if(EqualityComparisonHelper.IsNull(prefabInternalComparison))
 			{
 				result = EqualityComparisonHelper.GetNull();
 			}

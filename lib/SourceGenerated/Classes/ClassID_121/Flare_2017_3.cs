@@ -333,9 +333,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_121
 			// The other asset must be a Flare_2017_3, since this cast throws for any other type.
 			// The fields are checked in the same order as WalkStandard, and the first mismatch
 			// returns false.
-			Flare_2017_3 smallerType = (Flare_2017_3)other;
+			Flare_2017_3 o = (Flare_2017_3)other;
 			bool? equals = EqualityComparisonHelper.GetTrue();
-			bool? mightBeEqual = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, smallerType.m_CorrespondingSourceObject, comparer);
+			bool? mightBeEqual = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			// A null result means the pointer comparison is deferred to the comparer. The overall
 			// result then becomes null instead of true, unless a later field differs.
 			if (!EqualityComparisonHelper.IsFalse(mightBeEqual))
@@ -344,29 +344,29 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_121
 				{
 					equals = EqualityComparisonHelper.GetNull();
 				}
-				if (EqualityComparisonHelper.EquatableListEquals(m_Elements, smallerType.m_Elements))
+				if (EqualityComparisonHelper.EquatableListEquals(m_Elements, o.m_Elements))
 				{
-					bool? mightBeEqual1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_FlareTexture, smallerType.m_FlareTexture, comparer);
+					bool? mightBeEqual1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_FlareTexture, o.m_FlareTexture, comparer);
 					if (!EqualityComparisonHelper.IsFalse(mightBeEqual1))
 					{
 						if (EqualityComparisonHelper.IsNull(mightBeEqual1))
 						{
 							equals = EqualityComparisonHelper.GetNull();
 						}
-						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, smallerType.m_HideFlags))
+						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags))
 						{
-							if (EqualityComparisonHelper.EquatableEquals(m_Name, smallerType.m_Name))
+							if (EqualityComparisonHelper.EquatableEquals(m_Name, o.m_Name))
 							{
-								bool? mightBeEqual2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, smallerType.m_PrefabInternal, comparer);
+								bool? mightBeEqual2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 								if (!EqualityComparisonHelper.IsFalse(mightBeEqual2))
 								{
 									if (EqualityComparisonHelper.IsNull(mightBeEqual2))
 									{
 										equals = EqualityComparisonHelper.GetNull();
 									}
-									if (EqualityComparisonHelper.EquatableEquals(m_TextureLayout, smallerType.m_TextureLayout))
+									if (EqualityComparisonHelper.EquatableEquals(m_TextureLayout, o.m_TextureLayout))
 									{
-										if (EqualityComparisonHelper.EquatableEquals(m_UseFog, smallerType.m_UseFog))
+										if (EqualityComparisonHelper.EquatableEquals(m_UseFog, o.m_UseFog))
 										{
 											return equals;
 										}

@@ -378,30 +378,30 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_122
 			bool? passing = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
 			if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Color, o.m_Color))
 			{
-				bool? newPassingp2468 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+				bool? correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 				// Null here means the referenced assets cannot be judged yet. The comparison
 				// continues, but the final result becomes null instead of true.
-				if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(newPassingp2468))
+				if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
-					if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(newPassingp2468))
+					if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 					{
 						passing = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 					}
 					if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 					{
-						bool? newPassinggc4a = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
-						if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(newPassinggc4a))
+						bool? gameObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
+						if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(gameObjectComparison))
 						{
-							if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(newPassinggc4a))
+							if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(gameObjectComparison))
 							{
 								passing = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 							}
 							if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags))
 							{
-								bool? newPassingcf57 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
-								if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(newPassingcf57))
+								bool? prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+								if(!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 								{
-									if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(newPassingcf57))
+									if(AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 									{
 										passing = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 									}

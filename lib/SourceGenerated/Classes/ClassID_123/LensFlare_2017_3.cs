@@ -547,31 +547,31 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_123
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			LensFlare_2017_3 alt = (LensFlare_2017_3)other;
+			LensFlare_2017_3 o = (LensFlare_2017_3)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
 			// Fields are checked alphabetically; a mismatch at any step skips to the final false.
-			if (EqualityComparisonHelper.EquatableEquals(this.m_Brightness, alt.m_Brightness) && EqualityComparisonHelper.EquatableEquals(this.m_Color, alt.m_Color))
+			if (EqualityComparisonHelper.EquatableEquals(this.m_Brightness, o.m_Brightness) && EqualityComparisonHelper.EquatableEquals(this.m_Color, o.m_Color))
 			{
-				bool? sourceObjectResult = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, alt.m_CorrespondingSourceObject, comparer);
+				bool? sourceObjectResult = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 				if (!EqualityComparisonHelper.IsFalse(sourceObjectResult))
 				{
 					if (EqualityComparisonHelper.IsNull(sourceObjectResult))
 						result = EqualityComparisonHelper.GetNull();
-					if (EqualityComparisonHelper.EquatableEquals(this.m_Directional, alt.m_Directional) && EqualityComparisonHelper.EquatableEquals(this.m_Enabled, alt.m_Enabled) && EqualityComparisonHelper.EquatableEquals(this.m_FadeSpeed, alt.m_FadeSpeed))
+					if (EqualityComparisonHelper.EquatableEquals(this.m_Directional, o.m_Directional) && EqualityComparisonHelper.EquatableEquals(this.m_Enabled, o.m_Enabled) && EqualityComparisonHelper.EquatableEquals(this.m_FadeSpeed, o.m_FadeSpeed))
 					{
-						bool? flareResult = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_Flare, alt.m_Flare, comparer);
+						bool? flareResult = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_Flare, o.m_Flare, comparer);
 						if (!EqualityComparisonHelper.IsFalse(flareResult))
 						{
 							if (EqualityComparisonHelper.IsNull(flareResult))
 								result = EqualityComparisonHelper.GetNull();
-							bool? gameObjectResult = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, alt.m_GameObject, comparer);
+							bool? gameObjectResult = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, o.m_GameObject, comparer);
 							if (!EqualityComparisonHelper.IsFalse(gameObjectResult))
 							{
 								if (EqualityComparisonHelper.IsNull(gameObjectResult))
 									result = EqualityComparisonHelper.GetNull();
-								if (EqualityComparisonHelper.EquatableEquals(this.m_HideFlags, alt.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(this.m_IgnoreLayers, alt.m_IgnoreLayers))
+								if (EqualityComparisonHelper.EquatableEquals(this.m_HideFlags, o.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(this.m_IgnoreLayers, o.m_IgnoreLayers))
 								{
-									bool? prefabInternalResult = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, alt.m_PrefabInternal, comparer);
+									bool? prefabInternalResult = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, o.m_PrefabInternal, comparer);
 									if (!EqualityComparisonHelper.IsFalse(prefabInternalResult))
 									{
 										if (EqualityComparisonHelper.IsNull(prefabInternalResult))

@@ -319,30 +319,30 @@ public sealed class FlareLayer_4_3 : ClassID_8.Behaviour_4_3, IFlareLayer
 	{
 		FlareLayer_4_3 otherT = (FlareLayer_4_3)other;
 		bool? returnValue = EqualityComparisonHelper.GetTrue();
-		bool? valueAddToEqualityComparer = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
-		if (!EqualityComparisonHelper.IsFalse(valueAddToEqualityComparer))
+		bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
+		if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 		{
 			// An unsettled pointer does not stop the comparison. Later fields are still checked,
 			// so a definite mismatch still returns false.
-			if (EqualityComparisonHelper.IsNull(valueAddToEqualityComparer))
+			if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 			{
 				returnValue = EqualityComparisonHelper.GetNull();
 			}
 			if (EqualityComparisonHelper.EquatableEquals(m_Enabled, otherT.m_Enabled))
 			{
-				valueAddToEqualityComparer = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
-				if (!EqualityComparisonHelper.IsFalse(valueAddToEqualityComparer))
+				correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
+				if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
-					if (EqualityComparisonHelper.IsNull(valueAddToEqualityComparer))
+					if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 					{
 						returnValue = EqualityComparisonHelper.GetNull();
 					}
 					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags))
 					{
-						valueAddToEqualityComparer = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
-						if (!EqualityComparisonHelper.IsFalse(valueAddToEqualityComparer))
+						correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
+						if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 						{
-							if (EqualityComparisonHelper.IsNull(valueAddToEqualityComparer))
+							if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 							{
 								returnValue = EqualityComparisonHelper.GetNull();
 							}

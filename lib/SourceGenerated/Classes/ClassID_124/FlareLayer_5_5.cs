@@ -333,33 +333,33 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_124
 			// Result is three-valued: false at the first differing field, null if any pointer
 			// comparison is still open, otherwise true. For example, if every field matches but
 			// m_GameObject returns null, the result is null.
-			bool? initial = EqualityComparisonHelper.GetTrue();
-			bool? test1 = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
-			if (!EqualityComparisonHelper.IsFalse(test1))
+			bool? result = EqualityComparisonHelper.GetTrue();
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
+			if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if (EqualityComparisonHelper.IsNull(test1))
+				if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
-					initial = EqualityComparisonHelper.GetNull();
+					result = EqualityComparisonHelper.GetNull();
 				}
 				if (EqualityComparisonHelper.EquatableEquals(this.m_Enabled, casted.m_Enabled))
 				{
-					bool? test2 = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, casted.m_GameObject, comparer);
-					if (!EqualityComparisonHelper.IsFalse(test2))
+					bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, casted.m_GameObject, comparer);
+					if (!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 					{
-						if (EqualityComparisonHelper.IsNull(test2))
+						if (EqualityComparisonHelper.IsNull(gameObjectComparison))
 						{
-							initial = EqualityComparisonHelper.GetNull();
+							result = EqualityComparisonHelper.GetNull();
 						}
 						if (EqualityComparisonHelper.EquatableEquals(this.m_HideFlags, casted.m_HideFlags))
 						{
-							bool? test3 = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, casted.m_PrefabInternal, comparer);
-							if (!EqualityComparisonHelper.IsFalse(test3))
+							bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, casted.m_PrefabInternal, comparer);
+							if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 							{
-								if (EqualityComparisonHelper.IsNull(test3))
+								if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 								{
-									initial = EqualityComparisonHelper.GetNull();
+									result = EqualityComparisonHelper.GetNull();
 								}
-								return initial;
+								return result;
 							}
 						}
 					}

@@ -247,22 +247,22 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1268269756
 			// The cast throws if other is not this exact type, so callers must only pair matching
 			// assets.
 			GameObjectRecorder_2017_3 castOther = (GameObjectRecorder_2017_3)other;
-			bool? fields = EqualityComparisonHelper.GetTrue();
+			bool? result = EqualityComparisonHelper.GetTrue();
 			// A false pointer result ends the comparison at once. A null result means it hinges on
 			// another pending comparison, so the overall answer becomes null unless a later field
 			// differs.
 			bool? fieldValue = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, castOther.m_CorrespondingSourceObject, comparer);
 			if(!EqualityComparisonHelper.IsFalse(fieldValue))
 			{
-				if(EqualityComparisonHelper.IsNull(fieldValue)) { fields = EqualityComparisonHelper.GetNull(); }
+				if(EqualityComparisonHelper.IsNull(fieldValue)) { result = EqualityComparisonHelper.GetNull(); }
 				if(EqualityComparisonHelper.EquatableEquals(m_HideFlags, castOther.m_HideFlags) &&
 				   EqualityComparisonHelper.EquatableEquals(m_Name, castOther.m_Name))
 				{
 					bool? baseValue = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, castOther.m_PrefabInternal, comparer);
 					if(!EqualityComparisonHelper.IsFalse(baseValue))
 					{
-						if(EqualityComparisonHelper.IsNull(baseValue)) { fields = EqualityComparisonHelper.GetNull(); }
-						return fields;
+						if(EqualityComparisonHelper.IsNull(baseValue)) { result = EqualityComparisonHelper.GetNull(); }
+						return result;
 					}
 				}
 			}

@@ -570,32 +570,32 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_131
 			{
 				// A pointer comparison yields true, false or null. Null means the comparer has
 				// queued a dependent check, so the overall result can at best be null.
-				bool? inner3 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
-				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(inner3))
+				bool? correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
+				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
 					// Once null, the result never returns to true. Only a later mismatch, which
 					// returns false, overrides it.
-					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(inner3)) flag = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison)) flag = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, otherT.m_Enabled))
 					{
-						bool? inner2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
-						if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(inner2))
+						bool? gameObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
+						if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(gameObjectComparison))
 						{
-							if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(inner2)) flag = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+							if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(gameObjectComparison)) flag = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 							if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags)
 								&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_LeftBorder, otherT.m_LeftBorder)
 								&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_PixelInset, otherT.m_PixelInset))
 							{
-								bool? inner1 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
-								if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(inner1))
+								bool? prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
+								if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 								{
-									if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(inner1)) flag = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+									if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison)) flag = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 									if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_RightBorder, otherT.m_RightBorder))
 									{
-										bool? inner0 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_Texture, otherT.m_Texture, comparer);
-										if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(inner0))
+										bool? textureComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_Texture, otherT.m_Texture, comparer);
+										if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(textureComparison))
 										{
-											if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(inner0)) flag = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+											if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(textureComparison)) flag = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 											if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_TopBorder, otherT.m_TopBorder))
 											{
 												return flag;

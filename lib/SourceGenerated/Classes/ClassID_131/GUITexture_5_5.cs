@@ -426,44 +426,44 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_131
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
 			// The cast throws InvalidCastException if other is not a GUITexture_5_5.
-			GUITexture_5_5 temp = (GUITexture_5_5)other;
+			GUITexture_5_5 o = (GUITexture_5_5)other;
 			// Starts as true. Any plain field mismatch or a false pointer comparison returns
 			// false. A pointer comparison that cannot be decided yet and is handed to the comparer
 			// turns the result into null, but the remaining fields are still checked.
 			bool? result = EqualityComparisonHelper.GetTrue();
-			if (EqualityComparisonHelper.EquatableEquals(m_BottomBorder, temp.m_BottomBorder)
-				&& EqualityComparisonHelper.EquatableEquals(m_Color, temp.m_Color))
+			if (EqualityComparisonHelper.EquatableEquals(m_BottomBorder, o.m_BottomBorder)
+				&& EqualityComparisonHelper.EquatableEquals(m_Color, o.m_Color))
 			{
-				var comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, temp.m_CorrespondingSourceObject, comparer);
+				var comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 				// A pointer comparison that returns false ends the comparison as unequal.
 				if (comparison is not false)
 				{
 					if (comparison is null)
 						result = EqualityComparisonHelper.GetNull();
-					if (EqualityComparisonHelper.EquatableEquals(m_Enabled, temp.m_Enabled))
+					if (EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 					{
-						var comparison1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, temp.m_GameObject, comparer);
+						var comparison1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 						if (comparison1 is not false)
 						{
 							if (comparison1 is null)
 								result = EqualityComparisonHelper.GetNull();
-							if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, temp.m_HideFlags)
-								&& EqualityComparisonHelper.EquatableEquals(m_LeftBorder, temp.m_LeftBorder)
-								&& EqualityComparisonHelper.EquatableEquals(m_PixelInset, temp.m_PixelInset))
+							if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags)
+								&& EqualityComparisonHelper.EquatableEquals(m_LeftBorder, o.m_LeftBorder)
+								&& EqualityComparisonHelper.EquatableEquals(m_PixelInset, o.m_PixelInset))
 							{
-								var comparison2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, temp.m_PrefabInternal, comparer);
+								var comparison2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 								if (comparison2 is not false)
 								{
 									if (comparison2 is null)
 										result = EqualityComparisonHelper.GetNull();
-									if (EqualityComparisonHelper.EquatableEquals(m_RightBorder, temp.m_RightBorder))
+									if (EqualityComparisonHelper.EquatableEquals(m_RightBorder, o.m_RightBorder))
 									{
-										var comparison3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_Texture, temp.m_Texture, comparer);
+										var comparison3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_Texture, o.m_Texture, comparer);
 										if (comparison3 is not false)
 										{
 											if (comparison3 is null)
 												result = EqualityComparisonHelper.GetNull();
-											if (EqualityComparisonHelper.EquatableEquals(m_TopBorder, temp.m_TopBorder))
+											if (EqualityComparisonHelper.EquatableEquals(m_TopBorder, o.m_TopBorder))
 											{
 												return result;
 											}

@@ -332,9 +332,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_132
 		/// </summary>
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 		{
-			if (source is IGUIText source132)
+			if (source is IGUIText t)
 			{
-				CopyValues(source132, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

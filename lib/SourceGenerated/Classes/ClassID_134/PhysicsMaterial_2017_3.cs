@@ -317,7 +317,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_134
 			// instances. Plain fields are compared before each pointer, so a value mismatch
 			// returns false without queuing a dependent comparison.
 			PhysicsMaterial_2017_3 sourceT = (PhysicsMaterial_2017_3)other;
-			bool? concur = EqualityComparisonHelper.GetTrue();
+			bool? result = EqualityComparisonHelper.GetTrue();
 			if(EqualityComparisonHelper.EquatableEquals<int>(m_BounceCombine, sourceT.m_BounceCombine) && EqualityComparisonHelper.EquatableEquals<float>(m_Bounciness, sourceT.m_Bounciness))
 			{
 				// A pointer comparison may be undecided until its targets are compared; null here
@@ -328,7 +328,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_134
 				{
 					if(EqualityComparisonHelper.IsNull(correspondingSourceObjectSame))
 					{
-						concur = EqualityComparisonHelper.GetNull();
+						result = EqualityComparisonHelper.GetNull();
 					}
 					if(EqualityComparisonHelper.EquatableEquals<float>(m_DynamicFriction, sourceT.m_DynamicFriction) && EqualityComparisonHelper.EquatableEquals<int>(m_FrictionCombine, sourceT.m_FrictionCombine) && EqualityComparisonHelper.EquatableEquals<uint>(m_HideFlags, sourceT.m_HideFlags) && EqualityComparisonHelper.EquatableEquals<Utf8String>(m_Name, sourceT.m_Name))
 					{
@@ -337,13 +337,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_134
 						{
 							if(EqualityComparisonHelper.IsNull(prefabInternalSame))
 							{
-								concur = EqualityComparisonHelper.GetNull();
+								result = EqualityComparisonHelper.GetNull();
 							}
 							if(EqualityComparisonHelper.EquatableEquals<float>(m_StaticFriction, sourceT.m_StaticFriction))
 							{
 								// Reached only when every field matched; true, or null if either
 								// pointer comparison was left pending.
-								return concur;
+								return result;
 							}
 						}
 					}

@@ -188,9 +188,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_134
 		{
 			// Sources that are not physics materials fall back to the base class copy. None of
 			// this type's own fields are touched in that case.
-			if (source is IPhysicsMaterial wanted)
+			if (source is IPhysicsMaterial t)
 			{
-				CopyValues(wanted, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

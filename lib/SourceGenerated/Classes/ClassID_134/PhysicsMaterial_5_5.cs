@@ -328,17 +328,17 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_134
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			PhysicsMaterial_5_5 overrideT = (PhysicsMaterial_5_5)other;
+			PhysicsMaterial_5_5 o = (PhysicsMaterial_5_5)other;
 			bool? isEqual = GetTrue();
-			if (!EquatableEquals(m_BounceCombine, overrideT.m_BounceCombine))
+			if (!EquatableEquals(m_BounceCombine, o.m_BounceCombine))
 			{
 				return GetFalse();
 			}
-			if (!EquatableEquals(m_Bounciness, overrideT.m_Bounciness))
+			if (!EquatableEquals(m_Bounciness, o.m_Bounciness))
 			{
 				return GetFalse();
 			}
-			bool? sourceObjectIsEqual = MaybeAddDependentComparison(m_CorrespondingSourceObject, overrideT.m_CorrespondingSourceObject, comparer);
+			bool? sourceObjectIsEqual = MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			if (IsFalse(sourceObjectIsEqual))
 			{
 				return GetFalse();
@@ -349,23 +349,23 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_134
 			{
 				isEqual = GetNull();
 			}
-			if (!EquatableEquals(m_DynamicFriction, overrideT.m_DynamicFriction))
+			if (!EquatableEquals(m_DynamicFriction, o.m_DynamicFriction))
 			{
 				return GetFalse();
 			}
-			if (!EquatableEquals(m_FrictionCombine, overrideT.m_FrictionCombine))
+			if (!EquatableEquals(m_FrictionCombine, o.m_FrictionCombine))
 			{
 				return GetFalse();
 			}
-			if (!EquatableEquals(m_HideFlags, overrideT.m_HideFlags))
+			if (!EquatableEquals(m_HideFlags, o.m_HideFlags))
 			{
 				return GetFalse();
 			}
-			if (!EquatableEquals(m_Name, overrideT.m_Name))
+			if (!EquatableEquals(m_Name, o.m_Name))
 			{
 				return GetFalse();
 			}
-			bool? prefabInternalIsEqual = MaybeAddDependentComparison(m_PrefabInternal, overrideT.m_PrefabInternal, comparer);
+			bool? prefabInternalIsEqual = MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 			if (IsFalse(prefabInternalIsEqual))
 			{
 				return GetFalse();
@@ -374,7 +374,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_134
 			{
 				isEqual = GetNull();
 			}
-			if (!EquatableEquals(m_StaticFriction, overrideT.m_StaticFriction))
+			if (!EquatableEquals(m_StaticFriction, o.m_StaticFriction))
 			{
 				return GetFalse();
 			}

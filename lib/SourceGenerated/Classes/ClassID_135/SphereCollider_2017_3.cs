@@ -152,9 +152,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_135
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 		{
 			// A source that is not a sphere collider copies only what the base class knows about.
-			if (source is ISphereCollider S)
+			if (source is ISphereCollider t)
 			{
-				CopyValues(S, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

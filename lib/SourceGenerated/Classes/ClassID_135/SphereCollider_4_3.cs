@@ -352,7 +352,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_135
 			SphereCollider_4_3 cast = (SphereCollider_4_3)other;
 			// The result starts as true. Any plain field mismatch, or a pointer comparison that
 			// returns false, ends the check with false.
-			bool? current = Helpers.EqualityComparisonHelper.GetTrue();
+			bool? result = Helpers.EqualityComparisonHelper.GetTrue();
 			if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Center, cast.m_Center))
 			{
 				bool? addDependentComparison = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, cast.m_CorrespondingSourceObject, comparer);
@@ -363,7 +363,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_135
 					// mismatch can still give false.
 					if (Helpers.EqualityComparisonHelper.IsNull(addDependentComparison))
 					{
-						current = Helpers.EqualityComparisonHelper.GetNull();
+						result = Helpers.EqualityComparisonHelper.GetNull();
 					}
 					if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, cast.m_Enabled))
 					{
@@ -372,7 +372,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_135
 						{
 							if (Helpers.EqualityComparisonHelper.IsNull(addDependentComparison2))
 							{
-								current = Helpers.EqualityComparisonHelper.GetNull();
+								result = Helpers.EqualityComparisonHelper.GetNull();
 							}
 							if (Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, cast.m_HideFlags))
 							{
@@ -383,18 +383,18 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_135
 									{
 										if (Helpers.EqualityComparisonHelper.IsNull(addDependentComparison3))
 										{
-											current = Helpers.EqualityComparisonHelper.GetNull();
+											result = Helpers.EqualityComparisonHelper.GetNull();
 										}
 										bool? addDependentComparison4 = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, cast.m_PrefabInternal, comparer);
 										if (!Helpers.EqualityComparisonHelper.IsFalse(addDependentComparison4))
 										{
 											if (Helpers.EqualityComparisonHelper.IsNull(addDependentComparison4))
 											{
-												current = Helpers.EqualityComparisonHelper.GetNull();
+												result = Helpers.EqualityComparisonHelper.GetNull();
 											}
 											if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Radius, cast.m_Radius))
 											{
-												return current;
+												return result;
 											}
 										}
 									}

@@ -265,7 +265,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_136
 		{
 			private int _stateT;
 
-			public FetchDependenciesEnumerable(CapsuleCollider_5_4 initial) : base(initial)
+			public FetchDependenciesEnumerable(CapsuleCollider_5_4 _this) : base(_this)
 			{
 
 			}

@@ -459,11 +459,11 @@ public sealed class RaycastCollider_3_5 : Collider_3_5, IRaycastCollider
 	{
 		// The direct cast throws unless other is this exact type, so callers must only compare
 		// like with like.
-		RaycastCollider_3_5 s = (RaycastCollider_3_5)other;
+		RaycastCollider_3_5 o = (RaycastCollider_3_5)other;
 		bool? equals = EqualityComparisonHelper.GetTrue();
-		if (EqualityComparisonHelper.EquatableEquals(m_Center, s.m_Center))
+		if (EqualityComparisonHelper.EquatableEquals(m_Center, o.m_Center))
 		{
-			bool? comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, s.m_CorrespondingSourceObject, comparer);
+			bool? comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			if (!EqualityComparisonHelper.IsFalse(comparison))
 			{
 				// An undecided pointer comparison downgrades the result to null but does not stop
@@ -472,9 +472,9 @@ public sealed class RaycastCollider_3_5 : Collider_3_5, IRaycastCollider
 				{
 					equals = EqualityComparisonHelper.GetNull();
 				}
-				if (EqualityComparisonHelper.EquatableEquals(m_Enabled, s.m_Enabled))
+				if (EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 				{
-					comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, s.m_GameObject, comparer);
+					comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 					if (!EqualityComparisonHelper.IsFalse(comparison))
 					{
 						if (EqualityComparisonHelper.IsNull(comparison))
@@ -484,18 +484,18 @@ public sealed class RaycastCollider_3_5 : Collider_3_5, IRaycastCollider
 						// Several plain fields are checked before the two remaining pointers, so
 						// any mismatch among them returns false without queuing more pointer
 						// comparisons.
-						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, s.m_HideFlags)
-							&& EqualityComparisonHelper.EquatableEquals(m_IsTrigger, s.m_IsTrigger)
-							&& EqualityComparisonHelper.EquatableEquals(m_Length, s.m_Length))
+						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags)
+							&& EqualityComparisonHelper.EquatableEquals(m_IsTrigger, o.m_IsTrigger)
+							&& EqualityComparisonHelper.EquatableEquals(m_Length, o.m_Length))
 						{
-							comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_Material, s.m_Material, comparer);
+							comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_Material, o.m_Material, comparer);
 							if (!EqualityComparisonHelper.IsFalse(comparison))
 							{
 								if (EqualityComparisonHelper.IsNull(comparison))
 								{
 									equals = EqualityComparisonHelper.GetNull();
 								}
-								comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, s.m_PrefabInternal, comparer);
+								comparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 								if (!EqualityComparisonHelper.IsFalse(comparison))
 								{
 									if (EqualityComparisonHelper.IsNull(comparison))

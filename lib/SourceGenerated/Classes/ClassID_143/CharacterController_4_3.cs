@@ -614,15 +614,15 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_143
 				return EqualityComparisonHelper.GetFalse();
 			// A pointer mismatch known now ends the comparison. An undecided one only lowers the
 			// result to null, and the remaining fields are still checked.
-			bool? temp = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, unityObj.m_CorrespondingSourceObject, comparer);
-			if (EqualityComparisonHelper.IsFalse(temp))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, unityObj.m_CorrespondingSourceObject, comparer);
+			if (EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				return EqualityComparisonHelper.GetFalse();
-			if (EqualityComparisonHelper.IsNull(temp))
+			if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				result = EqualityComparisonHelper.GetNull();
-			temp = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, unityObj.m_GameObject, comparer);
-			if (EqualityComparisonHelper.IsFalse(temp))
+			correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, unityObj.m_GameObject, comparer);
+			if (EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				return EqualityComparisonHelper.GetFalse();
-			if (EqualityComparisonHelper.IsNull(temp))
+			if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				result = EqualityComparisonHelper.GetNull();
 			if (!EqualityComparisonHelper.EquatableEquals(m_Height, unityObj.m_Height))
 				return EqualityComparisonHelper.GetFalse();
@@ -630,10 +630,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_143
 				return EqualityComparisonHelper.GetFalse();
 			if (!EqualityComparisonHelper.EquatableEquals(m_MinMoveDistance, unityObj.m_MinMoveDistance))
 				return EqualityComparisonHelper.GetFalse();
-			temp = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, unityObj.m_PrefabInternal, comparer);
-			if (EqualityComparisonHelper.IsFalse(temp))
+			correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, unityObj.m_PrefabInternal, comparer);
+			if (EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				return EqualityComparisonHelper.GetFalse();
-			if (EqualityComparisonHelper.IsNull(temp))
+			if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				result = EqualityComparisonHelper.GetNull();
 			if (!EqualityComparisonHelper.EquatableEquals(m_Radius, unityObj.m_Radius))
 				return EqualityComparisonHelper.GetFalse();

@@ -483,58 +483,58 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_143
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			var sources = (CharacterController_5_5)other;
+			var o = (CharacterController_5_5)other;
 			bool? result = Helpers.EqualityComparisonHelper.GetTrue();
-			if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Center, sources.m_Center))
+			if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Center, o.m_Center))
 			{
 				// An undecided (null) pointer comparison does not stop the walk. It only
 				// downgrades the final answer from true to null while the remaining fields are
 				// still checked.
-				bool? equality_CorrespondingSourceObject = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, sources.m_CorrespondingSourceObject, comparer);
+				bool? equality_CorrespondingSourceObject = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 				if (!Helpers.EqualityComparisonHelper.IsFalse(equality_CorrespondingSourceObject))
 				{
 					if (Helpers.EqualityComparisonHelper.IsNull(equality_CorrespondingSourceObject))
 					{
 						result = Helpers.EqualityComparisonHelper.GetNull();
 					}
-					if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, sources.m_Enabled))
+					if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 					{
-						bool? equality_GameObject = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, sources.m_GameObject, comparer);
+						bool? equality_GameObject = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 						if (!Helpers.EqualityComparisonHelper.IsFalse(equality_GameObject))
 						{
 							if (Helpers.EqualityComparisonHelper.IsNull(equality_GameObject))
 							{
 								result = Helpers.EqualityComparisonHelper.GetNull();
 							}
-							if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Height, sources.m_Height))
+							if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Height, o.m_Height))
 							{
-								if (Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, sources.m_HideFlags))
+								if (Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags))
 								{
-									if (Helpers.EqualityComparisonHelper.EquatableEquals(m_IsTrigger, sources.m_IsTrigger))
+									if (Helpers.EqualityComparisonHelper.EquatableEquals(m_IsTrigger, o.m_IsTrigger))
 									{
-										bool? equality_Material = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_Material, sources.m_Material, comparer);
+										bool? equality_Material = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_Material, o.m_Material, comparer);
 										if (!Helpers.EqualityComparisonHelper.IsFalse(equality_Material))
 										{
 											if (Helpers.EqualityComparisonHelper.IsNull(equality_Material))
 											{
 												result = Helpers.EqualityComparisonHelper.GetNull();
 											}
-											if (Helpers.EqualityComparisonHelper.EquatableEquals(m_MinMoveDistance, sources.m_MinMoveDistance))
+											if (Helpers.EqualityComparisonHelper.EquatableEquals(m_MinMoveDistance, o.m_MinMoveDistance))
 											{
-												bool? equality_PrefabInternal = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, sources.m_PrefabInternal, comparer);
+												bool? equality_PrefabInternal = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 												if (!Helpers.EqualityComparisonHelper.IsFalse(equality_PrefabInternal))
 												{
 													if (Helpers.EqualityComparisonHelper.IsNull(equality_PrefabInternal))
 													{
 														result = Helpers.EqualityComparisonHelper.GetNull();
 													}
-													if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Radius, sources.m_Radius))
+													if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Radius, o.m_Radius))
 													{
-														if (Helpers.EqualityComparisonHelper.EquatableEquals(m_SkinWidth, sources.m_SkinWidth))
+														if (Helpers.EqualityComparisonHelper.EquatableEquals(m_SkinWidth, o.m_SkinWidth))
 														{
-															if (Helpers.EqualityComparisonHelper.EquatableEquals(m_SlopeLimit, sources.m_SlopeLimit))
+															if (Helpers.EqualityComparisonHelper.EquatableEquals(m_SlopeLimit, o.m_SlopeLimit))
 															{
-																if (Helpers.EqualityComparisonHelper.EquatableEquals(m_StepOffset, sources.m_StepOffset))
+																if (Helpers.EqualityComparisonHelper.EquatableEquals(m_StepOffset, o.m_StepOffset))
 																{
 																	return result;
 																}

@@ -337,13 +337,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_154
 			TerrainCollider_2017_3 _other = (TerrainCollider_2017_3)other;
 			// The result starts as true and drops to null when a pointer comparison is
 			// undetermined. A definite mismatch returns false at once, even after an earlier null.
-			bool? _true = EqualityComparisonHelper.GetTrue();
+			bool? result = EqualityComparisonHelper.GetTrue();
 			{
 				bool? _result_m_CorrespondingSourceObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, _other.m_CorrespondingSourceObject, comparer);
 				if (EqualityComparisonHelper.IsFalse(_result_m_CorrespondingSourceObject))
 					return false;
 				if (EqualityComparisonHelper.IsNull(_result_m_CorrespondingSourceObject))
-					_true = EqualityComparisonHelper.GetNull();
+					result = EqualityComparisonHelper.GetNull();
 			}
 			if (!EqualityComparisonHelper.EquatableEquals(m_Enabled, _other.m_Enabled))
 			{
@@ -358,7 +358,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_154
 				if (EqualityComparisonHelper.IsFalse(_result_m_GameObject))
 					return false;
 				if (EqualityComparisonHelper.IsNull(_result_m_GameObject))
-					_true = EqualityComparisonHelper.GetNull();
+					result = EqualityComparisonHelper.GetNull();
 			}
 			if (!EqualityComparisonHelper.EquatableEquals(m_HideFlags, _other.m_HideFlags))
 			{
@@ -369,23 +369,23 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_154
 				if (EqualityComparisonHelper.IsFalse(_result_m_Material))
 					return false;
 				if (EqualityComparisonHelper.IsNull(_result_m_Material))
-					_true = EqualityComparisonHelper.GetNull();
+					result = EqualityComparisonHelper.GetNull();
 			}
 			{
 				bool? _result_m_PrefabInternal = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, _other.m_PrefabInternal, comparer);
 				if (EqualityComparisonHelper.IsFalse(_result_m_PrefabInternal))
 					return false;
 				if (EqualityComparisonHelper.IsNull(_result_m_PrefabInternal))
-					_true = EqualityComparisonHelper.GetNull();
+					result = EqualityComparisonHelper.GetNull();
 			}
 			{
 				bool? _result_m_TerrainData = EqualityComparisonHelper.MaybeAddDependentComparison(m_TerrainData, _other.m_TerrainData, comparer);
 				if (EqualityComparisonHelper.IsFalse(_result_m_TerrainData))
 					return false;
 				if (EqualityComparisonHelper.IsNull(_result_m_TerrainData))
-					_true = EqualityComparisonHelper.GetNull();
+					result = EqualityComparisonHelper.GetNull();
 			}
-			return _true;
+			return result;
 		}
 
 		/// <summary>

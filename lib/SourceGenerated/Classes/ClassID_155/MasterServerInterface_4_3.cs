@@ -79,9 +79,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_155
 		{
 			// Any IMasterServerInterface, including the other version class, has its flags copied
 			// directly. Other sources fall back to the base copy.
-			if(source is IMasterServerInterface className)
+			if(source is IMasterServerInterface t)
 			{
-				CopyValues(className);
+				CopyValues(t);
 			}
 			else
 			{

@@ -168,9 +168,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_156
 		/// </summary>
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 		{
-			if (source is ITerrainData _source)
+			if (source is ITerrainData t)
 			{
-				CopyValues(_source, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

@@ -447,15 +447,15 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_157
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			LightmapSettings_4_3 s = (LightmapSettings_4_3)other;
+			LightmapSettings_4_3 o = (LightmapSettings_4_3)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
 			// Plain value fields are compared first, so a mismatch there skips the list and
 			// pointer comparisons.
-			if (EqualityComparisonHelper.EquatableEquals(m_BakedColorSpace, s.m_BakedColorSpace)
-				&& EqualityComparisonHelper.EquatableEquals(m_HideFlags, s.m_HideFlags)
-				&& EqualityComparisonHelper.EquatableEquals(m_LightmapEditorSettings, s.m_LightmapEditorSettings))
+			if (EqualityComparisonHelper.EquatableEquals(m_BakedColorSpace, o.m_BakedColorSpace)
+				&& EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags)
+				&& EqualityComparisonHelper.EquatableEquals(m_LightmapEditorSettings, o.m_LightmapEditorSettings))
 			{
-				bool? lightmapsResult = EqualityComparisonHelper.AssetListEquals(m_Lightmaps, s.m_Lightmaps, comparer);
+				bool? lightmapsResult = EqualityComparisonHelper.AssetListEquals(m_Lightmaps, o.m_Lightmaps, comparer);
 				if (!EqualityComparisonHelper.IsFalse(lightmapsResult))
 				{
 					// A null from a dependent comparison downgrades the result to null but does
@@ -464,16 +464,16 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_157
 					{
 						result = EqualityComparisonHelper.GetNull();
 					}
-					if (EqualityComparisonHelper.EquatableEquals(m_LightmapsMode, s.m_LightmapsMode))
+					if (EqualityComparisonHelper.EquatableEquals(m_LightmapsMode, o.m_LightmapsMode))
 					{
-						bool? lightProbesResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_LightProbes, s.m_LightProbes, comparer);
+						bool? lightProbesResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_LightProbes, o.m_LightProbes, comparer);
 						if (!EqualityComparisonHelper.IsFalse(lightProbesResult))
 						{
 							if (EqualityComparisonHelper.IsNull(lightProbesResult))
 							{
 								result = EqualityComparisonHelper.GetNull();
 							}
-							if (EqualityComparisonHelper.EquatableEquals(m_UseDualLightmapsInForward, s.m_UseDualLightmapsInForward))
+							if (EqualityComparisonHelper.EquatableEquals(m_UseDualLightmapsInForward, o.m_UseDualLightmapsInForward))
 							{
 								return result;
 							}

@@ -319,22 +319,22 @@ public sealed partial class WebCamTexture_4_3 : Texture_3_5, IWebCamTexture
 	{
 		WebCamTexture_4_3 o = (WebCamTexture_4_3)other;
 		bool? result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
-		bool? temp1 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+		bool? correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 		// Hide flags and name are checked only after the source pointer has not already ruled out
 		// equality.
-		if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(temp1))
+		if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 		{
-			if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(temp1))
+			if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 			{
 				result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 			}
 			if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags)
 				&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Name, o.m_Name))
 			{
-				bool? temp2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
-				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(temp2))
+				bool? prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 				{
-					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(temp2))
+					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 					{
 						result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 					}

@@ -304,26 +304,26 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_165
 			AudioHighPassFilter_2017_3 o = (AudioHighPassFilter_2017_3)other;
 			// The result is false on the first differing value, null when any pointer comparison
 			// is left undecided by the comparer, and true only when everything is decided equal.
-			bool? __equal = true;
+			bool? result = true;
 			bool? __first;
 			// A null from a pointer comparison does not stop the checks; it only downgrades the
 			// final result from true to null.
 			if (!EqualityComparisonHelper.IsFalse(__first = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer)))
 			{
-				if (EqualityComparisonHelper.IsNull(__first)) __equal = null;
+				if (EqualityComparisonHelper.IsNull(__first)) result = null;
 				if(EqualityComparisonHelper.EquatableEquals(m_CutoffFrequency, o.m_CutoffFrequency) && EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 				{
 					bool? __second;
 					if (!EqualityComparisonHelper.IsFalse(__second = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer)))
 					{
-						if (EqualityComparisonHelper.IsNull(__second)) __equal = null;
+						if (EqualityComparisonHelper.IsNull(__second)) result = null;
 						if(EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_HighpassResonanceQ, o.m_HighpassResonanceQ))
 						{
 							bool? __third;
 							if (!EqualityComparisonHelper.IsFalse(__third = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer)))
 							{
-								if (EqualityComparisonHelper.IsNull(__third)) __equal = null;
-								return __equal;
+								if (EqualityComparisonHelper.IsNull(__third)) result = null;
+								return result;
 							}
 						}
 					}

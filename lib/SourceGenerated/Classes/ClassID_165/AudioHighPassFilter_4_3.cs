@@ -273,30 +273,30 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_165
 		{
 			// The caller must pass an AudioHighPassFilter_4_3. Any other type makes this cast
 			// throw.
-			AudioHighPassFilter_4_3 m = (AudioHighPassFilter_4_3)other;
+			AudioHighPassFilter_4_3 o = (AudioHighPassFilter_4_3)other;
 			bool? equal = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
 			// Fields are compared in alphabetical order. The first definite mismatch returns
 			// false. An undecided pointer comparison (null) does not stop the walk but downgrades
 			// a final true to null.
-			bool? comparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, m.m_CorrespondingSourceObject, comparer);
+			bool? comparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(comparison))
 			{
 				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(comparison))
 				{
 					equal = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 				}
-				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_CutoffFrequency, m.m_CutoffFrequency) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, m.m_Enabled))
+				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_CutoffFrequency, o.m_CutoffFrequency) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 				{
-					bool? comparison_1 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, m.m_GameObject, comparer);
+					bool? comparison_1 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 					if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(comparison_1))
 					{
 						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(comparison_1))
 						{
 							equal = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 						}
-						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, m.m_HideFlags) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HighpassResonanceQ, m.m_HighpassResonanceQ))
+						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HighpassResonanceQ, o.m_HighpassResonanceQ))
 						{
-							bool? comparison_2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, m.m_PrefabInternal, comparer);
+							bool? comparison_2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 							if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(comparison_2))
 							{
 								if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(comparison_2))

@@ -164,9 +164,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_166
 		{
 			// Any other asset type falls through to the base copy, which leaves this type's own
 			// fields unchanged.
-			if (source is IAudioChorusFilter e)
+			if (source is IAudioChorusFilter t)
 			{
-				CopyValues(e, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

@@ -478,12 +478,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_166
 			// The cast throws for any other type, so callers must pass an AudioChorusFilter_4_3.
 			AudioChorusFilter_4_3 otherT = (AudioChorusFilter_4_3)other;
 			bool? equals = EqualityComparisonHelper.GetTrue();
-			bool? subequals0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
 			// A false pointer result ends the comparison at once. A null result only marks the
 			// final answer as undetermined.
-			if (!EqualityComparisonHelper.IsFalse(subequals0))
+			if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if (EqualityComparisonHelper.IsNull(subequals0))
+				if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
 					equals = EqualityComparisonHelper.GetNull();
 				}
@@ -491,19 +491,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_166
 				// unequal one short-circuits the rest.
 				if (EqualityComparisonHelper.EquatableEquals(m_Delay, otherT.m_Delay) && EqualityComparisonHelper.EquatableEquals(m_Depth, otherT.m_Depth) && EqualityComparisonHelper.EquatableEquals(m_DryMix, otherT.m_DryMix) && EqualityComparisonHelper.EquatableEquals(m_Enabled, otherT.m_Enabled))
 				{
-					bool? subequals1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
-					if (!EqualityComparisonHelper.IsFalse(subequals1))
+					bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
+					if (!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 					{
-						if (EqualityComparisonHelper.IsNull(subequals1))
+						if (EqualityComparisonHelper.IsNull(gameObjectComparison))
 						{
 							equals = EqualityComparisonHelper.GetNull();
 						}
 						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags))
 						{
-							bool? subequals2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
-							if (!EqualityComparisonHelper.IsFalse(subequals2))
+							bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
+							if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 							{
-								if (EqualityComparisonHelper.IsNull(subequals2))
+								if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 								{
 									equals = EqualityComparisonHelper.GetNull();
 								}

@@ -386,7 +386,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_168
 			// The direct cast throws if other is a different type, so callers must pass the same
 			// concrete class.
 			AudioEchoFilter_2017_3 otherT = (AudioEchoFilter_2017_3)other;
-			bool? gate = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
+			bool? result = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
 			bool? dependent = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
 			if (global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(dependent))
 			{
@@ -394,7 +394,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_168
 			}
 			if (global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(dependent))
 			{
-				gate = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+				result = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 			}
 			// These are exact equality checks on the stored values; the floats get no tolerance.
 			if (!(global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_DecayRatio, otherT.m_DecayRatio) && global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Delay, otherT.m_Delay) && global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_DryMix, otherT.m_DryMix) && global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, otherT.m_Enabled)))
@@ -408,7 +408,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_168
 			}
 			if (global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(dependent))
 			{
-				gate = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+				result = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 			}
 			if (!global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags))
 			{
@@ -421,13 +421,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_168
 			}
 			if (global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(dependent))
 			{
-				gate = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
+				result = global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 			}
 			// WetMix is checked last, so a pending pointer result is returned only after all plain
 			// fields have matched.
 			if (global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_WetMix, otherT.m_WetMix))
 			{
-				return gate;
+				return result;
 			}
 			return global::AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 		}

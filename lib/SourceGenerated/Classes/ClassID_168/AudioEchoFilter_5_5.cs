@@ -395,27 +395,27 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_168
 		{
 			AudioEchoFilter_5_5 asset = (AudioEchoFilter_5_5)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
-			bool? condition0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, asset.m_CorrespondingSourceObject, comparer);
-			if (!EqualityComparisonHelper.IsFalse(condition0))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, asset.m_CorrespondingSourceObject, comparer);
+			if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
 				// An undecided pointer makes the result null, but the remaining fields are still
 				// checked, so a later mismatch can still return false.
-				if (EqualityComparisonHelper.IsNull(condition0)) result = EqualityComparisonHelper.GetNull();
+				if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison)) result = EqualityComparisonHelper.GetNull();
 				if (EqualityComparisonHelper.EquatableEquals(m_DecayRatio, asset.m_DecayRatio)
 					&& EqualityComparisonHelper.EquatableEquals(m_Delay, asset.m_Delay)
 					&& EqualityComparisonHelper.EquatableEquals(m_DryMix, asset.m_DryMix)
 					&& EqualityComparisonHelper.EquatableEquals(m_Enabled, asset.m_Enabled))
 				{
-					bool? condition4 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, asset.m_GameObject, comparer);
-					if (!EqualityComparisonHelper.IsFalse(condition4))
+					bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, asset.m_GameObject, comparer);
+					if (!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 					{
-						if (EqualityComparisonHelper.IsNull(condition4)) result = EqualityComparisonHelper.GetNull();
+						if (EqualityComparisonHelper.IsNull(gameObjectComparison)) result = EqualityComparisonHelper.GetNull();
 						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, asset.m_HideFlags))
 						{
-							bool? condition6 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, asset.m_PrefabInternal, comparer);
-							if (!EqualityComparisonHelper.IsFalse(condition6))
+							bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, asset.m_PrefabInternal, comparer);
+							if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 							{
-								if (EqualityComparisonHelper.IsNull(condition6)) result = EqualityComparisonHelper.GetNull();
+								if (EqualityComparisonHelper.IsNull(prefabInternalComparison)) result = EqualityComparisonHelper.GetNull();
 								if (EqualityComparisonHelper.EquatableEquals(m_WetMix, asset.m_WetMix))
 								{
 									return result;

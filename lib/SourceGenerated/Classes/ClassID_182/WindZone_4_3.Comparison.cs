@@ -27,11 +27,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_182
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			WindZone_4_3 overrideOther = (WindZone_4_3)other;
+			WindZone_4_3 o = (WindZone_4_3)other;
 			bool? isEqual = EqualityComparisonHelper.GetTrue();
 			bool? fieldComparison;
 			{
-				fieldComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, overrideOther.m_CorrespondingSourceObject, comparer);
+				fieldComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 				if (EqualityComparisonHelper.IsFalse(fieldComparison))
 				{
 					return EqualityComparisonHelper.GetFalse();
@@ -47,13 +47,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_182
 			// Plain values are compared after the pointer fields that precede them alphabetically.
 			// Every field is checked, so the order only affects which comparison ends the method
 			// first.
-			if (!EqualityComparisonHelper.EquatableEquals(m_Enabled, overrideOther.m_Enabled))
+			if (!EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
 
 			{
-				fieldComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, overrideOther.m_GameObject, comparer);
+				fieldComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, o.m_GameObject, comparer);
 				if (EqualityComparisonHelper.IsFalse(fieldComparison))
 				{
 					return EqualityComparisonHelper.GetFalse();
@@ -64,18 +64,18 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_182
 					isEqual = fieldComparison;
 				}
 			}
-			if (!EqualityComparisonHelper.EquatableEquals(m_HideFlags, overrideOther.m_HideFlags))
+			if (!EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
 
-			if (!EqualityComparisonHelper.EquatableEquals(m_Mode, overrideOther.m_Mode))
+			if (!EqualityComparisonHelper.EquatableEquals(m_Mode, o.m_Mode))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
 			
 			{
-				fieldComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, overrideOther.m_PrefabInternal, comparer);
+				fieldComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, o.m_PrefabInternal, comparer);
 				if (EqualityComparisonHelper.IsFalse(fieldComparison))
 				{
 					return EqualityComparisonHelper.GetFalse();
@@ -86,27 +86,27 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_182
 					isEqual = fieldComparison;
 				}
 			}
-			if (!EqualityComparisonHelper.EquatableEquals(m_Radius, overrideOther.m_Radius))
+			if (!EqualityComparisonHelper.EquatableEquals(m_Radius, o.m_Radius))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
 
-			if (!EqualityComparisonHelper.EquatableEquals(m_WindMain, overrideOther.m_WindMain))
+			if (!EqualityComparisonHelper.EquatableEquals(m_WindMain, o.m_WindMain))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
 
-			if (!EqualityComparisonHelper.EquatableEquals(m_WindPulseFrequency, overrideOther.m_WindPulseFrequency))
+			if (!EqualityComparisonHelper.EquatableEquals(m_WindPulseFrequency, o.m_WindPulseFrequency))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
 
-			if (!EqualityComparisonHelper.EquatableEquals(m_WindPulseMagnitude, overrideOther.m_WindPulseMagnitude))
+			if (!EqualityComparisonHelper.EquatableEquals(m_WindPulseMagnitude, o.m_WindPulseMagnitude))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
 
-			if (!EqualityComparisonHelper.EquatableEquals(m_WindTurbulence, overrideOther.m_WindTurbulence))
+			if (!EqualityComparisonHelper.EquatableEquals(m_WindTurbulence, o.m_WindTurbulence))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}

@@ -326,20 +326,20 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_184
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			SubstanceArchive_2017_3 sub = (SubstanceArchive_2017_3)other;
+			SubstanceArchive_2017_3 o = (SubstanceArchive_2017_3)other;
 			bool? result = true;
-			bool? casi0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, sub.m_CorrespondingSourceObject, comparer);
-			if (!EqualityComparisonHelper.IsFalse(casi0))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+			if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if (EqualityComparisonHelper.IsNull(casi0)) result = default;
+				if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison)) result = default;
 				// Plain fields are only compared once the first pointer comparison has not already
 				// returned false.
-				if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, sub.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_Name, sub.m_Name) && EqualityComparisonHelper.ByteArrayEquals(m_PackageData, sub.m_PackageData))
+				if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_Name, o.m_Name) && EqualityComparisonHelper.ByteArrayEquals(m_PackageData, o.m_PackageData))
 				{
-					bool? casi1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, sub.m_PrefabInternal, comparer);
-					if (!EqualityComparisonHelper.IsFalse(casi1))
+					bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+					if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 					{
-						if (EqualityComparisonHelper.IsNull(casi1)) result = default;
+						if (EqualityComparisonHelper.IsNull(prefabInternalComparison)) result = default;
 						return result;
 					}
 				}

@@ -140,9 +140,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_184
 		{
 			// Any source that is not a substance archive falls back to the base copy, which
 			// handles only the fields the base type knows.
-			if (source is ISubstanceArchive simpleRHS)
+			if (source is ISubstanceArchive t)
 			{
-				CopyValues(simpleRHS, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

@@ -300,10 +300,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_184
 			// otherwise.
 			AssetRipper.SourceGenerated.Classes.ClassID_184.SubstanceArchive_5_5 o = (AssetRipper.SourceGenerated.Classes.ClassID_184.SubstanceArchive_5_5)other;
 			bool? equal = true;
-			bool? t0 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
-			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(t0))
+			bool? correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(t0))
+				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
 					equal = null;
 				}
@@ -312,10 +312,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_184
 				// and the second pointer is queued only when they all match.
 				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(this.m_HideFlags, o.m_HideFlags) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(this.m_Name, o.m_Name) && AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.ByteArrayEquals(this.m_PackageData, o.m_PackageData))
 				{
-					bool? t1 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, o.m_PrefabInternal, comparer);
-					if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(t1))
+					bool? prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, o.m_PrefabInternal, comparer);
+					if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 					{
-						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(t1))
+						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 						{
 							equal = null;
 						}

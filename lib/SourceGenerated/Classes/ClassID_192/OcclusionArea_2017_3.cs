@@ -388,17 +388,17 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_192
 			bool? result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
 			if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Center, casted.m_Center))
 			{
-				bool? _x1_ = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
-				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(_x1_))
+				bool? correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
+				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
-					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(_x1_))
+					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 					{
 						result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 					}
-					bool? _x2_ = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
-					if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(_x2_))
+					bool? gameObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
+					if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(gameObjectComparison))
 					{
-						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(_x2_))
+						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(gameObjectComparison))
 						{
 							result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 						}
@@ -406,10 +406,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_192
 						{
 							if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_IsViewVolume, casted.m_IsViewVolume))
 							{
-								bool? _x3_ = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
-								if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(_x3_))
+								bool? prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
+								if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 								{
-									if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(_x3_))
+									if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 									{
 										result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 									}

@@ -331,22 +331,22 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_192
 			bool? result = EqualityComparisonHelper.GetTrue();
 			if (EqualityComparisonHelper.EquatableEquals(m_Center, casted.m_Center))
 			{
-				bool? maybeAddDependentComparison58 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
-				if (!EqualityComparisonHelper.IsFalse(maybeAddDependentComparison58))
+				bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
+				if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
 					// A deferred pointer comparison demotes the result to null but keeps checking,
 					// so a later mismatch can still return false.
-					if (EqualityComparisonHelper.IsNull(maybeAddDependentComparison58)) result = EqualityComparisonHelper.GetNull();
-					bool? maybeAddDependentComparison59 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
-					if (!EqualityComparisonHelper.IsFalse(maybeAddDependentComparison59))
+					if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison)) result = EqualityComparisonHelper.GetNull();
+					bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
+					if (!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 					{
-						if (EqualityComparisonHelper.IsNull(maybeAddDependentComparison59)) result = EqualityComparisonHelper.GetNull();
+						if (EqualityComparisonHelper.IsNull(gameObjectComparison)) result = EqualityComparisonHelper.GetNull();
 						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, casted.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_IsViewVolume, casted.m_IsViewVolume))
 						{
-							bool? maybeAddDependentComparison60 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
-							if (!EqualityComparisonHelper.IsFalse(maybeAddDependentComparison60))
+							bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
+							if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 							{
-								if (EqualityComparisonHelper.IsNull(maybeAddDependentComparison60)) result = EqualityComparisonHelper.GetNull();
+								if (EqualityComparisonHelper.IsNull(prefabInternalComparison)) result = EqualityComparisonHelper.GetNull();
 								if (EqualityComparisonHelper.EquatableEquals(m_Size, casted.m_Size))
 								{
 									return result;

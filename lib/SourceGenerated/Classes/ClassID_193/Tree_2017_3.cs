@@ -120,9 +120,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 		{
 			// Any ITree copies all fields; other assets fall back to the base component copy,
 			// leaving wind and tree data untouched.
-			if (source is ITree S)
+			if (source is ITree t)
 			{
-				CopyValues(S, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{
@@ -260,16 +260,16 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			Tree_2017_3 temp = (Tree_2017_3)other;
+			Tree_2017_3 o = (Tree_2017_3)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
-			bool? _m_CorrespondingSourceObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, temp.m_CorrespondingSourceObject, comparer);
+			bool? _m_CorrespondingSourceObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			if (!EqualityComparisonHelper.IsFalse(_m_CorrespondingSourceObject))
 			{
 				if (EqualityComparisonHelper.IsNull(_m_CorrespondingSourceObject))
 				{
 					result = EqualityComparisonHelper.GetNull();
 				}
-				bool? _m_GameObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, temp.m_GameObject, comparer);
+				bool? _m_GameObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 				if (!EqualityComparisonHelper.IsFalse(_m_GameObject))
 				{
 					if (EqualityComparisonHelper.IsNull(_m_GameObject))
@@ -278,23 +278,23 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 					}
 					// Hide flags are a plain value, so a mismatch fails at once with no deferred
 					// result.
-					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, temp.m_HideFlags))
+					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags))
 					{
-						bool? _m_PrefabInternal = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, temp.m_PrefabInternal, comparer);
+						bool? _m_PrefabInternal = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 						if (!EqualityComparisonHelper.IsFalse(_m_PrefabInternal))
 						{
 							if (EqualityComparisonHelper.IsNull(_m_PrefabInternal))
 							{
 								result = EqualityComparisonHelper.GetNull();
 							}
-							bool? _m_SpeedTreeWindAsset = EqualityComparisonHelper.MaybeAddDependentComparison(m_SpeedTreeWindAsset, temp.m_SpeedTreeWindAsset, comparer);
+							bool? _m_SpeedTreeWindAsset = EqualityComparisonHelper.MaybeAddDependentComparison(m_SpeedTreeWindAsset, o.m_SpeedTreeWindAsset, comparer);
 							if (!EqualityComparisonHelper.IsFalse(_m_SpeedTreeWindAsset))
 							{
 								if (EqualityComparisonHelper.IsNull(_m_SpeedTreeWindAsset))
 								{
 									result = EqualityComparisonHelper.GetNull();
 								}
-								bool? _m_TreeData = EqualityComparisonHelper.MaybeAddDependentComparison(m_TreeData, temp.m_TreeData, comparer);
+								bool? _m_TreeData = EqualityComparisonHelper.MaybeAddDependentComparison(m_TreeData, o.m_TreeData, comparer);
 								if (!EqualityComparisonHelper.IsFalse(_m_TreeData))
 								{
 									if (EqualityComparisonHelper.IsNull(_m_TreeData))

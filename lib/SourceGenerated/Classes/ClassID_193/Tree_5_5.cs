@@ -246,17 +246,17 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 			// comparison, lowers the result to null but checking goes on. Only when every step is
 			// true does the result stay true.
 			bool? result = EqualityComparisonHelper.GetTrue();
-			bool? step1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
-			if (!EqualityComparisonHelper.IsFalse(step1))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
+			if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if (EqualityComparisonHelper.IsNull(step1))
+				if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
 					result = EqualityComparisonHelper.GetNull();
 				}
-				bool? step2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, t.m_GameObject, comparer);
-				if (!EqualityComparisonHelper.IsFalse(step2))
+				bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, t.m_GameObject, comparer);
+				if (!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 				{
-					if (EqualityComparisonHelper.IsNull(step2))
+					if (EqualityComparisonHelper.IsNull(gameObjectComparison))
 					{
 						result = EqualityComparisonHelper.GetNull();
 					}
@@ -264,24 +264,24 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 					// true or false.
 					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, t.m_HideFlags))
 					{
-						bool? step3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, t.m_PrefabInternal, comparer);
-						if (!EqualityComparisonHelper.IsFalse(step3))
+						bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, t.m_PrefabInternal, comparer);
+						if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 						{
-							if (EqualityComparisonHelper.IsNull(step3))
+							if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 							{
 								result = EqualityComparisonHelper.GetNull();
 							}
-							bool? step4 = EqualityComparisonHelper.MaybeAddDependentComparison(m_SpeedTreeWindAsset, t.m_SpeedTreeWindAsset, comparer);
-							if (!EqualityComparisonHelper.IsFalse(step4))
+							bool? speedTreeWindAssetComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_SpeedTreeWindAsset, t.m_SpeedTreeWindAsset, comparer);
+							if (!EqualityComparisonHelper.IsFalse(speedTreeWindAssetComparison))
 							{
-								if (EqualityComparisonHelper.IsNull(step4))
+								if (EqualityComparisonHelper.IsNull(speedTreeWindAssetComparison))
 								{
 									result = EqualityComparisonHelper.GetNull();
 								}
-								bool? step5 = EqualityComparisonHelper.MaybeAddDependentComparison(m_TreeData, t.m_TreeData, comparer);
-								if (!EqualityComparisonHelper.IsFalse(step5))
+								bool? treeDataComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_TreeData, t.m_TreeData, comparer);
+								if (!EqualityComparisonHelper.IsFalse(treeDataComparison))
 								{
-									if (EqualityComparisonHelper.IsNull(step5))
+									if (EqualityComparisonHelper.IsNull(treeDataComparison))
 									{
 										result = EqualityComparisonHelper.GetNull();
 									}

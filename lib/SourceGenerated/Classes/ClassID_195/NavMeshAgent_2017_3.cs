@@ -665,19 +665,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_195
 											// The pointer comparison may be deferred to the
 											// comparer. Only a definite false ends the comparison
 											// here.
-											var tmpValue = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
-											if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(tmpValue))
+											var correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
+											if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 											{
-												if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(tmpValue))
+												if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 												{
 													retVal = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 												}
 												if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(this.m_Enabled, t.m_Enabled))
 												{
-													var tmpValue2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, t.m_GameObject, comparer);
-													if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(tmpValue2))
+													var gameObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, t.m_GameObject, comparer);
+													if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(gameObjectComparison))
 													{
-														if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(tmpValue2))
+														if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(gameObjectComparison))
 														{
 															retVal = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 														}
@@ -687,10 +687,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_195
 															{
 																if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(this.m_ObstacleAvoidanceType, t.m_ObstacleAvoidanceType))
 																{
-																	var tmpValue3 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, t.m_PrefabInternal, comparer);
-																	if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(tmpValue3))
+																	var prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, t.m_PrefabInternal, comparer);
+																	if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 																	{
-																		if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(tmpValue3))
+																		if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 																		{
 																			retVal = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 																		}

@@ -242,9 +242,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_195
 		/// </summary>
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 		{
-			if (source is INavMeshAgent product)
+			if (source is INavMeshAgent t)
 			{
-				CopyValues(product, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{
@@ -722,7 +722,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_195
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
 			NavMeshAgent_5_5 casted = (NavMeshAgent_5_5)other;
-			bool? hasNull = EqualityComparisonHelper.GetTrue();
+			bool? isEqual = EqualityComparisonHelper.GetTrue();
 			if (!EqualityComparisonHelper.EquatableEquals(m_Acceleration, casted.m_Acceleration)) return EqualityComparisonHelper.GetFalse();
 			if (!EqualityComparisonHelper.EquatableEquals(m_AngularSpeed, casted.m_AngularSpeed)) return EqualityComparisonHelper.GetFalse();
 			if (!EqualityComparisonHelper.EquatableEquals(m_AutoBraking, casted.m_AutoBraking)) return EqualityComparisonHelper.GetFalse();
@@ -733,13 +733,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_195
 			{
 				var result = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
 				if (EqualityComparisonHelper.IsFalse(result)) return EqualityComparisonHelper.GetFalse();
-				if (EqualityComparisonHelper.IsNull(result)) hasNull = EqualityComparisonHelper.GetNull();
+				if (EqualityComparisonHelper.IsNull(result)) isEqual = EqualityComparisonHelper.GetNull();
 			}
 			if (!EqualityComparisonHelper.EquatableEquals(m_Enabled, casted.m_Enabled)) return EqualityComparisonHelper.GetFalse();
 			{
 				var result = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
 				if (EqualityComparisonHelper.IsFalse(result)) return EqualityComparisonHelper.GetFalse();
-				if (EqualityComparisonHelper.IsNull(result)) hasNull = EqualityComparisonHelper.GetNull();
+				if (EqualityComparisonHelper.IsNull(result)) isEqual = EqualityComparisonHelper.GetNull();
 			}
 			if (!EqualityComparisonHelper.EquatableEquals(m_Height, casted.m_Height)) return EqualityComparisonHelper.GetFalse();
 			if (!EqualityComparisonHelper.EquatableEquals(m_HideFlags, casted.m_HideFlags)) return EqualityComparisonHelper.GetFalse();
@@ -747,13 +747,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_195
 			{
 				var result = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
 				if (EqualityComparisonHelper.IsFalse(result)) return EqualityComparisonHelper.GetFalse();
-				if (EqualityComparisonHelper.IsNull(result)) hasNull = EqualityComparisonHelper.GetNull();
+				if (EqualityComparisonHelper.IsNull(result)) isEqual = EqualityComparisonHelper.GetNull();
 			}
 			if (!EqualityComparisonHelper.EquatableEquals(m_Radius, casted.m_Radius)) return EqualityComparisonHelper.GetFalse();
 			if (!EqualityComparisonHelper.EquatableEquals(m_Speed, casted.m_Speed)) return EqualityComparisonHelper.GetFalse();
 			if (!EqualityComparisonHelper.EquatableEquals(m_StoppingDistance, casted.m_StoppingDistance)) return EqualityComparisonHelper.GetFalse();
 			if (!EqualityComparisonHelper.EquatableEquals(m_WalkableMask, casted.m_WalkableMask)) return EqualityComparisonHelper.GetFalse();
-			return hasNull;
+			return isEqual;
 		}
 	}
 }

@@ -220,11 +220,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_196
 			bool? result = true;
 			if (EqualityComparisonHelper.EquatableEquals(m_BuildSettings, otherT.m_BuildSettings) && EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags))
 			{
-				bool? temp0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_NavMeshData, otherT.m_NavMeshData, comparer);
-				if (EqualityComparisonHelper.IsFalse(temp0)) return false;
+				bool? navMeshDataComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_NavMeshData, otherT.m_NavMeshData, comparer);
+				if (EqualityComparisonHelper.IsFalse(navMeshDataComparison)) return false;
 				// An undecided pointer comparison makes the result null, not true, so the comparer
 				// resolves it later.
-				if (EqualityComparisonHelper.IsNull(temp0)) result = null;
+				if (EqualityComparisonHelper.IsNull(navMeshDataComparison)) result = null;
 			}
 			else
 			{

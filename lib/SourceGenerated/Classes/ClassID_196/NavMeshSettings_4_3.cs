@@ -208,11 +208,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_196
 			bool? result = true;
 			if (EqualityComparisonHelper.EquatableEquals(m_BuildSettings, otherT.m_BuildSettings) && EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags))
 			{
-				bool? temp0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_NavMesh, otherT.m_NavMesh, comparer);
-				if (EqualityComparisonHelper.IsFalse(temp0)) return false;
+				bool? navMeshComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_NavMesh, otherT.m_NavMesh, comparer);
+				if (EqualityComparisonHelper.IsFalse(navMeshComparison)) return false;
 				// A pending pointer comparison turns the result into null, so the comparer decides
 				// it later.
-				if (EqualityComparisonHelper.IsNull(temp0)) result = null;
+				if (EqualityComparisonHelper.IsNull(navMeshComparison)) result = null;
 			}
 			else
 			{

@@ -407,9 +407,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_19719996
 		/// </summary>
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 		{
-			if (source is ITilemapCollider2D m)
+			if (source is ITilemapCollider2D t)
 			{
-				CopyValues(m, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

@@ -150,7 +150,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_206
 			private int state;
 			private int m_Childs_state;
 
-			public FetchDependenciesEnumerable(BlendTree_2017_3 boundThis) : base(boundThis)
+			public FetchDependenciesEnumerable(BlendTree_2017_3 _this) : base(_this)
 			{
 			}
 

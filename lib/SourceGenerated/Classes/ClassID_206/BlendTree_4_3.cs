@@ -378,9 +378,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_206
 		/// </summary>
 		public override void CopyValues(AssetRipper.Assets.IUnityAssetBase source, AssetRipper.Assets.Cloning.PPtrConverter converter)
 		{
-			if (source is IBlendTree true_source)
+			if (source is IBlendTree t)
 			{
-				CopyValues(true_source, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

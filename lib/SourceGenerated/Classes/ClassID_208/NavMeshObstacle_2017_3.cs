@@ -481,20 +481,20 @@ public sealed class NavMeshObstacle_2017_3 : Behaviour_2017_3, INavMeshObstacle
 				if (EqualityComparisonHelper.EquatableEquals(m_Enabled, otherT.m_Enabled)
 					&& EqualityComparisonHelper.EquatableEquals(m_Extents, otherT.m_Extents))
 				{
-					bool? sourceObjectComparison2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
-					if (!EqualityComparisonHelper.IsFalse(sourceObjectComparison2))
+					bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
+					if (!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 					{
-						if (EqualityComparisonHelper.IsNull(sourceObjectComparison2))
+						if (EqualityComparisonHelper.IsNull(gameObjectComparison))
 						{
 							result = EqualityComparisonHelper.GetNull();
 						}
 						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags)
 							&& EqualityComparisonHelper.EquatableEquals(m_MoveThreshold, otherT.m_MoveThreshold))
 						{
-							bool? sourceObjectComparison3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
-							if (!EqualityComparisonHelper.IsFalse(sourceObjectComparison3))
+							bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
+							if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 							{
-								if (EqualityComparisonHelper.IsNull(sourceObjectComparison3))
+								if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 								{
 									result = EqualityComparisonHelper.GetNull();
 								}

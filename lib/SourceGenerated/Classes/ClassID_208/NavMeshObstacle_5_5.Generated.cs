@@ -466,15 +466,15 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_208
 				// pointer comparison is registered.
 				bool? temp0 = EqualityComparisonHelper.EquatableEquals(m_Carve, asset.m_Carve);
 				bool? temp1 = EqualityComparisonHelper.EquatableEquals(m_CarveOnlyStationary, asset.m_CarveOnlyStationary);
-				bool? temp2 = EqualityComparisonHelper.EquatableEquals(m_Center, asset.m_Center);
-				if (EqualityComparisonHelper.IsFalse(temp0) || EqualityComparisonHelper.IsFalse(temp1) || EqualityComparisonHelper.IsFalse(temp2))
+				bool? prefabInternalComparison = EqualityComparisonHelper.EquatableEquals(m_Center, asset.m_Center);
+				if (EqualityComparisonHelper.IsFalse(temp0) || EqualityComparisonHelper.IsFalse(temp1) || EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 					return EqualityComparisonHelper.GetFalse();
 				// Null means the comparison was deferred to the comparer. The result becomes null,
 				// but checking continues so a later mismatch still returns false.
-				bool? temp3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, asset.m_CorrespondingSourceObject, comparer);
-				if (EqualityComparisonHelper.IsFalse(temp3))
+				bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, asset.m_CorrespondingSourceObject, comparer);
+				if (EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 					return EqualityComparisonHelper.GetFalse();
-				if (EqualityComparisonHelper.IsNull(temp3))
+				if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 					areEqual = EqualityComparisonHelper.GetNull();
 			}
 			{
@@ -482,10 +482,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_208
 				bool? temp1 = EqualityComparisonHelper.EquatableEquals(m_Extents, asset.m_Extents);
 				if (EqualityComparisonHelper.IsFalse(temp0) || EqualityComparisonHelper.IsFalse(temp1))
 					return EqualityComparisonHelper.GetFalse();
-				bool? temp2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, asset.m_GameObject, comparer);
-				if (EqualityComparisonHelper.IsFalse(temp2))
+				bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, asset.m_GameObject, comparer);
+				if (EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 					return EqualityComparisonHelper.GetFalse();
-				if (EqualityComparisonHelper.IsNull(temp2))
+				if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 					areEqual = EqualityComparisonHelper.GetNull();
 			}
 			{
@@ -493,10 +493,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_208
 				bool? temp1 = EqualityComparisonHelper.EquatableEquals(m_MoveThreshold, asset.m_MoveThreshold);
 				if (EqualityComparisonHelper.IsFalse(temp0) || EqualityComparisonHelper.IsFalse(temp1))
 					return EqualityComparisonHelper.GetFalse();
-				bool? temp2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, asset.m_PrefabInternal, comparer);
-				if (EqualityComparisonHelper.IsFalse(temp2))
+				bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, asset.m_PrefabInternal, comparer);
+				if (EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 					return EqualityComparisonHelper.GetFalse();
-				if (EqualityComparisonHelper.IsNull(temp2))
+				if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 					areEqual = EqualityComparisonHelper.GetNull();
 			}
 			{

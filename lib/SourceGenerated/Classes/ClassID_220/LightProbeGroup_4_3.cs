@@ -242,14 +242,14 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_220
 		{
 			// The cast throws InvalidCastException when other is not this exact class, so callers
 			// must pass a matching instance.
-			var castedThing = ((LightProbeGroup_4_3)other);
+			var o = ((LightProbeGroup_4_3)other);
 			bool? result = EqualityComparisonHelper.GetTrue();
 			bool? tempResult;
 			// A false from any field ends the comparison at once. A null, meaning a pointer
 			// comparison left pending with the comparer, only downgrades the result to null and
 			// checking goes on. The overall result is true, false, or null when every directly
 			// compared value matches but some pointer comparison is still pending.
-			tempResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, castedThing.m_CorrespondingSourceObject, comparer);
+			tempResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			if (EqualityComparisonHelper.IsFalse(tempResult))
 			{
 				return EqualityComparisonHelper.GetFalse();
@@ -258,11 +258,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_220
 			{
 				result = EqualityComparisonHelper.GetNull();
 			}
-			if(EqualityComparisonHelper.EquatableEquals(m_Enabled, castedThing.m_Enabled) == false)
+			if(EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled) == false)
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			tempResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, castedThing.m_GameObject, comparer);
+			tempResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 			if (EqualityComparisonHelper.IsFalse(tempResult))
 			{
 				return EqualityComparisonHelper.GetFalse();
@@ -271,11 +271,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_220
 			{
 				result = EqualityComparisonHelper.GetNull();
 			}
-			if(EqualityComparisonHelper.EquatableEquals(m_HideFlags, castedThing.m_HideFlags) == false)
+			if(EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) == false)
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			tempResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, castedThing.m_PrefabInternal, comparer);
+			tempResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 			if (EqualityComparisonHelper.IsFalse(tempResult))
 			{
 				return EqualityComparisonHelper.GetFalse();
@@ -284,7 +284,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_220
 			{
 				result = EqualityComparisonHelper.GetNull();
 			}
-			if(EqualityComparisonHelper.EquatableListEquals(m_SourcePositions, castedThing.m_SourcePositions) == false)
+			if(EqualityComparisonHelper.EquatableListEquals(m_SourcePositions, o.m_SourcePositions) == false)
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}

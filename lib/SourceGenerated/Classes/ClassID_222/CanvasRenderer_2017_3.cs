@@ -339,22 +339,22 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 		{
 			CanvasRenderer_2017_3 o = (CanvasRenderer_2017_3)other;
 			bool? result = true;
-			bool? r0 = MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+			bool? correspondingSourceObjectComparison = MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			const bool defReturnValue = false;
-			if (IsFalse(r0))
+			if (IsFalse(correspondingSourceObjectComparison))
 			{
 				return defReturnValue;
 			}
-			if (IsNull(r0))
+			if (IsNull(correspondingSourceObjectComparison))
 			{
 				result = null;
 			}
-			bool? r1 = MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
-			if (IsFalse(r1))
+			bool? gameObjectComparison = MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
+			if (IsFalse(gameObjectComparison))
 			{
 				return defReturnValue;
 			}
-			if (IsNull(r1))
+			if (IsNull(gameObjectComparison))
 			{
 				result = null;
 			}
@@ -364,12 +364,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 			{
 				return defReturnValue;
 			}
-			bool? r2 = MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
-			if (IsFalse(r2))
+			bool? prefabInternalComparison = MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+			if (IsFalse(prefabInternalComparison))
 			{
 				return defReturnValue;
 			}
-			if (IsNull(r2))
+			if (IsNull(prefabInternalComparison))
 			{
 				result = null;
 			}

@@ -181,18 +181,18 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 			// Throws InvalidCastException if other is not this exact type.
 			CanvasRenderer_5_5 casted = (CanvasRenderer_5_5)other;
 			bool? result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
-			bool? temp0 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
-			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(temp0))
+			bool? correspondingSourceObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
+			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
 				// An undecided link comparison is recorded but does not stop the remaining checks.
-				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(temp0))
+				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
 					result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 				}
-				bool? temp1 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
-				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(temp1))
+				bool? gameObjectComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
+				if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(gameObjectComparison))
 				{
-					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(temp1))
+					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(gameObjectComparison))
 					{
 						result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 					}
@@ -200,10 +200,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 					// through the comparer.
 					if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, casted.m_HideFlags))
 					{
-						bool? temp2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
-						if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(temp2))
+						bool? prefabInternalComparison = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
+						if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 						{
-							if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(temp2))
+							if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 							{
 								result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
 							}

@@ -777,24 +777,24 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_234
 			// The cast throws if other is not a SliderJoint2D_5_5. Callers must pass only an
 			// object of this exact type; a joint of another type that implements ISliderJoint2D
 			// gets an exception here, not a false result.
-			SliderJoint2D_5_5 s = (SliderJoint2D_5_5)other;
+			SliderJoint2D_5_5 o = (SliderJoint2D_5_5)other;
 			// Starts as true and can only move to null. A definite mismatch returns at once
 			// instead of being stored here.
 			bool? result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
-			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Anchor, s.m_Anchor) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Angle, s.m_Angle) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AutoConfigureAngle, s.m_AutoConfigureAngle) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AutoConfigureConnectedAnchor, s.m_AutoConfigureConnectedAnchor) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_BreakForce, s.m_BreakForce) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_BreakTorque, s.m_BreakTorque) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_ConnectedAnchor, s.m_ConnectedAnchor))
+			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Anchor, o.m_Anchor) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Angle, o.m_Angle) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AutoConfigureAngle, o.m_AutoConfigureAngle) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_AutoConfigureConnectedAnchor, o.m_AutoConfigureConnectedAnchor) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_BreakForce, o.m_BreakForce) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_BreakTorque, o.m_BreakTorque) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_ConnectedAnchor, o.m_ConnectedAnchor))
 			{
 				return AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 			}
 			// True means the two pointers already match. Null means the comparer decides later, so
 			// checking goes on with the remaining fields. Any other result ends the comparison as
 			// unequal.
-			switch (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_ConnectedRigidBody, s.m_ConnectedRigidBody, comparer))
+			switch (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_ConnectedRigidBody, o.m_ConnectedRigidBody, comparer))
 			{
 				case true:
 					break;
@@ -804,7 +804,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_234
 				default:
 					return AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 			}
-			switch (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, s.m_CorrespondingSourceObject, comparer))
+			switch (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer))
 			{
 				case true:
 					break;
@@ -814,12 +814,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_234
 				default:
 					return AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 			}
-			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_EnableCollision, s.m_EnableCollision) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, s.m_Enabled))
+			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_EnableCollision, o.m_EnableCollision) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 			{
 				return AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 			}
-			switch (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, s.m_GameObject, comparer))
+			switch (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer))
 			{
 				case true:
 					break;
@@ -829,12 +829,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_234
 				default:
 					return AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 			}
-			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, s.m_HideFlags) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Motor, s.m_Motor))
+			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Motor, o.m_Motor))
 			{
 				return AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 			}
-			switch (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, s.m_PrefabInternal, comparer))
+			switch (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer))
 			{
 				case true:
 					break;
@@ -844,9 +844,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_234
 				default:
 					return AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 			}
-			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_TranslationLimits, s.m_TranslationLimits) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UseLimits, s.m_UseLimits) ||
-				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UseMotor, s.m_UseMotor))
+			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_TranslationLimits, o.m_TranslationLimits) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UseLimits, o.m_UseLimits) ||
+				!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UseMotor, o.m_UseMotor))
 			{
 				return AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetFalse();
 			}

@@ -673,7 +673,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_235
 		private sealed class FetchDependenciesEnumerable : FetchDependenciesEnumerableBase<WheelJoint2D_2017_3>
 		{
 			private int _stateT;
-			public FetchDependenciesEnumerable(WheelJoint2D_2017_3 thisRef) : base(thisRef) { }
+			public FetchDependenciesEnumerable(WheelJoint2D_2017_3 _this) : base(_this) { }
 			/// <summary>
 			/// Gives a fresh enumerator over the same asset, starting again at state 0.
 			/// </summary>

@@ -390,15 +390,15 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_238
 			NavMeshData_5_2 o = (NavMeshData_5_2)other;
 			// Starts true and drops to null when any dependent comparison is undecided. A later
 			// false still wins.
-			bool? s = true;
-			bool? t0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
-			if (EqualityComparisonHelper.IsFalse(t0))
+			bool? result = true;
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+			if (EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
 				return false;
 			}
-			if (EqualityComparisonHelper.IsNull(t0))
+			if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 			{
-				s = null;
+				result = null;
 			}
 			bool? t1 = EqualityComparisonHelper.AssetListEquals<HeightmapData_5>(m_Heightmaps, o.m_Heightmaps, comparer);
 			if (EqualityComparisonHelper.IsFalse(t1))
@@ -407,7 +407,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_238
 			}
 			if (EqualityComparisonHelper.IsNull(t1))
 			{
-				s = null;
+				result = null;
 			}
 			if (!EqualityComparisonHelper.EquatableListEquals<HeightMeshData_5>(m_HeightMeshes, o.m_HeightMeshes))
 			{
@@ -433,16 +433,16 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_238
 			{
 				return false;
 			}
-			bool? t2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
-			if (EqualityComparisonHelper.IsFalse(t2))
+			bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+			if (EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 			{
 				return false;
 			}
-			if (EqualityComparisonHelper.IsNull(t2))
+			if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 			{
-				s = null;
+				result = null;
 			}
-			return s;
+			return result;
 		}
 
 		/// <summary>

@@ -504,7 +504,7 @@ public class AudioMixer_2017_3 : NamedObject_5, IAudioMixer
 		private protected override FetchDependenciesEnumerable CreateNew() =>
 			new FetchDependenciesEnumerable(_this);
 
-		public FetchDependenciesEnumerable(AudioMixer_2017_3 audioMixer_2017_3) : base(audioMixer_2017_3) { }
+		public FetchDependenciesEnumerable(AudioMixer_2017_3 _this) : base(_this) { }
 
 		/// <summary>
 		/// Top-level state: 0 to 3 are the single references, 4 walks the snapshot list, 5 is the

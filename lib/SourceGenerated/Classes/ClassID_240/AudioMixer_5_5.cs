@@ -465,9 +465,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_240
 		{
 			// Any IAudioMixer is accepted, not just this class. Values come through its _C240
 			// members.
-			if (source is IAudioMixer source240)
+			if (source is IAudioMixer t)
 			{
-				CopyValues(source240, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

@@ -364,10 +364,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_247
 			// Stays true while every field matches, becomes null when a reference comparison can
 			// only be settled later through the comparer, and any mismatch returns false at once.
 			bool? result = true;
-			bool? v0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
-			if(!EqualityComparisonHelper.IsFalse(v0))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
+			if(!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if(EqualityComparisonHelper.IsNull(v0))
+				if(EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
 					result = null;
 				}
@@ -376,19 +376,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_247
 				if(EqualityComparisonHelper.EquatableEquals(m_Enabled, otherT.m_Enabled)
 					&& EqualityComparisonHelper.EquatableEquals(m_Force, otherT.m_Force))
 				{
-					bool? v1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
-					if(!EqualityComparisonHelper.IsFalse(v1))
+					bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
+					if(!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 					{
-						if(EqualityComparisonHelper.IsNull(v1))
+						if(EqualityComparisonHelper.IsNull(gameObjectComparison))
 						{
 							result = null;
 						}
 						if(EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags))
 						{
-							bool? v2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
-							if(!EqualityComparisonHelper.IsFalse(v2))
+							bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
+							if(!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 							{
-								if(EqualityComparisonHelper.IsNull(v2))
+								if(EqualityComparisonHelper.IsNull(prefabInternalComparison))
 								{
 									result = null;
 								}

@@ -607,42 +607,42 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_252
 		{
 			// Direct cast: an `other` of any other concrete type throws InvalidCastException
 			// rather than returning false.
-			SurfaceEffector2D_2017_3 openOther = (SurfaceEffector2D_2017_3)other;
+			SurfaceEffector2D_2017_3 o = (SurfaceEffector2D_2017_3)other;
 			bool? result = true;
-			if (EqualityComparisonHelper.EquatableEquals(this.m_ColliderMask, openOther.m_ColliderMask))
+			if (EqualityComparisonHelper.EquatableEquals(this.m_ColliderMask, o.m_ColliderMask))
 			{
-				bool? cmp01 = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, openOther.m_CorrespondingSourceObject, comparer);
+				bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 				// A null result means the pointer pair is still pending. The check goes on, but
 				// the final answer can then be at most null.
-				if (cmp01 is null or true)
+				if (correspondingSourceObjectComparison is null or true)
 				{
-					if(cmp01 is null)
+					if(correspondingSourceObjectComparison is null)
 					{
 						result = null;
 					}
 					// Both conditions short-circuit, so the GameObject pointer is offered to the
 					// comparer only if the enabled byte and force scale already match.
-					if(EqualityComparisonHelper.EquatableEquals(this.m_Enabled, openOther.m_Enabled) && EqualityComparisonHelper.EquatableEquals(this.m_ForceScale, openOther.m_ForceScale))
+					if(EqualityComparisonHelper.EquatableEquals(this.m_Enabled, o.m_Enabled) && EqualityComparisonHelper.EquatableEquals(this.m_ForceScale, o.m_ForceScale))
 					{
-						bool? cmp02 = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, openOther.m_GameObject, comparer);
-						if (cmp02 is null or true)
+						bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_GameObject, o.m_GameObject, comparer);
+						if (gameObjectComparison is null or true)
 						{
-							if(cmp02 is null)
+							if(gameObjectComparison is null)
 							{
 								result = null;
 							}
-							if(EqualityComparisonHelper.EquatableEquals(this.m_HideFlags, openOther.m_HideFlags))
+							if(EqualityComparisonHelper.EquatableEquals(this.m_HideFlags, o.m_HideFlags))
 							{
-								bool? cmp03 = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, openOther.m_PrefabInternal, comparer);
-								if (cmp03 is null or true)
+								bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, o.m_PrefabInternal, comparer);
+								if (prefabInternalComparison is null or true)
 								{
-									if(cmp03 is null)
+									if(prefabInternalComparison is null)
 									{
 										result = null;
 									}
 									// The last group: the two floats are compared with their
 									// Equals method, and the four flags with ==.
-									if(EqualityComparisonHelper.EquatableEquals(this.m_Speed, openOther.m_Speed) && EqualityComparisonHelper.EquatableEquals(this.m_SpeedVariation, openOther.m_SpeedVariation) && this.m_UseBounce == openOther.m_UseBounce && this.m_UseColliderMask == openOther.m_UseColliderMask && this.m_UseContactForce == openOther.m_UseContactForce && this.m_UseFriction == openOther.m_UseFriction)
+									if(EqualityComparisonHelper.EquatableEquals(this.m_Speed, o.m_Speed) && EqualityComparisonHelper.EquatableEquals(this.m_SpeedVariation, o.m_SpeedVariation) && this.m_UseBounce == o.m_UseBounce && this.m_UseColliderMask == o.m_UseColliderMask && this.m_UseContactForce == o.m_UseContactForce && this.m_UseFriction == o.m_UseFriction)
 									{
 										return result;
 									}

@@ -201,28 +201,28 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_362
 		{
 			// Throws InvalidCastException if other is not this exact type. The caller must pair
 			// only like assets.
-			WorldAnchor_2017_3 child = (WorldAnchor_2017_3)other;
+			WorldAnchor_2017_3 o = (WorldAnchor_2017_3)other;
 			// Fields are checked in order and stop at the first false. Any dependent pointer
 			// comparison that comes back undetermined (null) turns the result to null unless a
 			// later field is false. Hide flags are compared by value only.
 			bool? result = Helpers.EqualityComparisonHelper.GetTrue();
-			bool? comparison_m_CorrespondingSourceObject = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, child.m_CorrespondingSourceObject, comparer);
+			bool? comparison_m_CorrespondingSourceObject = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			if (!Helpers.EqualityComparisonHelper.IsFalse(comparison_m_CorrespondingSourceObject))
 			{
 				if (Helpers.EqualityComparisonHelper.IsNull(comparison_m_CorrespondingSourceObject))
 				{
 					result = Helpers.EqualityComparisonHelper.GetNull();
 				}
-				bool? comparison_m_GameObject = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, child.m_GameObject, comparer);
+				bool? comparison_m_GameObject = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 				if (!Helpers.EqualityComparisonHelper.IsFalse(comparison_m_GameObject))
 				{
 					if (Helpers.EqualityComparisonHelper.IsNull(comparison_m_GameObject))
 					{
 						result = Helpers.EqualityComparisonHelper.GetNull();
 					}
-					if (Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, child.m_HideFlags))
+					if (Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags))
 					{
-						bool? comparison_m_PrefabInternal = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, child.m_PrefabInternal, comparer);
+						bool? comparison_m_PrefabInternal = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 						if (!Helpers.EqualityComparisonHelper.IsFalse(comparison_m_PrefabInternal))
 						{
 							if (Helpers.EqualityComparisonHelper.IsNull(comparison_m_PrefabInternal))

@@ -309,10 +309,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_363
 		{
 			OcclusionCullingData_2017_3 otherT = (OcclusionCullingData_2017_3)other;
 			bool? result = true;
-			var mark0 = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
-			if(mark0 != false)
+			var correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
+			if(correspondingSourceObjectComparison != false)
 			{
-				if(mark0 is null)
+				if(correspondingSourceObjectComparison is null)
 				{
 					result = null;
 				}
@@ -320,10 +320,10 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_363
 					&& EqualityComparisonHelper.EquatableEquals(this.m_Name, otherT.m_Name)
 					&& EqualityComparisonHelper.EquatableListEquals(this.m_Portals, otherT.m_Portals))
 				{
-					var mark1 = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, otherT.m_PrefabInternal, comparer);
-					if(mark1 != false)
+					var prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(this.m_PrefabInternal, otherT.m_PrefabInternal, comparer);
+					if(prefabInternalComparison != false)
 					{
-						if(mark1 is null)
+						if(prefabInternalComparison is null)
 						{
 							result = null;
 						}

@@ -411,11 +411,11 @@ public sealed class OcclusionCullingData_2022_3_28 : NamedObject_2018_3, IOcclus
 	/// </summary>
 	public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 	{
-		OcclusionCullingData_2022_3_28 child = (OcclusionCullingData_2022_3_28)other;
+		OcclusionCullingData_2022_3_28 o = (OcclusionCullingData_2022_3_28)other;
 		bool? result = true;
 		// A false result from a pointer comparison ends the check at once; a null result only
 		// weakens the final answer to null.
-		bool? flag = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, child.m_CorrespondingSourceObject, comparer);
+		bool? flag = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 		if (!EqualityComparisonHelper.IsFalse(flag))
 		{
 			if (EqualityComparisonHelper.IsNull(flag))
@@ -423,23 +423,23 @@ public sealed class OcclusionCullingData_2022_3_28 : NamedObject_2018_3, IOcclus
 				result = null;
 			}
 			// The && chains short-circuit, so later fields are not compared once one differs.
-			if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, child.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_Name, child.m_Name) && EqualityComparisonHelper.EquatableListEquals(m_Portals, child.m_Portals))
+			if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_Name, o.m_Name) && EqualityComparisonHelper.EquatableListEquals(m_Portals, o.m_Portals))
 			{
-				bool? flag2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabAsset, child.m_PrefabAsset, comparer);
+				bool? flag2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabAsset, o.m_PrefabAsset, comparer);
 				if (!EqualityComparisonHelper.IsFalse(flag2))
 				{
 					if (EqualityComparisonHelper.IsNull(flag2))
 					{
 						result = null;
 					}
-					bool? flag3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInstance, child.m_PrefabInstance, comparer);
+					bool? flag3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInstance, o.m_PrefabInstance, comparer);
 					if (!EqualityComparisonHelper.IsFalse(flag3))
 					{
 						if (EqualityComparisonHelper.IsNull(flag3))
 						{
 							result = null;
 						}
-						if (EqualityComparisonHelper.ByteArrayEquals(m_PVSData, child.m_PVSData) && EqualityComparisonHelper.EquatableListEquals(m_Scenes, child.m_Scenes) && EqualityComparisonHelper.EquatableListEquals(m_StaticRenderers, child.m_StaticRenderers))
+						if (EqualityComparisonHelper.ByteArrayEquals(m_PVSData, o.m_PVSData) && EqualityComparisonHelper.EquatableListEquals(m_Scenes, o.m_Scenes) && EqualityComparisonHelper.EquatableListEquals(m_StaticRenderers, o.m_StaticRenderers))
 						{
 							return result;
 						}

@@ -292,20 +292,20 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_41
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
 			// Throws InvalidCastException if the comparer pairs this with any other type.
-			OcclusionPortal_4_3 exother = (OcclusionPortal_4_3)other;
+			OcclusionPortal_4_3 o = (OcclusionPortal_4_3)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
-			if (EqualityComparisonHelper.EquatableEquals(m_Center, exother.m_Center))
+			if (EqualityComparisonHelper.EquatableEquals(m_Center, o.m_Center))
 			{
 				// A false dependent result ends in false. A null result means it is still
 				// undecided, so the outcome becomes null unless a later check fails.
-				bool? dependentResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, exother.m_CorrespondingSourceObject, comparer);
+				bool? dependentResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 				if(!EqualityComparisonHelper.IsFalse(dependentResult))
 				{
 					if (EqualityComparisonHelper.IsNull(dependentResult))
 					{
 						result = EqualityComparisonHelper.GetNull();
 					}
-					dependentResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, exother.m_GameObject, comparer);
+					dependentResult = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 					if(!EqualityComparisonHelper.IsFalse(dependentResult))
 					{
 						if (EqualityComparisonHelper.IsNull(dependentResult))
@@ -313,16 +313,16 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_41
 							result = EqualityComparisonHelper.GetNull();
 						}
 						// Plain values are compared directly; any mismatch falls through to false.
-						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, exother.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_Open, exother.m_Open))
+						if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) && EqualityComparisonHelper.EquatableEquals(m_Open, o.m_Open))
 						{
-							bool? dependentResult2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, exother.m_PrefabInternal, comparer);
+							bool? dependentResult2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 							if(!EqualityComparisonHelper.IsFalse(dependentResult2))
 							{
 								if (EqualityComparisonHelper.IsNull(dependentResult2))
 								{
 									result = EqualityComparisonHelper.GetNull();
 								}
-								if (EqualityComparisonHelper.EquatableEquals(m_Size, exother.m_Size))
+								if (EqualityComparisonHelper.EquatableEquals(m_Size, o.m_Size))
 								{
 									// True only if every check passed, or null if some pointer
 									// comparison was deferred.

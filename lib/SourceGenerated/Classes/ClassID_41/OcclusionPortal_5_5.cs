@@ -118,9 +118,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_41
 		{
 			// Sources that aren't occlusion portals fall back to the base copy, which leaves Open,
 			// Center and Size unchanged.
-			if (source is IOcclusionPortal sourse)
+			if (source is IOcclusionPortal sourceT)
 			{
-				CopyValues(sourse, converter);
+				CopyValues(sourceT, converter);
 			}
 			else
 			{

@@ -416,9 +416,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		{
 			// Any IMesh, of any version, takes the field-by-field path. Other sources fall back to
 			// the base handling.
-			if (source is IMesh classT)
+			if (source is IMesh t)
 			{
-				CopyValues(classT, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

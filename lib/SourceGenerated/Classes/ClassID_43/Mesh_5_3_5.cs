@@ -311,9 +311,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		{
 			// An IMesh source, even one from another version, copies every mesh field. Anything
 			// else is handed to the base class.
-			if (source is IMesh classInstance)
+			if (source is IMesh t)
 			{
-				CopyValues(classInstance, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

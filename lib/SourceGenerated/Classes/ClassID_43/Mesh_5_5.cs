@@ -693,7 +693,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
 			Mesh_5_5 instance = (Mesh_5_5)other;
-			bool? thisValue = EqualityComparisonHelper.GetTrue();
+			bool? result = EqualityComparisonHelper.GetTrue();
 			// Fields are compared in alphabetical order of member name, and the first mismatch
 			// returns false without looking further.
 			if (EqualityComparisonHelper.ByteArrayEquals(m_BakedConvexCollisionMesh, instance.m_BakedConvexCollisionMesh) &&
@@ -709,7 +709,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 				{
 					if (EqualityComparisonHelper.IsNull(CorrespondingSourceObjectValue))
 					{
-						thisValue = EqualityComparisonHelper.GetNull();
+						result = EqualityComparisonHelper.GetNull();
 					}
 					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, instance.m_HideFlags) &&
 						EqualityComparisonHelper.ByteArrayEquals(m_IndexBuffer, instance.m_IndexBuffer) &&
@@ -727,16 +727,16 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 						{
 							if (EqualityComparisonHelper.IsNull(PrefabInternalValue))
 							{
-								thisValue = EqualityComparisonHelper.GetNull();
+								result = EqualityComparisonHelper.GetNull();
 							}
-							// Reaching here returns thisValue, either true or null from the
+							// Reaching here returns result, either true or null from the
 							// pointer checks, only when the remaining fields all match. Any
 							// mismatch returns false.
 							return EqualityComparisonHelper.EquatableEquals(m_RootBoneNameHash, instance.m_RootBoneNameHash) &&
 								EqualityComparisonHelper.EquatableEquals(m_Shapes, instance.m_Shapes) &&
 								EqualityComparisonHelper.EquatableListEquals(m_Skin, instance.m_Skin) &&
 								EqualityComparisonHelper.EquatableListEquals(m_SubMeshes, instance.m_SubMeshes) &&
-								EqualityComparisonHelper.EquatableEquals(m_VertexData, instance.m_VertexData) ? thisValue : EqualityComparisonHelper.GetFalse();
+								EqualityComparisonHelper.EquatableEquals(m_VertexData, instance.m_VertexData) ? result : EqualityComparisonHelper.GetFalse();
 						}
 					}
 				}

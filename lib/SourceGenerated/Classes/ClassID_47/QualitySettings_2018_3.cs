@@ -204,14 +204,14 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_47
 		{
 			// This is a hard cast, so another type in other throws instead of comparing unequal.
 			QualitySettings_2018_3 casted = (QualitySettings_2018_3)other;
-			bool? dependencies = EqualityComparisonHelper.GetTrue();
+			bool? result = EqualityComparisonHelper.GetTrue();
 			if (EqualityComparisonHelper.EquatableEquals<int>(m_CurrentQuality, casted.m_CurrentQuality)
 				&& EqualityComparisonHelper.EquatableEquals<uint>(m_HideFlags, casted.m_HideFlags)
 				&& EqualityComparisonHelper.EquatableDictionaryEquals<Utf8String, int>(m_PerPlatformDefaultQuality, casted.m_PerPlatformDefaultQuality)
 				&& EqualityComparisonHelper.EquatableListEquals<QualitySetting_2018_3>(m_QualitySettings, casted.m_QualitySettings)
 				&& EqualityComparisonHelper.EquatableEquals<int>(m_StrippedMaximumLODLevel, casted.m_StrippedMaximumLODLevel))
 			{
-				return dependencies;
+				return result;
 			}
 			else
 			{

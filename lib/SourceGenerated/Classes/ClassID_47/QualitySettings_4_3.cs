@@ -226,15 +226,15 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_47
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
 			// The direct cast throws InvalidCastException when other is not a QualitySettings_4_3.
-			QualitySettings_4_3 q = (QualitySettings_4_3)other;
+			QualitySettings_4_3 o = (QualitySettings_4_3)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
 			// The result is true only when all five fields match. Short-circuiting skips the list
 			// comparison once a scalar differs.
-			if (EqualityComparisonHelper.EquatableEquals(m_CurrentQuality, q.m_CurrentQuality)
-				&& EqualityComparisonHelper.EquatableEquals(m_HideFlags, q.m_HideFlags)
-				&& EqualityComparisonHelper.EquatableDictionaryEquals(m_PerPlatformDefaultQuality, q.m_PerPlatformDefaultQuality)
-				&& EqualityComparisonHelper.EquatableListEquals(m_QualitySettings, q.m_QualitySettings)
-				&& EqualityComparisonHelper.EquatableEquals(m_StrippedMaximumLODLevel, q.m_StrippedMaximumLODLevel))
+			if (EqualityComparisonHelper.EquatableEquals(m_CurrentQuality, o.m_CurrentQuality)
+				&& EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags)
+				&& EqualityComparisonHelper.EquatableDictionaryEquals(m_PerPlatformDefaultQuality, o.m_PerPlatformDefaultQuality)
+				&& EqualityComparisonHelper.EquatableListEquals(m_QualitySettings, o.m_QualitySettings)
+				&& EqualityComparisonHelper.EquatableEquals(m_StrippedMaximumLODLevel, o.m_StrippedMaximumLODLevel))
 			{
 				return result;
 			}

@@ -257,31 +257,31 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_49
 		/// </summary>
 		public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 		{
-			TextAsset_5_5 copy = (TextAsset_5_5)other;
+			TextAsset_5_5 o = (TextAsset_5_5)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
 			// A false pointer comparison ends the check at once. A null result keeps going but
 			// downgrades the final answer to null.
-			bool? maybe = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, copy.m_CorrespondingSourceObject, comparer);
-			if(!EqualityComparisonHelper.IsFalse(maybe))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+			if(!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if(EqualityComparisonHelper.IsNull(maybe))
+				if(EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
 					result = null;
 				}
 				// Plain fields are compared before the second pointer, so a mismatch here avoids
 				// queuing a dependent comparison.
-				if(EqualityComparisonHelper.EquatableEquals(m_HideFlags, copy.m_HideFlags) &&
-				EqualityComparisonHelper.EquatableEquals(m_Name, copy.m_Name) &&
-				EqualityComparisonHelper.EquatableEquals(m_PathName, copy.m_PathName))
+				if(EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags) &&
+				EqualityComparisonHelper.EquatableEquals(m_Name, o.m_Name) &&
+				EqualityComparisonHelper.EquatableEquals(m_PathName, o.m_PathName))
 				{
-					maybe = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, copy.m_PrefabInternal, comparer);
-					if(!EqualityComparisonHelper.IsFalse(maybe))
+					correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+					if(!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 					{
-						if(EqualityComparisonHelper.IsNull(maybe))
+						if(EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 						{
 							result = null;
 						}
-						if(EqualityComparisonHelper.EquatableEquals(m_Script, copy.m_Script))
+						if(EqualityComparisonHelper.EquatableEquals(m_Script, o.m_Script))
 						{
 							return result;
 						}

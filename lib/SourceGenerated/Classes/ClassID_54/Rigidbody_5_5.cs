@@ -731,31 +731,31 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_54
 			if (EqualityComparisonHelper.EquatableEquals(m_Constraints, otherT.m_Constraints))
 			{
 				// Dependent comparison.
-				bool? predicate0 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
+				bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, otherT.m_CorrespondingSourceObject, comparer);
 				// A dependent comparison gives true, false or null. False ends the comparison at
 				// once; null means the pointed-to objects are still undecided for the comparer.
-				if (!EqualityComparisonHelper.IsFalse(predicate0))
+				if (!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 				{
 					// A null dependent result is sticky: the whole answer becomes null unless a
 					// later field differs, which still forces false.
-					if (EqualityComparisonHelper.IsNull(predicate0)) equal = EqualityComparisonHelper.GetNull();
+					if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison)) equal = EqualityComparisonHelper.GetNull();
 					if (EqualityComparisonHelper.EquatableEquals(m_Drag, otherT.m_Drag))
 					{
 						// Dependent comparison.
-						bool? predicate1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
-						if (!EqualityComparisonHelper.IsFalse(predicate1))
+						bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, otherT.m_GameObject, comparer);
+						if (!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 						{
-							if (EqualityComparisonHelper.IsNull(predicate1)) equal = EqualityComparisonHelper.GetNull();
+							if (EqualityComparisonHelper.IsNull(gameObjectComparison)) equal = EqualityComparisonHelper.GetNull();
 							if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, otherT.m_HideFlags))
 							if (EqualityComparisonHelper.EquatableEquals(m_Interpolate, otherT.m_Interpolate))
 							if (EqualityComparisonHelper.EquatableEquals(m_IsKinematic, otherT.m_IsKinematic))
 							if (EqualityComparisonHelper.EquatableEquals(m_Mass, otherT.m_Mass))
 							{
 								// Dependent comparison.
-								bool? predicate2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
-								if (!EqualityComparisonHelper.IsFalse(predicate2))
+								bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, otherT.m_PrefabInternal, comparer);
+								if (!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 								{
-									if (EqualityComparisonHelper.IsNull(predicate2)) equal = EqualityComparisonHelper.GetNull();
+									if (EqualityComparisonHelper.IsNull(prefabInternalComparison)) equal = EqualityComparisonHelper.GetNull();
 									if (EqualityComparisonHelper.EquatableEquals(m_UseGravity, otherT.m_UseGravity))
 									{
 										return equal;

@@ -691,38 +691,38 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_58
 		/// </summary>
 		public override bool? AddToEqualityComparer(AssetRipper.Assets.IUnityAssetBase other, AssetRipper.Assets.Cloning.AssetEqualityComparer comparer)
 		{
-			CircleCollider2D_2017_3 copy = (CircleCollider2D_2017_3)other;
+			CircleCollider2D_2017_3 o = (CircleCollider2D_2017_3)other;
 			bool? result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetTrue();
-			bool? value0 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, copy.m_CorrespondingSourceObject, comparer);
+			bool? value0 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 			if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(value0))
 			{
 				// A deferred pointer comparison does not stop the check; the result is marked null
 				// and the remaining fields are still compared, so a later mismatch still returns
 				// false.
 				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(value0)) result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
-				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Density, copy.m_Density)
-					&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, copy.m_Enabled))
+				if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Density, o.m_Density)
+					&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled))
 				{
-					bool? value1 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, copy.m_GameObject, comparer);
+					bool? value1 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 					if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(value1))
 					{
 						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(value1)) result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
-						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, copy.m_HideFlags)
-							&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_IsTrigger, copy.m_IsTrigger))
+						if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags)
+							&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_IsTrigger, o.m_IsTrigger))
 						{
-							bool? value2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_Material, copy.m_Material, comparer);
+							bool? value2 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_Material, o.m_Material, comparer);
 							if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(value2))
 							{
 								if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(value2)) result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
-								if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Offset, copy.m_Offset))
+								if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Offset, o.m_Offset))
 								{
-									bool? value3 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, copy.m_PrefabInternal, comparer);
+									bool? value3 = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 									if (!AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsFalse(value3))
 									{
 										if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.IsNull(value3)) result = AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.GetNull();
-										if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Radius, copy.m_Radius)
-											&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UsedByComposite, copy.m_UsedByComposite)
-											&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UsedByEffector, copy.m_UsedByEffector))
+										if (AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_Radius, o.m_Radius)
+											&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UsedByComposite, o.m_UsedByComposite)
+											&& AssetRipper.SourceGenerated.Helpers.EqualityComparisonHelper.EquatableEquals(m_UsedByEffector, o.m_UsedByEffector))
 										{
 											return result;
 										}

@@ -662,41 +662,41 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_60
 			// The cast throws InvalidCastException unless other is exactly this class, so callers
 			// must pair only same-typed assets.
 			PolygonCollider2D_5_4 o = (PolygonCollider2D_5_4)other;
-			bool? sum = EqualityComparisonHelper.GetTrue();
-			bool? result00 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
-			if(EqualityComparisonHelper.IsFalse(result00)) return EqualityComparisonHelper.GetFalse();
+			bool? result = EqualityComparisonHelper.GetTrue();
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
+			if(EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison)) return EqualityComparisonHelper.GetFalse();
 			// A deferred pointer result does not stop the comparison. A later definite mismatch
 			// still returns false rather than null.
-			if(EqualityComparisonHelper.IsNull(result00))
+			if(EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 			{
-				sum = EqualityComparisonHelper.GetNull();
+				result = EqualityComparisonHelper.GetNull();
 			}
 			if(!EqualityComparisonHelper.EquatableEquals(m_Density, o.m_Density)) return EqualityComparisonHelper.GetFalse();
 			if(!EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled)) return EqualityComparisonHelper.GetFalse();
-			bool? result30 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
-			if(EqualityComparisonHelper.IsFalse(result30)) return EqualityComparisonHelper.GetFalse();
-			if(EqualityComparisonHelper.IsNull(result30))
+			bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
+			if(EqualityComparisonHelper.IsFalse(gameObjectComparison)) return EqualityComparisonHelper.GetFalse();
+			if(EqualityComparisonHelper.IsNull(gameObjectComparison))
 			{
-				sum = EqualityComparisonHelper.GetNull();
+				result = EqualityComparisonHelper.GetNull();
 			}
 			if(!EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags)) return EqualityComparisonHelper.GetFalse();
 			if(!EqualityComparisonHelper.EquatableEquals(m_IsTrigger, o.m_IsTrigger)) return EqualityComparisonHelper.GetFalse();
-			bool? result60 = EqualityComparisonHelper.MaybeAddDependentComparison(m_Material, o.m_Material, comparer);
-			if(EqualityComparisonHelper.IsFalse(result60)) return EqualityComparisonHelper.GetFalse();
-			if(EqualityComparisonHelper.IsNull(result60))
+			bool? materialComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_Material, o.m_Material, comparer);
+			if(EqualityComparisonHelper.IsFalse(materialComparison)) return EqualityComparisonHelper.GetFalse();
+			if(EqualityComparisonHelper.IsNull(materialComparison))
 			{
-				sum = EqualityComparisonHelper.GetNull();
+				result = EqualityComparisonHelper.GetNull();
 			}
 			if(!EqualityComparisonHelper.EquatableEquals(m_Offset, o.m_Offset)) return EqualityComparisonHelper.GetFalse();
 			if(!EqualityComparisonHelper.EquatableEquals(m_Points, o.m_Points)) return EqualityComparisonHelper.GetFalse();
-			bool? result90 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
-			if(EqualityComparisonHelper.IsFalse(result90)) return EqualityComparisonHelper.GetFalse();
-			if(EqualityComparisonHelper.IsNull(result90))
+			bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
+			if(EqualityComparisonHelper.IsFalse(prefabInternalComparison)) return EqualityComparisonHelper.GetFalse();
+			if(EqualityComparisonHelper.IsNull(prefabInternalComparison))
 			{
-				sum = EqualityComparisonHelper.GetNull();
+				result = EqualityComparisonHelper.GetNull();
 			}
 			if(!EqualityComparisonHelper.EquatableEquals(m_UsedByEffector, o.m_UsedByEffector)) return EqualityComparisonHelper.GetFalse();
-			return sum;
+			return result;
 		}
 	}
 }

@@ -255,9 +255,9 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_61
 		{
 			// Only another box collider supplies the fields declared here. Any other source goes
 			// to the base copy, and the fields of this class stay as they were.
-			if(source is IBoxCollider2D unityClass)
+			if(source is IBoxCollider2D t)
 			{
-				CopyValues(unityClass, converter);
+				CopyValues(t, converter);
 			}
 			else
 			{

@@ -716,11 +716,11 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_70
 			// Three-state result: false ends the comparison at the first difference; null means a
 			// referenced asset's comparison is still undecided.
 			bool? result = EqualityComparisonHelper.GetTrue();
-			bool? __maybe_Component = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
-			if (EqualityComparisonHelper.IsFalse(__maybe_Component)) { return EqualityComparisonHelper.GetFalse(); }
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, t.m_CorrespondingSourceObject, comparer);
+			if (EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison)) { return EqualityComparisonHelper.GetFalse(); }
 			// An undecided pointer comparison does not stop the checks. It only stops the result
 			// from being true.
-			if (EqualityComparisonHelper.IsNull(__maybe_Component)) { result = EqualityComparisonHelper.GetNull(); }
+			if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison)) { result = EqualityComparisonHelper.GetNull(); }
 			if (!EqualityComparisonHelper.EquatableEquals(m_Density, t.m_Density)) { return EqualityComparisonHelper.GetFalse(); }
 			if (!EqualityComparisonHelper.EquatableEquals(m_Direction, t.m_Direction)) { return EqualityComparisonHelper.GetFalse(); }
 			if (!EqualityComparisonHelper.EquatableEquals(m_Enabled, t.m_Enabled)) { return EqualityComparisonHelper.GetFalse(); } bool? __maybe_GameObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, t.m_GameObject, comparer);

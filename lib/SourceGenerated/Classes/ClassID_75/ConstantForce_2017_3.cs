@@ -325,12 +325,12 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_75
 		{
 			ConstantForce_2017_3 casted = (ConstantForce_2017_3)other;
 			bool? result = Helpers.EqualityComparisonHelper.GetTrue();
-			bool? hasResult_0006 = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
+			bool? correspondingSourceObjectComparison = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, casted.m_CorrespondingSourceObject, comparer);
 			// A false pointer comparison ends the check at once. A null one only downgrades the
 			// result to null, and the remaining fields are still compared.
-			if(!Helpers.EqualityComparisonHelper.IsFalse(hasResult_0006))
+			if(!Helpers.EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if (Helpers.EqualityComparisonHelper.IsNull(hasResult_0006))
+				if (Helpers.EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 				{
 					result = Helpers.EqualityComparisonHelper.GetNull();
 				}
@@ -338,19 +338,19 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_75
 				{
 					if (Helpers.EqualityComparisonHelper.EquatableEquals(m_Force, casted.m_Force))
 					{
-						bool? hasResult_0005 = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
-						if(!Helpers.EqualityComparisonHelper.IsFalse(hasResult_0005))
+						bool? gameObjectComparison = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, casted.m_GameObject, comparer);
+						if(!Helpers.EqualityComparisonHelper.IsFalse(gameObjectComparison))
 						{
-							if (Helpers.EqualityComparisonHelper.IsNull(hasResult_0005))
+							if (Helpers.EqualityComparisonHelper.IsNull(gameObjectComparison))
 							{
 								result = Helpers.EqualityComparisonHelper.GetNull();
 							}
 							if (Helpers.EqualityComparisonHelper.EquatableEquals(m_HideFlags, casted.m_HideFlags))
 							{
-								bool? hasResult_0004 = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
-								if(!Helpers.EqualityComparisonHelper.IsFalse(hasResult_0004))
+								bool? prefabInternalComparison = Helpers.EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, casted.m_PrefabInternal, comparer);
+								if(!Helpers.EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 								{
-									if (Helpers.EqualityComparisonHelper.IsNull(hasResult_0004))
+									if (Helpers.EqualityComparisonHelper.IsNull(prefabInternalComparison))
 									{
 										result = Helpers.EqualityComparisonHelper.GetNull();
 									}

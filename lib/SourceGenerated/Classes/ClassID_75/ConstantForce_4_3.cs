@@ -375,33 +375,33 @@ public sealed class ConstantForce_4_3 : Behaviour_4_3, IConstantForce
 	public override bool? AddToEqualityComparer(IUnityAssetBase other, AssetEqualityComparer comparer)
 	{
 		// The other asset must be a ConstantForce_4_3, or this cast throws InvalidCastException.
-		ConstantForce_4_3 alpha = (ConstantForce_4_3)other;
+		ConstantForce_4_3 o = (ConstantForce_4_3)other;
 		bool? areEqual = EqualityComparisonHelper.GetTrue();
 		// The result has three states. It is false if any value differs or any pointer comparison
 		// is already false. It is null if every value matches but a pointer comparison is still
 		// undecided. Otherwise it is true.
-		bool? has_CorrespondingSourceObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, alpha.m_CorrespondingSourceObject, comparer);
+		bool? has_CorrespondingSourceObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, o.m_CorrespondingSourceObject, comparer);
 		if (!EqualityComparisonHelper.IsFalse(has_CorrespondingSourceObject))
 		{
 			// An undecided pointer only downgrades the result to null. The remaining fields are
 			// still checked, and any of them can still make it false.
 			if (EqualityComparisonHelper.IsNull(has_CorrespondingSourceObject)) areEqual = EqualityComparisonHelper.GetNull();
-			if (EqualityComparisonHelper.EquatableEquals(m_Enabled, alpha.m_Enabled) &&
-				EqualityComparisonHelper.EquatableEquals(m_Force, alpha.m_Force))
+			if (EqualityComparisonHelper.EquatableEquals(m_Enabled, o.m_Enabled) &&
+				EqualityComparisonHelper.EquatableEquals(m_Force, o.m_Force))
 			{
-				bool? has_GameObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, alpha.m_GameObject, comparer);
+				bool? has_GameObject = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, o.m_GameObject, comparer);
 				if (!EqualityComparisonHelper.IsFalse(has_GameObject))
 				{
 					if (EqualityComparisonHelper.IsNull(has_GameObject)) areEqual = EqualityComparisonHelper.GetNull();
-					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, alpha.m_HideFlags))
+					if (EqualityComparisonHelper.EquatableEquals(m_HideFlags, o.m_HideFlags))
 					{
-						bool? has_PrefabInternal = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, alpha.m_PrefabInternal, comparer);
+						bool? has_PrefabInternal = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, o.m_PrefabInternal, comparer);
 						if (!EqualityComparisonHelper.IsFalse(has_PrefabInternal))
 						{
 							if (EqualityComparisonHelper.IsNull(has_PrefabInternal)) areEqual = EqualityComparisonHelper.GetNull();
-							if (EqualityComparisonHelper.EquatableEquals(m_RelativeForce, alpha.m_RelativeForce) &&
-								EqualityComparisonHelper.EquatableEquals(m_RelativeTorque, alpha.m_RelativeTorque) &&
-								EqualityComparisonHelper.EquatableEquals(m_Torque, alpha.m_Torque))
+							if (EqualityComparisonHelper.EquatableEquals(m_RelativeForce, o.m_RelativeForce) &&
+								EqualityComparisonHelper.EquatableEquals(m_RelativeTorque, o.m_RelativeTorque) &&
+								EqualityComparisonHelper.EquatableEquals(m_Torque, o.m_Torque))
 							{
 								return areEqual;
 							}

@@ -305,26 +305,26 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_81
 			// comparer, and true otherwise.
 			AudioListener_2017_3 that = (AudioListener_2017_3)(object)other;
 			bool? result = EqualityComparisonHelper.GetTrue();
-			bool? comparer1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, that.m_CorrespondingSourceObject, comparer);
-			if(!EqualityComparisonHelper.IsFalse(comparer1))
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, that.m_CorrespondingSourceObject, comparer);
+			if(!EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
-				if(EqualityComparisonHelper.IsNull(comparer1)) result = EqualityComparisonHelper.GetNull();
+				if(EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison)) result = EqualityComparisonHelper.GetNull();
 				if(EqualityComparisonHelper.EquatableEquals(m_Enabled, that.m_Enabled))
 				{
-					bool? comparer2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, that.m_GameObject, comparer);
-					if(!EqualityComparisonHelper.IsFalse(comparer2))
+					bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, that.m_GameObject, comparer);
+					if(!EqualityComparisonHelper.IsFalse(gameObjectComparison))
 					{
-						if(EqualityComparisonHelper.IsNull(comparer2)) result = EqualityComparisonHelper.GetNull();
+						if(EqualityComparisonHelper.IsNull(gameObjectComparison)) result = EqualityComparisonHelper.GetNull();
 						if(EqualityComparisonHelper.EquatableEquals(m_HideFlags, that.m_HideFlags))
 						{
-							bool? comparer3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, that.m_PrefabInternal, comparer);
-							if(!EqualityComparisonHelper.IsFalse(comparer3))
+							bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, that.m_PrefabInternal, comparer);
+							if(!EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 							{
-								if(EqualityComparisonHelper.IsNull(comparer3)) result = EqualityComparisonHelper.GetNull();
+								if(EqualityComparisonHelper.IsNull(prefabInternalComparison)) result = EqualityComparisonHelper.GetNull();
 							}
 							else
 							{
-								return comparer3;
+								return prefabInternalComparison;
 							}
 						}
 						else
@@ -334,7 +334,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_81
 					}
 					else
 					{
-						return comparer2;
+						return gameObjectComparison;
 					}
 				}
 				else
@@ -344,7 +344,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_81
 			}
 			else
 			{
-				return comparer1;
+				return correspondingSourceObjectComparison;
 			}
 			return result;
 		}

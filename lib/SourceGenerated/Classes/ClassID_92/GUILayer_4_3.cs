@@ -227,44 +227,44 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_92
 			// A definite mismatch returns false at once. An undecided pointer comparison (null) is
 			// remembered while later fields are still checked, so true comes back only when every
 			// step is definite.
-			bool? _result = EqualityComparisonHelper.GetTrue();
-			bool? _step1 = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, _other.m_CorrespondingSourceObject, comparer);
-			if (EqualityComparisonHelper.IsFalse(_step1))
+			bool? result = EqualityComparisonHelper.GetTrue();
+			bool? correspondingSourceObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_CorrespondingSourceObject, _other.m_CorrespondingSourceObject, comparer);
+			if (EqualityComparisonHelper.IsFalse(correspondingSourceObjectComparison))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			if (EqualityComparisonHelper.IsNull(_step1))
+			if (EqualityComparisonHelper.IsNull(correspondingSourceObjectComparison))
 			{
-				_result = EqualityComparisonHelper.GetNull();
+				result = EqualityComparisonHelper.GetNull();
 			}
 			if (!EqualityComparisonHelper.EquatableEquals(m_Enabled, _other.m_Enabled))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			bool? _step2 = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, _other.m_GameObject, comparer);
-			if (EqualityComparisonHelper.IsFalse(_step2))
+			bool? gameObjectComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_GameObject, _other.m_GameObject, comparer);
+			if (EqualityComparisonHelper.IsFalse(gameObjectComparison))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			if (EqualityComparisonHelper.IsNull(_step2))
+			if (EqualityComparisonHelper.IsNull(gameObjectComparison))
 			{
-				_result = EqualityComparisonHelper.GetNull();
+				result = EqualityComparisonHelper.GetNull();
 			}
 			if (!EqualityComparisonHelper.EquatableEquals(m_HideFlags, _other.m_HideFlags))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			bool? _step3 = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, _other.m_PrefabInternal, comparer);
-			if (EqualityComparisonHelper.IsFalse(_step3))
+			bool? prefabInternalComparison = EqualityComparisonHelper.MaybeAddDependentComparison(m_PrefabInternal, _other.m_PrefabInternal, comparer);
+			if (EqualityComparisonHelper.IsFalse(prefabInternalComparison))
 			{
 				return EqualityComparisonHelper.GetFalse();
 			}
-			if (EqualityComparisonHelper.IsNull(_step3))
+			if (EqualityComparisonHelper.IsNull(prefabInternalComparison))
 			{
-				_result = EqualityComparisonHelper.GetNull();
+				result = EqualityComparisonHelper.GetNull();
 			}
 
-			return _result;
+			return result;
 		}
 
 		/// <summary>
