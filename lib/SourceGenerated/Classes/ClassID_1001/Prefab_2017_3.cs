@@ -218,7 +218,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1001
 			m_RootGameObject.CopyValues(source.RootGameObject, converter);
 			// The source pointer is cast to IPPtr_Prefab so that the matching CopyValues overload
 			// is chosen.
-			m_SourcePrefab.CopyValues((IPPtr_Prefab)source.SourcePrefab_PPtr_Prefab_5, converter);
+			m_SourcePrefab.CopyValues(source.SourcePrefab_PPtr_Prefab_5, converter);
 		}
 
 		public void CopyValues(IPrefabInstance source)

@@ -120,7 +120,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1001
 			m_RootGameObject.CopyValues(source.RootGameObject, converter);
 			// Only the source's 3.5-style pointer is copied. The other pointer forms a source may
 			// expose are ignored.
-			m_SourcePrefab.CopyValues((IPPtr_Prefab?)source.SourcePrefab_PPtr_Prefab_3_5, converter);
+			m_SourcePrefab.CopyValues(source.SourcePrefab_PPtr_Prefab_3_5, converter);
 		}
 
 		public void CopyValues(IPrefabInstance source)

@@ -131,13 +131,13 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1028
 		public void CopyValues(IAssetMetaData source)
 		{
 			AssetStoreRef = source.AssetStoreRef;
-			m_Guid.CopyValues((IGUID)source.Guid);
+			m_Guid.CopyValues(source.Guid);
 			HideFlags = source.HideFlags;
 			CopyValuesHelper.CopyValues__AssetList_Utf8String__AssetList_Utf8String(m_Labels, source.Labels);
 			OriginalChangeset = source.OriginalChangeset;
-			m_OriginalDigest.CopyValues((IMdFour)source.OriginalDigest_MdFour);
+			m_OriginalDigest.CopyValues(source.OriginalDigest_MdFour);
 			OriginalName_R = source.OriginalName_R;
-			m_OriginalParent.CopyValues((IGUID)source.OriginalParent);
+			m_OriginalParent.CopyValues(source.OriginalParent);
 			PathName = source.PathName;
 		}
 

@@ -257,7 +257,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1030
 		/// Builds a converter from the source to this object. The source must also be an
 		/// IUnityObjectBase, or the cast throws InvalidCastException.
 		/// </summary>
-		public void CopyValues(IDefaultImporter source) => CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+		public void CopyValues(IDefaultImporter source) => CopyValues(source, new PPtrConverter(source, this));
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 		{
 			// Any other source falls back to the base copy, which leaves the fields declared here

@@ -176,7 +176,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_1105
 		{
 			// The source must also be an IUnityObjectBase or the cast throws; the converter is
 			// built from the source to this asset.
-			CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

@@ -177,7 +177,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_119
 		{
 			// The source must also be an IUnityObjectBase, or this cast throws. The converter is
 			// built from the source to this object so that copied pointers are remapped.
-			CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

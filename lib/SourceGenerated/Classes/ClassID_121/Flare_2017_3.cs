@@ -428,8 +428,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_121
 		{
 			// Going through int keeps every bit. For example, 0x80000000 becomes int -2147483648,
 			// and the setter turns it back into 0x80000000.
-			get => (HideFlags)(int)m_HideFlags;
-			set => m_HideFlags = (uint)(int)value;
+			get => (HideFlags)m_HideFlags;
+			set => m_HideFlags = (uint)value;
 		}
 
 		public IEditorExtension? CorrespondingSourceObjectP

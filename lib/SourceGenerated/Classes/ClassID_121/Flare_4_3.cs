@@ -134,8 +134,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_121
 		public void CopyValues(IFlare source)
 		{
 			// The converter is built with the source as origin and this flare as target.
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

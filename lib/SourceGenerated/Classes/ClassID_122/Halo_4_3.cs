@@ -201,7 +201,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_122
 		/// </summary>
 		public void CopyValues(IHalo source, PPtrConverter converter)
 		{
-			m_Color.CopyValues((IColorRGBA32)source.Color);
+			m_Color.CopyValues(source.Color);
 			m_CorrespondingSourceObject.CopyValues(source.CorrespondingSourceObject, converter);
 			m_Enabled = source.Enabled;
 			m_GameObject.CopyValues(source.GameObject, converter);

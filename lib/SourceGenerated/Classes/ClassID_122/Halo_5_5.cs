@@ -155,7 +155,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_122
 		/// </summary>
 		public void CopyValues(IHalo source)
 		{
-			CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		/// <summary>

@@ -215,7 +215,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_125
 		/// The source must also be an IUnityObjectBase, or the cast throws. The converter maps
 		/// pointers from the source's collection to this one.
 		/// </summary>
-		public void CopyValues(IHaloLayer source) => CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+		public void CopyValues(IHaloLayer source) => CopyValues(source, new PPtrConverter(source, this));
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)
 		{

@@ -532,8 +532,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_132
 		/// </summary>
 		public void CopyValues(IGUIText source)
 		{
-			PPtrConverter converter = new PPtrConverter((IUnityObjectBase)source, (IUnityObjectBase)this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		/// <summary>
@@ -558,7 +557,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_132
 		/// </summary>
 		public override void WalkRelease(AssetWalker walker)
 		{
-			if (walker.EnterAsset((IUnityAssetBase)this))
+			if (walker.EnterAsset(this))
 			{
 				if (walker.EnterField(this, "m_GameObject"))
 				{
@@ -649,7 +648,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_132
 					WalkReleaseMethods.Boolean(RichText, walker);
 					walker.ExitField(this, "m_RichText");
 				}
-				walker.ExitAsset((IUnityAssetBase)this);
+				walker.ExitAsset(this);
 			}
 		}
 
@@ -660,7 +659,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_132
 		/// </summary>
 		public override void WalkEditor(AssetWalker walker)
 		{
-			if (walker.EnterAsset((IUnityAssetBase)this))
+			if (walker.EnterAsset(this))
 			{
 				if (walker.EnterField(this, "m_ObjectHideFlags"))
 				{
@@ -769,7 +768,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_132
 					WalkEditorMethods.Boolean(RichText, walker);
 					walker.ExitField(this, "m_RichText");
 				}
-				walker.ExitAsset((IUnityAssetBase)this);
+				walker.ExitAsset(this);
 			}
 		}
 
@@ -780,7 +779,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_132
 		/// </summary>
 		public override void WalkStandard(AssetWalker walker)
 		{
-			if (!walker.EnterAsset((IUnityAssetBase)this))
+			if (!walker.EnterAsset(this))
 			{
 				return;
 			}
@@ -891,7 +890,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_132
 				WalkStandardMethods.Utf8String(Text, walker);
 				walker.ExitField(this, "m_Text");
 			}
-			walker.ExitAsset((IUnityAssetBase)this);
+			walker.ExitAsset(this);
 		}
 
 		/// <summary>

@@ -132,7 +132,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_135
 		/// </summary>
 		public void CopyValues(ISphereCollider source, PPtrConverter converter)
 		{
-			m_Center.CopyValues((IVector3f)source.Center);
+			m_Center.CopyValues(source.Center);
 			m_CorrespondingSourceObject.CopyValues(source.CorrespondingSourceObject, converter);
 			m_Enabled = source.Enabled;
 			m_GameObject.CopyValues(source.GameObject, converter);

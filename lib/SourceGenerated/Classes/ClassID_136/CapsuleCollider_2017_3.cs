@@ -550,8 +550,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_136
 		{
 			// The cast passes through int, so the bit pattern of the stored uint is kept as is. In
 			// an unchecked context, 0x80000000 becomes the enum value with that same bit pattern.
-			get => (AssetRipper.SourceGenerated.Enums.HideFlags)(int)m_HideFlags;
-			set => m_HideFlags = (uint)(int)value;
+			get => (AssetRipper.SourceGenerated.Enums.HideFlags)m_HideFlags;
+			set => m_HideFlags = (uint)value;
 		}
 		public AssetRipper.SourceGenerated.Classes.ClassID_18.IEditorExtension CorrespondingSourceObjectP
 		{

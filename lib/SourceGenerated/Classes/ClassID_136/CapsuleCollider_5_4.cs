@@ -53,8 +53,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_136
 		/// </summary>
 		public AssetRipper.SourceGenerated.Enums.HideFlags HideFlagsE
 		{
-			get => (AssetRipper.SourceGenerated.Enums.HideFlags)(int)m_HideFlags;
-			set => m_HideFlags = (uint)(int)value;
+			get => (AssetRipper.SourceGenerated.Enums.HideFlags)m_HideFlags;
+			set => m_HideFlags = (uint)value;
 		}
 		/// <summary>
 		/// The success flag from TryGetAsset is ignored, so the caller gets whatever the out value

@@ -261,8 +261,7 @@ public sealed class RaycastCollider_3_5 : Collider_3_5, IRaycastCollider
 	/// </summary>
 	public void CopyValues(IRaycastCollider source)
 	{
-		PPtrConverter converter = new PPtrConverter(source, this);
-		CopyValues(source, converter);
+		CopyValues(source, new PPtrConverter(source, this));
 	}
 
 	public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

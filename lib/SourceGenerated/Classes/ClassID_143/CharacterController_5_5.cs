@@ -171,7 +171,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_143
 		public void CopyValues(ICharacterController source, PPtrConverter converter)
 		{
 			// Center is cast to IVector3f because the interface exposes it as a broader type.
-			m_Center.CopyValues((IVector3f)source.Center);
+			m_Center.CopyValues(source.Center);
 			m_CorrespondingSourceObject.CopyValues(source.CorrespondingSourceObject, converter);
 			m_Enabled = source.Enabled;
 			m_GameObject.CopyValues(source.GameObject, converter);

@@ -375,8 +375,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_146
 		/// </summary>
 		public void CopyValues(IWheelCollider source)
 		{
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		/// <summary>

@@ -159,7 +159,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_156
 		{
 			CopyValues(
 				source,
-				new PPtrConverter((IUnityObjectBase)source, (IUnityObjectBase)this));
+				new PPtrConverter(source, this));
 		}
 
 		/// <summary>

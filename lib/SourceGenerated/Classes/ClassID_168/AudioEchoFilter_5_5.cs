@@ -180,8 +180,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_168
 		public void CopyValues(IAudioEchoFilter source)
 		{
 			// The converter maps pointers from the source asset's context to this one.
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

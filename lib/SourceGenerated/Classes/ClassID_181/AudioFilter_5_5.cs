@@ -213,8 +213,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_181
 		{
 			// A converter is built from this source and this target so that pointers can be
 			// remapped between the two assets.
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

@@ -183,7 +183,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_191
 		{
 			// The source must also be an IUnityObjectBase, or the cast throws InvalidCastException
 			// before anything is copied.
-			CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

@@ -256,7 +256,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_193
 			m_GameObject.CopyValues(source.GameObject, converter);
 			m_HideFlags = source.HideFlags;
 			m_PrefabInternal.CopyValues(source.PrefabInternal, converter);
-			m_SpeedTreeWindAsset.CopyValues((IPPtr_SpeedTreeWindAsset)source.SpeedTreeWindAsset, converter);
+			m_SpeedTreeWindAsset.CopyValues(source.SpeedTreeWindAsset, converter);
 			m_TreeData.CopyValues(source.TreeData, converter);
 		}
 

@@ -296,8 +296,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_2
 		{
 			// The uint is read through int, so flags above int.MaxValue come out negative; for
 			// example, 0x80000000 becomes int.MinValue. The setter reverses this without loss.
-			get => (HideFlags)(int)m_HideFlags;
-			set => m_HideFlags = (uint)(int)value;
+			get => (HideFlags)m_HideFlags;
+			set => m_HideFlags = (uint)value;
 		}
 		public Classes.ClassID_18.IEditorExtension CorrespondingSourceObject_C2P
 		{

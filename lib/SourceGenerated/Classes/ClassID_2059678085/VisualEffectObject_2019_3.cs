@@ -68,11 +68,11 @@ public abstract class VisualEffectObject_2019_3 : NamedObject_2018_3, IVisualEff
 		{
 			// Casting through int keeps the bit pattern. A stored 0x80000000 reads back as a
 			// negative enum value and is written back unchanged.
-			return (HideFlags)(int)m_HideFlags;
+			return (HideFlags)m_HideFlags;
 		}
 		set
 		{
-			m_HideFlags = (uint)(int)value;
+			m_HideFlags = (uint)value;
 		}
 	}
 

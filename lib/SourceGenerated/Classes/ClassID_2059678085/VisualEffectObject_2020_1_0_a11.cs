@@ -50,8 +50,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_2059678085
 		{
 			// The uint passes through int so the stored bits are kept as they are. A value above
 			// int.MaxValue turns negative as an int and still converts back to the same uint.
-			get => (HideFlags)(int)m_HideFlags;
-			set => m_HideFlags = (uint)(int)value;
+			get => (HideFlags)m_HideFlags;
+			set => m_HideFlags = (uint)value;
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public IEditorExtension? CorrespondingSourceObject_C2059678085P

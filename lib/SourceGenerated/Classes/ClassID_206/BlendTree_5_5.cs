@@ -58,7 +58,7 @@ public sealed class BlendTree_5_5 : AssetRipper.SourceGenerated.Classes.ClassID_
 	/// The cast goes through int in both directions, which keeps the bit pattern under the default
 	/// unchecked context.
 	/// </summary>
-	public AssetRipper.SourceGenerated.Enums.HideFlags HideFlagsE { get => (AssetRipper.SourceGenerated.Enums.HideFlags)(int)m_HideFlags; set => m_HideFlags = (uint)(int)value; }
+	public AssetRipper.SourceGenerated.Enums.HideFlags HideFlagsE { get => (AssetRipper.SourceGenerated.Enums.HideFlags)m_HideFlags; set => m_HideFlags = (uint)value; }
 	public AssetRipper.SourceGenerated.Classes.ClassID_18.IEditorExtension? CorrespondingSourceObjectP
 	{
 		// This returns null when the pointer cannot be resolved within Collection.

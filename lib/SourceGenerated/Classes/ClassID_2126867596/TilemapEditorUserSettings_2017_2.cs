@@ -95,8 +95,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_2126867596
 		{
 			// The converter is built from source to this, so pointers are rewritten relative to
 			// this asset.
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		/// <summary>

@@ -92,8 +92,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_2126867596
 
 		public void CopyValues(ITilemapEditorUserSettings source)
 		{
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		/// <summary>

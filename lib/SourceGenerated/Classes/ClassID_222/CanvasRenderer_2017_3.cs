@@ -232,7 +232,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 		{
 			// The converter maps pointers from the source's collection into this one. The cast
 			// throws if source is not an IUnityObjectBase.
-			CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

@@ -197,8 +197,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_222
 		public void CopyValues(ICanvasRenderer source)
 		{
 			// The converter maps pointers from the source's collection into this one.
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

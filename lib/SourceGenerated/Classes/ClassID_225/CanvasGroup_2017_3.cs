@@ -141,7 +141,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_225
 			{
 				// The enum is converted to uint through int, so any value outside the named flags
 				// is kept bit for bit.
-				m_HideFlags = (uint)(int)value;
+				m_HideFlags = (uint)value;
 			}
 		}
 

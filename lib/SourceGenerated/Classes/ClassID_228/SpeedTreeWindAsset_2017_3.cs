@@ -295,8 +295,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_228
 		{
 			// The flags are stored as a raw uint and pass through int on the way to and from the
 			// enum.
-			get => (HideFlags)(int)m_HideFlags;
-			set => m_HideFlags = (uint)(int)value;
+			get => (HideFlags)m_HideFlags;
+			set => m_HideFlags = (uint)value;
 		}
 
 		public IEditorExtension? CorrespondingSourceObjectP

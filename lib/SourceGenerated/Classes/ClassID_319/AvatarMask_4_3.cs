@@ -217,7 +217,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_319
 		{
 			// The converter maps pointers from the source's collection into this asset's
 			// collection.
-			CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 		
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

@@ -163,16 +163,16 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_320
 		/// </summary>
 		public void CopyValues(IPlayableDirector source, PPtrConverter converter)
 		{
-			m_CorrespondingSourceObject.CopyValues((IPPtr_EditorExtension)source.CorrespondingSourceObject_C320, converter);
+			m_CorrespondingSourceObject.CopyValues(source.CorrespondingSourceObject_C320, converter);
 			m_DirectorUpdateMode = source.DirectorUpdateMode_C320;
 			m_Enabled = source.Enabled_C320;
 			m_ExposedReferences.CopyValues(source.ExposedReferences_C320, converter);
-			m_GameObject.CopyValues((IPPtr_GameObject)source.GameObject_C320, converter);
+			m_GameObject.CopyValues(source.GameObject_C320, converter);
 			m_HideFlags = source.HideFlags_C320;
 			m_InitialState = source.InitialState_C320;
 			m_InitialTime = source.InitialTime_C320;
-			m_PlayableAsset.CopyValues((IPPtr_Object)source.PlayableAsset_C320, converter);
-			m_PrefabInternal.CopyValues((IPPtr_Prefab)source.PrefabInternal_C320, converter);
+			m_PlayableAsset.CopyValues(source.PlayableAsset_C320, converter);
+			m_PrefabInternal.CopyValues(source.PrefabInternal_C320, converter);
 			CopyValuesHelper.CopyValues__AssetList_DirectorGenericBinding__AssetList_DirectorGenericBinding(m_SceneBindings, source.SceneBindings_C320, converter);
 			m_WrapMode = source.WrapMode_C320;
 		}

@@ -290,7 +290,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_43
 			m_IsReadable = source.IsReadable;
 			m_KeepIndices = source.KeepIndices;
 			m_KeepVertices = source.KeepVertices;
-			m_LocalAABB.CopyValues((IAABB)source.LocalAABB);
+			m_LocalAABB.CopyValues(source.LocalAABB);
 			m_MeshCompression = source.MeshCompression;
 			m_MeshOptimized = source.MeshOptimized;
 			m_MeshUsageFlags = source.MeshUsageFlags;

@@ -106,7 +106,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_47
 		/// </summary>
 		public void CopyValues(IQualitySettings source)
 		{
-			CopyValues(source, new PPtrConverter((IUnityObjectBase)source, this));
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter? converter)

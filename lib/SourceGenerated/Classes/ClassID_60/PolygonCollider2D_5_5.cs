@@ -202,8 +202,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_60
 		public void CopyValues(IPolygonCollider2D source)
 		{
 			// Builds a converter that maps references from the source asset to this asset.
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

@@ -82,8 +82,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_65
 		{
 			// Casting through int keeps all 32 bits. For example, 0x80000000 becomes the int
 			// -2147483648, and the setter turns it back into 0x80000000.
-			get => (AssetRipper.SourceGenerated.Enums.HideFlags)(int)m_HideFlags;
-			set => m_HideFlags = (uint)(int)value;
+			get => (AssetRipper.SourceGenerated.Enums.HideFlags)m_HideFlags;
+			set => m_HideFlags = (uint)value;
 		}
 
 		public AssetRipper.SourceGenerated.Classes.ClassID_18.IEditorExtension CorrespondingSourceObjectP

@@ -424,8 +424,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_68
 		{
 			// The converter maps references from the source's collection to this asset's
 			// collection.
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		public override void CopyValues(IUnityAssetBase source, PPtrConverter converter)

@@ -210,7 +210,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_76
 		/// The conversion goes through int so the enum and the raw uint keep all 32 bits. For
 		/// example, 0x80000000 becomes int -2147483648 and maps back to 0x80000000 unchanged.
 		/// </summary>
-		public EnumHideFlags HideFlagsE { get => (EnumHideFlags)(int)m_HideFlags; set => m_HideFlags = (uint)(int)value; }
+		public EnumHideFlags HideFlagsE { get => (EnumHideFlags)m_HideFlags; set => m_HideFlags = (uint)value; }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		internal float m_BounceFactor;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -77,8 +77,8 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_81
 		/// </summary>
 		public HideFlags HideFlagsE
 		{
-			get => (HideFlags)(int)m_HideFlags;
-			set => m_HideFlags = (uint)(int)value;
+			get => (HideFlags)m_HideFlags;
+			set => m_HideFlags = (uint)value;
 		}
 
 		public IEditorExtension? CorrespondingSourceObjectP

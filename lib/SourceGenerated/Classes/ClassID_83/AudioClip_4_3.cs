@@ -652,7 +652,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_83
 		/// bits survive the round trip, so 0x80000000 becomes int.MinValue and comes back
 		/// unchanged.
 		/// </summary>
-		public AssetRipper.SourceGenerated.Enums.HideFlags HideFlagsE { get => (AssetRipper.SourceGenerated.Enums.HideFlags)(int)m_HideFlags; set => m_HideFlags = (uint)(int)value; }
+		public AssetRipper.SourceGenerated.Enums.HideFlags HideFlagsE { get => (AssetRipper.SourceGenerated.Enums.HideFlags)m_HideFlags; set => m_HideFlags = (uint)value; }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public AudioClipLoadType LoadTypeE { get => AudioClipLoadType.DecompressOnLoad; set { } }

@@ -98,8 +98,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_92
 		/// </summary>
 		public void CopyValues(IGUILayer source)
 		{
-			PPtrConverter converter = new PPtrConverter((IUnityObjectBase)source, (IUnityObjectBase)this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		/// <summary>

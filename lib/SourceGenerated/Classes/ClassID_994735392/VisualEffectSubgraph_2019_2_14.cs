@@ -127,8 +127,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_994735392
 		/// </summary>
 		public void CopyValues(IVisualEffectSubgraph source)
 		{
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		/// <summary>

@@ -124,8 +124,7 @@ namespace AssetRipper.SourceGenerated.Classes.ClassID_994735392
 		{
 			// The converter runs from source to this asset, so pointers copied across are
 			// translated into this asset's context.
-			PPtrConverter converter = new PPtrConverter(source, this);
-			CopyValues(source, converter);
+			CopyValues(source, new PPtrConverter(source, this));
 		}
 
 		/// <summary>
